@@ -1,0 +1,450 @@
+namespace SydeZa
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Helper class for sinking _IPMGridEvents events.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IPMGridEvents_SinkHelper
+        : _IPMGridEvents
+    {
+        /// <summary>_IPMGridEvents.PreDrawNode delegate</summary>
+        public _IPMGridEvents_PreDrawNodeEventHandler m_PreDrawNodeDelegate;
+
+        /// <summary>_IPMGridEvents.PostDrawNode delegate</summary>
+        public _IPMGridEvents_PostDrawNodeEventHandler m_PostDrawNodeDelegate;
+
+        /// <summary>_IPMGridEvents.PreDrawCell delegate</summary>
+        public _IPMGridEvents_PreDrawCellEventHandler m_PreDrawCellDelegate;
+
+        /// <summary>_IPMGridEvents.PostDrawCell delegate</summary>
+        public _IPMGridEvents_PostDrawCellEventHandler m_PostDrawCellDelegate;
+
+        /// <summary>_IPMGridEvents.PreShowTooltip delegate</summary>
+        public _IPMGridEvents_PreShowTooltipEventHandler m_PreShowTooltipDelegate;
+
+        /// <summary>_IPMGridEvents.OnContextMenu delegate</summary>
+        public _IPMGridEvents_OnContextMenuEventHandler m_OnContextMenuDelegate;
+
+        /// <summary>_IPMGridEvents.OnNodeHeightChanged delegate</summary>
+        public _IPMGridEvents_OnNodeHeightChangedEventHandler m_OnNodeHeightChangedDelegate;
+
+        /// <summary>_IPMGridEvents.OnGetNameByColID delegate</summary>
+        public _IPMGridEvents_OnGetNameByColIDEventHandler m_OnGetNameByColIDDelegate;
+
+        /// <summary>_IPMGridEvents.PreEditCell delegate</summary>
+        public _IPMGridEvents_PreEditCellEventHandler m_PreEditCellDelegate;
+
+        /// <summary>_IPMGridEvents.PreSubmitCell delegate</summary>
+        public _IPMGridEvents_PreSubmitCellEventHandler m_PreSubmitCellDelegate;
+
+        /// <summary>_IPMGridEvents.PreEditCellEx delegate</summary>
+        public _IPMGridEvents_PreEditCellExEventHandler m_PreEditCellExDelegate;
+
+        /// <summary>_IPMGridEvents.PreEditCellNew delegate</summary>
+        public _IPMGridEvents_PreEditCellNewEventHandler m_PreEditCellNewDelegate;
+
+        /// <summary>_IPMGridEvents.OnLButtonDblClk delegate</summary>
+        public _IPMGridEvents_OnLButtonDblClkEventHandler m_OnLButtonDblClkDelegate;
+
+        /// <summary>_IPMGridEvents.OnLButtonClk delegate</summary>
+        public _IPMGridEvents_OnLButtonClkEventHandler m_OnLButtonClkDelegate;
+
+        /// <summary>Cookie from advise</summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// PreDrawNode interface member caller
+        /// </summary>
+        /// <param name="nColIDRef">
+        /// Incoming: int
+        /// </param>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        public void PreDrawNode(int nColIDRef, PMNode pNodeRef)
+        {
+            // Each event method only forwards when a handler is attached; otherwise the call
+            // returns with no effect, and the grid sees no error.
+            if (m_PreDrawNodeDelegate != null)
+            {
+                // Handler exceptions are not caught here, so they propagate out of this method to
+                // the grid's call.
+                m_PreDrawNodeDelegate(nColIDRef, pNodeRef);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// PostDrawNode interface member caller
+        /// </summary>
+        /// <param name="nColIDRef">
+        /// Incoming: int
+        /// </param>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        public void PostDrawNode(int nColIDRef, PMNode pNodeRef)
+        {
+            // With no handler attached, the call ends here and nothing is drawn or changed on the
+            // managed side.
+            if (m_PostDrawNodeDelegate != null)
+            {
+                m_PostDrawNodeDelegate(nColIDRef, pNodeRef);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// PreDrawCell interface member caller
+        /// </summary>
+        /// <param name="nAlignType">
+        /// Incoming: SydeZa.PMDrawStruct
+        /// </param>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        /// <param name="bsColID">
+        /// Incoming: string
+        /// </param>
+        /// <param name="pbsData">
+        /// Outgoing: string
+        /// In/Out: string
+        /// </param>
+        public void PreDrawCell(PMDrawStruct nAlignType, PMNode pNodeRef, string bsColID, ref string pbsData)
+        {
+            // With no handler attached, pbsData is left as the grid passed it, so the cell keeps
+            // the grid's own text.
+            if (m_PreDrawCellDelegate != null)
+            {
+                // The handler gets pbsData as out, so it cannot read the text the grid passed in
+                // and must assign a new value before returning; that value is what goes back to
+                // the grid.
+                m_PreDrawCellDelegate(nAlignType, pNodeRef, bsColID, out pbsData);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// PostDrawCell interface member caller
+        /// </summary>
+        /// <param name="nAlignType">
+        /// Incoming: SydeZa.PMDrawStruct
+        /// </param>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        /// <param name="bsColID">
+        /// Incoming: string
+        /// </param>
+        public void PostDrawCell(PMDrawStruct nAlignType, PMNode pNodeRef, string bsColID)
+        {
+            // Same pattern as PostDrawNode: the call is forwarded only when a handler exists.
+            if (m_PostDrawCellDelegate != null)
+            {
+                m_PostDrawCellDelegate(nAlignType, pNodeRef, bsColID);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// PreShowTooltip interface member caller
+        /// </summary>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        /// <param name="bsColID">
+        /// Incoming: string
+        /// </param>
+        /// <param name="pbsData">
+        /// Outgoing: string
+        /// </param>
+        public void PreShowTooltip(PMNode pNodeRef, string bsColID, ref string pbsData)
+        {
+            // With no handler attached, pbsData goes back to the grid unchanged.
+            if (m_PreShowTooltipDelegate != null)
+            {
+                // The handler gets pbsData as out, so the tooltip text the grid passed in is not
+                // visible to it and the handler must assign the text to return.
+                m_PreShowTooltipDelegate(pNodeRef, bsColID, out pbsData);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// OnContextMenu interface member caller
+        /// </summary>
+        /// <param name="x">
+        /// Incoming: int
+        /// </param>
+        /// <param name="y">
+        /// Incoming: int
+        /// </param>
+        public void OnContextMenu(int x, int y)
+        {
+            // The x and y values are forwarded as received, with no conversion between coordinate
+            // systems.
+            if (m_OnContextMenuDelegate != null)
+            {
+                m_OnContextMenuDelegate(x, y);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// OnNodeHeightChanged interface member caller
+        /// </summary>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        public void OnNodeHeightChanged(PMNode pNodeRef)
+        {
+            // The node reference is forwarded as received; this method does not check it for null.
+            if (m_OnNodeHeightChangedDelegate != null)
+            {
+                m_OnNodeHeightChangedDelegate(pNodeRef);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// OnGetNameByColID interface member caller
+        /// </summary>
+        /// <param name="bsColID">
+        /// Incoming: string
+        /// </param>
+        /// <param name="pbsName">
+        /// Outgoing: string
+        /// </param>
+        public void OnGetNameByColID(string bsColID, ref string pbsName)
+        {
+            // With no handler attached, pbsName is returned to the grid exactly as it came in.
+            if (m_OnGetNameByColIDDelegate != null)
+            {
+                // The handler gets pbsName as out and must assign it; it never sees the value the
+                // grid passed in.
+                m_OnGetNameByColIDDelegate(bsColID, out pbsName);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// PreEditCell interface member caller
+        /// </summary>
+        /// <param name="nX">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nY">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nWidth">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nRowHeight">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nReadOnly">
+        /// Incoming: int
+        /// </param>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        /// <param name="bsColID">
+        /// Incoming: string
+        /// </param>
+        /// <param name="pSelectStrs">
+        /// Incoming: SydeZa.StrList
+        /// In/Out: SydeZa.StrList
+        /// </param>
+        /// <param name="pbsData">
+        /// Outgoing: string
+        /// In/Out: string
+        /// </param>
+        public void PreEditCell(int nX, int nY, int nWidth, int nRowHeight, int nReadOnly, PMNode pNodeRef, string bsColID, StrList pSelectStrs, ref string pbsData)
+        {
+            // pSelectStrs is passed as the same object reference, so any change the handler makes
+            // to that list's contents is visible to the grid.
+            if (m_PreEditCellDelegate != null)
+            {
+                // Unlike the other editing events, pbsData is passed by ref here, so the handler
+                // can read the current cell text and may leave it or replace it.
+                m_PreEditCellDelegate(nX, nY, nWidth, nRowHeight, nReadOnly, pNodeRef, bsColID, pSelectStrs, ref pbsData);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// PreSubmitCell interface member caller
+        /// </summary>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        /// <param name="bsColID">
+        /// Incoming: string
+        /// </param>
+        /// <param name="bsData">
+        /// Incoming: string
+        /// </param>
+        public void PreSubmitCell(PMNode pNodeRef, string bsColID, string bsData)
+        {
+            // bsData is passed by value, so the handler can inspect the submitted text but cannot
+            // change what the grid stores through this parameter.
+            if (m_PreSubmitCellDelegate != null)
+            {
+                m_PreSubmitCellDelegate(pNodeRef, bsColID, bsData);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// PreEditCellEx interface member caller
+        /// </summary>
+        /// <param name="nX">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nY">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nWidth">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nRowHeight">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nReadOnly">
+        /// Incoming: int
+        /// </param>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        /// <param name="bsColID">
+        /// Incoming: string
+        /// </param>
+        /// <param name="pSelectStrs">
+        /// Incoming: SydeZa.StrList
+        /// In/Out: SydeZa.StrList
+        /// </param>
+        /// <param name="pnStatus">
+        /// Outgoing: int
+        /// In/Out: int
+        /// </param>
+        public void PreEditCellEx(int nX, int nY, int nWidth, int nRowHeight, int nReadOnly, PMNode pNodeRef, string bsColID, StrList pSelectStrs, ref int pnStatus)
+        {
+            // With no handler attached, pnStatus is returned to the grid unchanged.
+            if (m_PreEditCellExDelegate != null)
+            {
+                // pnStatus reaches the handler as out, so any incoming status is hidden from it
+                // and the handler must set one before returning.
+                m_PreEditCellExDelegate(nX, nY, nWidth, nRowHeight, nReadOnly, pNodeRef, bsColID, pSelectStrs, out pnStatus);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// PreEditCellNew interface member caller
+        /// </summary>
+        /// <param name="nX">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nY">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nWidth">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nRowHeight">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nReadOnly">
+        /// Incoming: int
+        /// </param>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        /// <param name="bsColID">
+        /// Incoming: string
+        /// </param>
+        /// <param name="pSelectStrs">
+        /// Incoming: SydeZa.StrList
+        /// In/Out: SydeZa.StrList
+        /// </param>
+        /// <param name="pbsData">
+        /// Outgoing: string
+        /// In/Out: string
+        /// </param>
+        /// <param name="pnStatus">
+        /// Outgoing: int
+        /// In/Out: int
+        /// </param>
+        public void PreEditCellNew(int nX, int nY, int nWidth, int nRowHeight, int nReadOnly, PMNode pNodeRef, string bsColID, StrList pSelectStrs, ref string pbsData, ref int pnStatus)
+        {
+            // With no handler attached, both pbsData and pnStatus go back to the grid unchanged.
+            if (m_PreEditCellNewDelegate != null)
+            {
+                // pbsData is passed by ref, so the handler sees the current text, while pnStatus
+                // is out and must always be assigned by the handler.
+                m_PreEditCellNewDelegate(nX, nY, nWidth, nRowHeight, nReadOnly, pNodeRef, bsColID, pSelectStrs, ref pbsData, out pnStatus);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// OnLButtonDblClk interface member caller
+        /// </summary>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        public void OnLButtonDblClk(PMNode pNodeRef)
+        {
+            // Double-click and single-click are separate fields, so a handler attached to one does
+            // not receive the other.
+            if (m_OnLButtonDblClkDelegate != null)
+            {
+                m_OnLButtonDblClkDelegate(pNodeRef);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// OnLButtonClk interface member caller
+        /// </summary>
+        /// <param name="pNodeRef">
+        /// Incoming: SydeZa.PMNode
+        /// </param>
+        public void OnLButtonClk(PMNode pNodeRef)
+        {
+            if (m_OnLButtonClkDelegate != null)
+            {
+                m_OnLButtonClkDelegate(pNodeRef);
+                return;
+            }
+        }
+
+        /// <summary>Default constructor</summary>
+        internal _IPMGridEvents_SinkHelper()
+        {
+            // Zero marks a sink that has not been advised yet; the cookie is replaced when the
+            // connection is made and is needed again to unadvise.
+            m_dwCookie = 0;
+            // Every event starts with no handler, so each call is ignored until a delegate is
+            // assigned to its field.
+            m_PreDrawNodeDelegate = null;
+            m_PostDrawNodeDelegate = null;
+            m_PreDrawCellDelegate = null;
+            m_PostDrawCellDelegate = null;
+            m_PreShowTooltipDelegate = null;
+            m_OnContextMenuDelegate = null;
+            m_OnNodeHeightChangedDelegate = null;
+            m_OnGetNameByColIDDelegate = null;
+            m_PreEditCellDelegate = null;
+            m_PreSubmitCellDelegate = null;
+            m_PreEditCellExDelegate = null;
+            m_PreEditCellNewDelegate = null;
+            m_OnLButtonDblClkDelegate = null;
+            m_OnLButtonClkDelegate = null;
+        }
+    }
+}
