@@ -176,8 +176,15 @@ namespace InterProjectShared
                 {
                     charCounter++;
 
-                    // Reads the two hex digits after '='; a soft line break ("=\r\n") or a
-                    // trailing '=' with fewer than two chars makes this throw.
+                    // A soft line break ("=\r\n") only joins lines and adds nothing.
+                    if (encodedString.Substring(charCounter, 2).Equals("\r\n"))
+                    {
+                        charCounter++;
+                        continue;
+                    }
+
+                    // Reads the two hex digits after '='; a trailing '=' with fewer than two chars
+                    // makes this throw.
                     charBuffer = (Char)(Convert.ToUInt16(encodedString.Substring(charCounter, 2), 16));
 
                     charCounter++;
@@ -186,8 +193,8 @@ namespace InterProjectShared
                 sourceData += charBuffer;
             }
 
-            // ASCII maps every char above 0x7F to '?', so decoded non-ASCII bytes are lost.
-            byte[] decodedData = Encoding.ASCII.GetBytes(sourceData);
+            // Latin-1 maps each char 0x00..0xFF back to the one byte it was decoded from.
+            byte[] decodedData = Encoding.GetEncoding("iso-8859-1").GetBytes(sourceData);
             return decodedData;
         }
 

@@ -1,0 +1,124 @@
+// Stand-in for System.Windows.Forms.AxHost, the ActiveX control host.
+// Mono has no ActiveX hosting (AxHost throws on CreateHandle) and this machine has no COM, so
+// this class creates the stand-in component whose [Guid] is the CLSID given to its constructor,
+// docks it inside itself when it is a control, and connects the wrapper's event multicaster to it
+// through IConnectionPointContainer. Inside namespace AxSydeZa the wrappers' "AxHost" means this.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Windows.Forms;
+
+namespace AxSydeZa
+{
+    public abstract class AxHost : Control, ISupportInitialize
+    {
+        private readonly object ocx;
+
+        protected AxHost(string clsid)
+        {
+            Guid classId = new Guid(clsid);
+            foreach (Type type in typeof(AxHost).Assembly.GetTypes())
+            {
+                if (type.IsClass && !type.IsAbstract && type.IsDefined(typeof(GuidAttribute), false) && type.GUID == classId)
+                {
+                    this.ocx = Activator.CreateInstance(type);
+                    break;
+                }
+            }
+            if (this.ocx == null)
+                throw new COMException("Class not registered: {" + clsid + "}", unchecked((int)0x80040154));
+            Control view = this.ocx as Control;
+            if (view != null)
+            {
+                view.Dock = DockStyle.Fill;
+                this.Controls.Add(view);
+            }
+            this.AttachInterfaces();
+            this.CreateSink();
+        }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public System.Windows.Forms.AxHost.State OcxState { get; set; }
+
+        public object GetOcx()
+        {
+            return this.ocx;
+        }
+
+        protected virtual void AttachInterfaces() { }
+
+        protected virtual void CreateSink() { }
+
+        protected virtual void DetachSink() { }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                this.DetachSink();
+            base.Dispose(disposing);
+        }
+
+        protected static Color GetColorFromOleColor(uint color)
+        {
+            return ColorTranslator.FromOle(unchecked((int)color));
+        }
+
+        protected static uint GetOleColorFromColor(Color color)
+        {
+            return unchecked((uint)ColorTranslator.ToOle(color));
+        }
+
+        [AttributeUsage(AttributeTargets.Class, Inherited = false)]
+        public sealed class ClsidAttribute : Attribute
+        {
+            public ClsidAttribute(string clsid)
+            {
+                this.Value = clsid;
+            }
+
+            public string Value { get; }
+        }
+
+        public enum ActiveXInvokeKind
+        {
+            MethodInvoke,
+            PropertyGet,
+            PropertySet
+        }
+
+        public class InvalidActiveXStateException : Exception
+        {
+            public InvalidActiveXStateException(string name, ActiveXInvokeKind kind)
+                : base(String.Format("{0} ({1}): the control has not been created.", name, kind))
+            {
+            }
+        }
+
+        /// <summary>
+        /// Advises the sink on the source's connection point for the event interface.
+        /// </summary>
+        public class ConnectionPointCookie
+        {
+            private readonly IConnectionPoint connectionPoint;
+            private readonly int cookie;
+
+            public ConnectionPointCookie(object source, object sink, Type eventInterface)
+            {
+                Guid iid = eventInterface.GUID;
+                ((IConnectionPointContainer)source).FindConnectionPoint(ref iid, out this.connectionPoint);
+                this.connectionPoint.Advise(sink, out this.cookie);
+            }
+
+            public void Disconnect()
+            {
+                this.connectionPoint.Unadvise(this.cookie);
+            }
+        }
+    }
+}
