@@ -6,26 +6,103 @@ namespace SydeZa {
     
     
     /// <summary>
-    /// COM coclass for a grid column description. The runtime creates the native object on
-    /// construction, because ComImport with FCanCreate binds it to the class GUID; the control must
-    /// be registered on the machine or construction fails. The extern members carry no .NET body,
-    /// and every call is forwarded through the COM interface that declares it.
+    /// A grid column description. It is a plain managed object, not a COM import, so new creates
+    /// it without any registered component: the caller fills in the properties and hands it to
+    /// AddCol or InsertCol, which read them at that moment. One object can therefore be filled
+    /// and added again for every column.
     /// </summary>
-    [ComImportAttribute()]
     [GuidAttribute("AA810921-E8AD-4931-9436-983DAEC8F6B6")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class PMGridColInfoClass : IPMGridColInfo, PMGridColInfo {
+        
+        private bool canResize;
+        
+        private bool canSort;
+        
+        private string caption;
+        
+        private string colID;
+        
+        private bool span;
+        
+        private int width;
+        
+        private int handle;
         
         /// <summary>
         /// DispId 6 must match the native type library exactly, since late-bound callers dispatch
         /// by this number rather than by name. The handle travels as a 32-bit int, so a
         /// pointer-sized value wider than 32 bits would not fit this signature.
         /// </summary>
-        [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(6)]
-        public virtual extern void SetHandle([InAttribute()] int pHandle);
+        public virtual void SetHandle([InAttribute()] int pHandle) {
+            this.handle = pHandle;
+        }
+        
+        [DispIdAttribute(1)]
+        public virtual bool CanResize {
+            get {
+                return this.canResize;
+            }
+            set {
+                this.canResize = value;
+            }
+        }
+        
+        [DispIdAttribute(2)]
+        public virtual bool CanSort {
+            get {
+                return this.canSort;
+            }
+            set {
+                this.canSort = value;
+            }
+        }
+        
+        [DispIdAttribute(3)]
+        public virtual string Caption {
+            get {
+                return this.caption;
+            }
+            set {
+                this.caption = value;
+            }
+        }
+        
+        /// <summary>
+        /// The ID the grid reports in bstrColID for this column's cells.
+        /// </summary>
+        [DispIdAttribute(4)]
+        public virtual string ColID {
+            get {
+                return this.colID;
+            }
+            set {
+                this.colID = value;
+            }
+        }
+        
+        [DispIdAttribute(5)]
+        public virtual bool Span {
+            get {
+                return this.span;
+            }
+            set {
+                this.span = value;
+            }
+        }
+        
+        [DispIdAttribute(7)]
+        public virtual int Width {
+            get {
+                return this.width;
+            }
+            set {
+                this.width = value;
+            }
+        }
     }
     
     
@@ -229,6 +306,128 @@ namespace SydeZa {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(36)]
         public virtual extern void RemoveColumn([InAttribute()] [MarshalAs(UnmanagedType.BStr)] string columnId);
+        
+        /// <summary>
+        /// Put by reference: the grid shows the nodes of this document. There is no getter.
+        /// </summary>
+        [DispIdAttribute(1)]
+        public virtual extern PMDocument PMDocument {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(1)]
+            [param: InAttribute()]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        /// <summary>
+        /// Indexed by column ID, so like the Level members it is a get_/set_ pair under one DispId.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispIdAttribute(3)]
+        public virtual extern int get_ColumnWidth([InAttribute()] [MarshalAs(UnmanagedType.BStr)] string bstrColID);
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispIdAttribute(3)]
+        public virtual extern void set_ColumnWidth([InAttribute()] [MarshalAs(UnmanagedType.BStr)] string bstrColID, [InAttribute()] int pVal);
+        
+        [DispIdAttribute(7)]
+        public virtual extern bool CanNodeResize {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(7)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(7)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(8)]
+        [ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint GridLineColor {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(8)]
+            [return: ComAliasNameAttribute("stdole.OLE_COLOR")]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(8)]
+            [param: InAttribute()]
+            [param: ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
+        
+        [DispIdAttribute(13)]
+        public virtual extern double DefaultHeaderHeight {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(13)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(13)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(32)]
+        public virtual extern bool ShowRowIcon {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(32)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(32)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(37)]
+        public virtual extern uint TextDrawFormat {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(37)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(37)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(38)]
+        public virtual extern bool CanDoubleClickChangeExpandStatus {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(38)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(38)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        public virtual extern event _IPMGridEvents_PreDrawNodeEventHandler PreDrawNode;
+        
+        public virtual extern event _IPMGridEvents_PostDrawNodeEventHandler PostDrawNode;
+        
+        public virtual extern event _IPMGridEvents_PreDrawCellEventHandler PreDrawCell;
+        
+        public virtual extern event _IPMGridEvents_PostDrawCellEventHandler PostDrawCell;
+        
+        public virtual extern event _IPMGridEvents_PreShowTooltipEventHandler PreShowTooltip;
+        
+        public virtual extern event _IPMGridEvents_OnContextMenuEventHandler OnContextMenu;
+        
+        public virtual extern event _IPMGridEvents_OnNodeHeightChangedEventHandler OnNodeHeightChanged;
+        
+        public virtual extern event _IPMGridEvents_OnGetNameByColIDEventHandler OnGetNameByColID;
+        
+        public virtual extern event _IPMGridEvents_PreEditCellEventHandler PreEditCell;
+        
+        public virtual extern event _IPMGridEvents_PreSubmitCellEventHandler PreSubmitCell;
+        
+        public virtual extern event _IPMGridEvents_PreEditCellExEventHandler PreEditCellEx;
+        
+        public virtual extern event _IPMGridEvents_PreEditCellNewEventHandler PreEditCellNew;
+        
+        public virtual extern event _IPMGridEvents_OnLButtonDblClkEventHandler OnLButtonDblClk;
+        
+        public virtual extern event _IPMGridEvents_OnLButtonClkEventHandler OnLButtonClk;
     }
     
     
@@ -340,6 +539,251 @@ namespace SydeZa {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(35)]
         public virtual extern void SetDisplayThinGantt([InAttribute()] bool vbool);
+        
+        /// <summary>
+        /// Put by reference, like the grid's; there is no getter.
+        /// </summary>
+        [DispIdAttribute(1)]
+        public virtual extern PMDocument PMDocument {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(1)]
+            [param: InAttribute()]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        [DispIdAttribute(2)]
+        public virtual extern tagPMGanttLabelPos LabelPos {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(2)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(2)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(3)]
+        public virtual extern int LeafNodeBarHeight {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(3)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(3)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(4)]
+        public virtual extern DateTime StartDate {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(4)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(4)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(5)]
+        public virtual extern DateTime EndDate {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(5)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(5)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(6)]
+        public virtual extern bool ShowTooltip {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(6)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(6)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(7)]
+        public virtual extern tagPMTimeLineType TimeLineType {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(7)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(7)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(8)]
+        public virtual extern bool ShowRelationship {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(8)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(8)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(9)]
+        public virtual extern DateTime StartDrawDate {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(9)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(9)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(11)]
+        public virtual extern int TimeLineTurns {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(11)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(11)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(16)]
+        public virtual extern double ZoomFactor {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(16)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(16)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(17)]
+        [ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint WeekendBgColor {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(17)]
+            [return: ComAliasNameAttribute("stdole.OLE_COLOR")]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(17)]
+            [param: InAttribute()]
+            [param: ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
+        
+        [DispIdAttribute(18)]
+        public virtual extern bool OutstandingWeekend {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(18)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(18)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(19)]
+        [ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint BkGradientClr {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(19)]
+            [return: ComAliasNameAttribute("stdole.OLE_COLOR")]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(19)]
+            [param: InAttribute()]
+            [param: ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
+        
+        [DispIdAttribute(33)]
+        public virtual extern string FThinGanttbstr {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(33)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(33)]
+            [param: InAttribute()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispIdAttribute(34)]
+        public virtual extern string SThinGanttbstr {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(34)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(34)]
+            [param: InAttribute()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispIdAttribute(36)]
+        [ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint FThinGanttColor {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(36)]
+            [return: ComAliasNameAttribute("stdole.OLE_COLOR")]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(36)]
+            [param: InAttribute()]
+            [param: ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
+        
+        [DispIdAttribute(37)]
+        [ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint SThinGanttColor {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(37)]
+            [return: ComAliasNameAttribute("stdole.OLE_COLOR")]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [DispIdAttribute(37)]
+            [param: InAttribute()]
+            [param: ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
+        
+        public virtual extern event _IPMGanttEvents_PreDrawNodeEventHandler PreDrawNode;
+        
+        public virtual extern event _IPMGanttEvents_PostDrawNodeEventHandler PostDrawNode;
+        
+        public virtual extern event _IPMGanttEvents_PreDrawNodeGanttBarEventHandler PreDrawNodeGanttBar;
+        
+        public virtual extern event _IPMGanttEvents_PostDrawNodeGanttBarEventHandler PostDrawNodeGanttBar;
+        
+        public virtual extern event _IPMGanttEvents_PreShowTooltipEventHandler PreShowTooltip;
+        
+        public virtual extern event _IPMGanttEvents_CustomDrawEventHandler CustomDraw;
+        
+        public virtual extern event _IPMGanttEvents_OnLButtonDblClkEventHandler OnLButtonDblClk;
+        
+        public virtual extern event _IPMGanttEvents_CustomHeaderDateEventHandler CustomHeaderDate;
+        
+        public virtual extern event _IPMGanttEvents_OnContextMenuEventHandler OnContextMenu;
+        
+        public virtual extern event _IPMGanttEvents_OnGetNodeDateEventHandler OnGetNodeDate;
+        
+        public virtual extern event _IPMGanttEvents_AddLogicLineEventHandler AddLogicLine;
+        
+        public virtual extern event _IPMGanttEvents_EditLogicLineEventHandler EditLogicLine;
+        
+        public virtual extern event _IPMGanttEvents_OnLButtonDownEventHandler OnLButtonDown;
+        
+        public virtual extern event _IPMGanttEvents_OnGanttMoveEventHandler OnGanttMove;
+        
+        public virtual extern event _IPMGanttEvents_OnGanttMoveExEventHandler OnGanttMoveEx;
     }
     
     
@@ -489,5 +933,9 @@ namespace SydeZa {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(34)]
         public virtual extern int GetShowType();
+        
+        public virtual extern event _IPMGanttBuddyEvents_CustomDrawEventHandler CustomDraw;
+        
+        public virtual extern event _IPMGanttBuddyEvents_OnContextMenuEventHandler OnContextMenu;
     }
 }

@@ -39,6 +39,15 @@ public interface _IPMNetWorkEvents {
 [System.Runtime.InteropServices.ComVisible(false)]
 public delegate void _IPMNetWorkEvents_OnContextMenuEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int x, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int y);
 
+[System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMNetWorkEvents), typeof(SydeZa._IPMNetWorkEvents_EventProvider))]
+[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.ComVisible(false)]
+public interface _IPMNetWorkEvents_Event {
+
+  event SydeZa._IPMNetWorkEvents_OnContextMenuEventHandler OnContextMenu;
+
+}
+
 /// <summary>
 /// Print event sink. The same rule applies: the Guid and DispIds are the contract with the
 /// component, and the declaration order has no effect on a dispatch interface.
@@ -57,6 +66,23 @@ public interface _IPMPrintEvents {
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
   [System.Runtime.InteropServices.DispId(1)]
   void CustomPrint([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SydeZa.PMDrawStruct pHeadIPMDS, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SydeZa.PMDrawStruct pFootIPMDS);
+
+}
+
+/// <summary>
+/// Delegate <c>_IPMPrintEvents_CustomPrintEventHandler</c> allows the handling
+/// of a <c>CustomPrint</c> event by executing user supplied actions
+/// </summary>
+
+[System.Runtime.InteropServices.ComVisible(false)]
+public delegate void _IPMPrintEvents_CustomPrintEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SydeZa.PMDrawStruct pHeadIPMDS, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SydeZa.PMDrawStruct pFootIPMDS);
+
+[System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMPrintEvents), typeof(SydeZa._IPMPrintEvents_EventProvider))]
+[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.ComVisible(false)]
+public interface _IPMPrintEvents_Event {
+
+  event SydeZa._IPMPrintEvents_CustomPrintEventHandler CustomPrint;
 
 }
 
@@ -116,6 +142,37 @@ public delegate void _IPMSCurveChartEvents_SetStraightscaleEventHandler();
 
 [System.Runtime.InteropServices.ComVisible(false)]
 public delegate void _IPMSCurveChartEvents_SetTimescaleEventHandler();
+
+[System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMSCurveChartEvents), typeof(SydeZa._IPMSCurveChartEvents_EventProvider))]
+[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.ComVisible(false)]
+public interface _IPMSCurveChartEvents_Event {
+
+  event SydeZa._IPMSCurveChartEvents_SetTimescaleEventHandler SetTimescale;
+
+  event SydeZa._IPMSCurveChartEvents_SetStraightscaleEventHandler SetStraightscale;
+
+  event SydeZa._IPMSCurveChartEvents_SetAnalyseDataEventHandler SetAnalyseData;
+
+}
+
+/// <summary>
+/// Sink for the select set. It declares no events; selection changes reach the host through
+/// _IPMDocumentEvents.SelectSetChanged instead.
+/// </summary>
+[System.Runtime.InteropServices.ComImport()]
+[System.Runtime.InteropServices.TypeLibType(4096)]
+[System.Runtime.InteropServices.InterfaceType(2)]
+[System.Runtime.InteropServices.Guid("AA091228-AB33-4614-90D8-850285995069")]
+public interface _IPMSelectSetEvents {
+
+}
+
+[System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMSelectSetEvents), typeof(SydeZa._IPMSelectSetEvents_EventProvider))]
+[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.ComVisible(false)]
+public interface _IPMSelectSetEvents_Event {
+}
 
 /// <summary>
 /// Sink for the time-scaled logic chart, with fifteen events. DispIds run from 1 to 15 with no
@@ -353,6 +410,90 @@ public delegate void _IPMTSLChartEvents_PreDrawTSLChartEventHandler([System.Runt
 
 [System.Runtime.InteropServices.ComVisible(false)]
 public delegate void _IPMTSLChartEvents_RemoveLogicLineEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int taskIdFrom, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int taskIdTo, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] SydeZa.tagRSType relationshipType);
+
+/// <summary>
+/// Delegate <c>_IPMTSLChartEvents_PreEditNodePropertyEventHandler</c> allows the handling
+/// of a <c>PreEditNodeProperty</c> event by executing user supplied actions
+/// </summary>
+
+[System.Runtime.InteropServices.ComVisible(false)]
+public delegate void _IPMTSLChartEvents_PreEditNodePropertyEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int hWnd, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int nLeft, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int nTop, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int nWidth, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int nHeight, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SydeZa.PMNode pINode, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrColID);
+
+/// <summary>
+/// Managed event view of _IPMTSLChartEvents. Each add and remove goes through the provider named
+/// in ComEventInterface, which advises one sink per handler on the chart's connection point.
+/// </summary>
+[System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMTSLChartEvents), typeof(SydeZa._IPMTSLChartEvents_EventProvider))]
+[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.ComVisible(false)]
+public interface _IPMTSLChartEvents_Event {
+
+  event SydeZa._IPMTSLChartEvents_PreDrawTSLChartEventHandler PreDrawTSLChart;
+
+  event SydeZa._IPMTSLChartEvents_AddTaskEventHandler AddTask;
+
+  event SydeZa._IPMTSLChartEvents_AddLogicLineEventHandler AddLogicLine;
+
+  event SydeZa._IPMTSLChartEvents_AddWBSEventHandler AddWBS;
+
+  event SydeZa._IPMTSLChartEvents_DeleteTaskEventHandler DeleteTask;
+
+  event SydeZa._IPMTSLChartEvents_DeleteWBSEventHandler DeleteWBS;
+
+  event SydeZa._IPMTSLChartEvents_PreEditNodePropertyEventHandler PreEditNodeProperty;
+
+  event SydeZa._IPMTSLChartEvents_EditLogicLineEventHandler EditLogicLine;
+
+  event SydeZa._IPMTSLChartEvents_EditTaskEventHandler EditTask;
+
+  event SydeZa._IPMTSLChartEvents_BreakdownTaskEventHandler BreakdownTask;
+
+  event SydeZa._IPMTSLChartEvents_LinkTaskEventHandler LinkTask;
+
+  event SydeZa._IPMTSLChartEvents_RemoveLogicLineEventHandler RemoveLogicLine;
+
+  event SydeZa._IPMTSLChartEvents_OnTimescaleChangedEventHandler OnTimescaleChanged;
+
+  event SydeZa._IPMTSLChartEvents_EditHeadEventHandler EditHead;
+
+  event SydeZa._IPMTSLChartEvents_OnHeadWidthChangedEventHandler OnHeadWidthChanged;
+
+}
+
+/// <summary>
+/// Sink for the chart print control. It declares no events, so a connection made on it only
+/// keeps the Guid contract with the component.
+/// </summary>
+[System.Runtime.InteropServices.ComImport()]
+[System.Runtime.InteropServices.TypeLibType(4096)]
+[System.Runtime.InteropServices.InterfaceType(2)]
+[System.Runtime.InteropServices.Guid("077AAC50-A235-43DD-BD21-0FA023FDE037")]
+public interface _IPMTSLChartPrintEvents {
+
+}
+
+[System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMTSLChartPrintEvents), typeof(SydeZa._IPMTSLChartPrintEvents_EventProvider))]
+[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.ComVisible(false)]
+public interface _IPMTSLChartPrintEvents_Event {
+}
+
+/// <summary>
+/// Sink for the logic tracking view. Like the chart print sink it declares no events.
+/// </summary>
+[System.Runtime.InteropServices.ComImport()]
+[System.Runtime.InteropServices.TypeLibType(4096)]
+[System.Runtime.InteropServices.InterfaceType(2)]
+[System.Runtime.InteropServices.Guid("1406B574-9A04-4542-9CEC-6B2C010A2352")]
+public interface _IPMTrackLogicEvents {
+
+}
+
+[System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMTrackLogicEvents), typeof(SydeZa._IPMTrackLogicEvents_EventProvider))]
+[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.ComVisible(false)]
+public interface _IPMTrackLogicEvents_Event {
+}
 
 /// <summary>
 /// Index object. TypeLibType 4288 combines the dispatchable, dual and non-extensible flags. Because

@@ -284,6 +284,33 @@ namespace SydeZa {
         }
         
         /// <summary>
+        /// _IPMGanttEvents declares these four results as out, while the methods above take them
+        /// by ref. Each explicit member below starts the value at its default, because an out
+        /// parameter brings no value in, and hands it to the method of the same name; with no
+        /// handler registered that default is what the chart gets back.
+        /// </summary>
+        void _IPMGanttEvents.PreDrawNodeGanttBar(int nodeId, PMNode node, int index, out bool displayGanttBar) {
+            displayGanttBar = false;
+            this.PreDrawNodeGanttBar(nodeId, node, index, ref displayGanttBar);
+        }
+        
+        void _IPMGanttEvents.PreShowTooltip(PMNode node, int y, out string toolTip) {
+            toolTip = null;
+            this.PreShowTooltip(node, y, ref toolTip);
+        }
+        
+        void _IPMGanttEvents.CustomHeaderDate(System.DateTime date, int displayType, out string text) {
+            text = null;
+            this.CustomHeaderDate(date, displayType, ref text);
+        }
+        
+        void _IPMGanttEvents.OnGetNodeDate(PMNode node, int index, out System.DateTime beginDate, out System.DateTime endDate) {
+            beginDate = default(System.DateTime);
+            endDate = default(System.DateTime);
+            this.OnGetNodeDate(node, index, ref beginDate, ref endDate);
+        }
+        
+        /// <summary>
         /// Every delegate starts as null, so each callback does nothing until the host assigns a
         /// handler to its field.
         /// </summary>

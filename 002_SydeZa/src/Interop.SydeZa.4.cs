@@ -1205,6 +1205,114 @@ namespace SydeZa
 
 
         /// <summary>
+        /// _IPMGanttEvents_Event is implemented explicitly: each of its events hands the handler to
+        /// the add_ or remove_ method of the same name above.
+        /// </summary>
+        event _IPMGanttEvents_PreDrawNodeEventHandler _IPMGanttEvents_Event.PreDrawNode
+        {
+            add { this.add_PreDrawNode(value); }
+            remove { this.remove_PreDrawNode(value); }
+        }
+
+
+        event _IPMGanttEvents_PostDrawNodeEventHandler _IPMGanttEvents_Event.PostDrawNode
+        {
+            add { this.add_PostDrawNode(value); }
+            remove { this.remove_PostDrawNode(value); }
+        }
+
+
+        event _IPMGanttEvents_PreDrawNodeGanttBarEventHandler _IPMGanttEvents_Event.PreDrawNodeGanttBar
+        {
+            add { this.add_PreDrawNodeGanttBar(value); }
+            remove { this.remove_PreDrawNodeGanttBar(value); }
+        }
+
+
+        event _IPMGanttEvents_PostDrawNodeGanttBarEventHandler _IPMGanttEvents_Event.PostDrawNodeGanttBar
+        {
+            add { this.add_PostDrawNodeGanttBar(value); }
+            remove { this.remove_PostDrawNodeGanttBar(value); }
+        }
+
+
+        event _IPMGanttEvents_PreShowTooltipEventHandler _IPMGanttEvents_Event.PreShowTooltip
+        {
+            add { this.add_PreShowTooltip(value); }
+            remove { this.remove_PreShowTooltip(value); }
+        }
+
+
+        event _IPMGanttEvents_CustomDrawEventHandler _IPMGanttEvents_Event.CustomDraw
+        {
+            add { this.add_CustomDraw(value); }
+            remove { this.remove_CustomDraw(value); }
+        }
+
+
+        event _IPMGanttEvents_OnLButtonDblClkEventHandler _IPMGanttEvents_Event.OnLButtonDblClk
+        {
+            add { this.add_OnLButtonDblClk(value); }
+            remove { this.remove_OnLButtonDblClk(value); }
+        }
+
+
+        event _IPMGanttEvents_CustomHeaderDateEventHandler _IPMGanttEvents_Event.CustomHeaderDate
+        {
+            add { this.add_CustomHeaderDate(value); }
+            remove { this.remove_CustomHeaderDate(value); }
+        }
+
+
+        event _IPMGanttEvents_OnContextMenuEventHandler _IPMGanttEvents_Event.OnContextMenu
+        {
+            add { this.add_OnContextMenu(value); }
+            remove { this.remove_OnContextMenu(value); }
+        }
+
+
+        event _IPMGanttEvents_OnGetNodeDateEventHandler _IPMGanttEvents_Event.OnGetNodeDate
+        {
+            add { this.add_OnGetNodeDate(value); }
+            remove { this.remove_OnGetNodeDate(value); }
+        }
+
+
+        event _IPMGanttEvents_AddLogicLineEventHandler _IPMGanttEvents_Event.AddLogicLine
+        {
+            add { this.add_AddLogicLine(value); }
+            remove { this.remove_AddLogicLine(value); }
+        }
+
+
+        event _IPMGanttEvents_EditLogicLineEventHandler _IPMGanttEvents_Event.EditLogicLine
+        {
+            add { this.add_EditLogicLine(value); }
+            remove { this.remove_EditLogicLine(value); }
+        }
+
+
+        event _IPMGanttEvents_OnLButtonDownEventHandler _IPMGanttEvents_Event.OnLButtonDown
+        {
+            add { this.add_OnLButtonDown(value); }
+            remove { this.remove_OnLButtonDown(value); }
+        }
+
+
+        event _IPMGanttEvents_OnGanttMoveEventHandler _IPMGanttEvents_Event.OnGanttMove
+        {
+            add { this.add_OnGanttMove(value); }
+            remove { this.remove_OnGanttMove(value); }
+        }
+
+
+        event _IPMGanttEvents_OnGanttMoveExEventHandler _IPMGanttEvents_Event.OnGanttMoveEx
+        {
+            add { this.add_OnGanttMoveEx(value); }
+            remove { this.remove_OnGanttMoveEx(value); }
+        }
+
+        /// <summary>
         /// Opens no connection; that waits for the first add_ call. The cast throws
         /// InvalidCastException when the object does not implement IConnectionPointContainer.
         /// </summary>
@@ -1216,7 +1324,7 @@ namespace SydeZa
 
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             // Finalize has already run explicitly on the line above, so suppressing finalization
             // keeps the runtime from running it a second time for this object.
             System.GC.SuppressFinalize(this);

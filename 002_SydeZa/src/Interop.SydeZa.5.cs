@@ -87,6 +87,60 @@ namespace SydeZa
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         public virtual extern void AddWrkhrEx([In] int nDate, [In, MarshalAs(UnmanagedType.Interface)] Wrkhr pWrkhr);
+
+        /// <summary>
+        /// Hours per day, week, month and year are doubles, so part hours can be kept.
+        /// </summary>
+        [DispId(3)]
+        public virtual extern string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(4)]
+        public virtual extern double HPD
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+            [param: In]
+            set;
+        }
+
+        [DispId(5)]
+        public virtual extern double HPW
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+            [param: In]
+            set;
+        }
+
+        [DispId(6)]
+        public virtual extern double HPM
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
+            [param: In]
+            set;
+        }
+
+        [DispId(7)]
+        public virtual extern double HPY
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
+            [param: In]
+            set;
+        }
     }
 
     /// <summary>

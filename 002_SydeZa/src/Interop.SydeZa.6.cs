@@ -64,6 +64,56 @@ namespace SydeZa {
         
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         void AddWrkhrEx([System.Runtime.InteropServices.InAttribute()] int nDate, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Wrkhr pWrkhr);
+        
+        /// <summary>
+        /// The calendar's name and its working hours per day, week, month and year.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        string Name {
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        double HPD {
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        double HPW {
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        double HPM {
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        double HPY {
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
     }
     
     /// <summary>
@@ -204,29 +254,28 @@ namespace SydeZa {
         void AddTaskExtraFieldEx([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrLeafFld, [System.Runtime.InteropServices.InAttribute()] IDLVARENUM vtType);
         
         /// <summary>
-        /// The Create*Instance methods return objects typed by the ADODB and ADOX interop
-        /// assemblies, so those references must match the versions the native component was built
-        /// against.
+        /// The Create*Instance methods return the ADO and ADOX objects as the interfaces this
+        /// library declares for them (_Connection, _Catalog, _Table, _Recordset, _Key, _Column).
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(99)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        ADODB._Connection CreateAdodbConnectionInstance();
+        _Connection CreateAdodbConnectionInstance();
         
         [System.Runtime.InteropServices.DispIdAttribute(100)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        ADOX._Catalog CreateAdoxCatalogInstance();
+        _Catalog CreateAdoxCatalogInstance();
         
         [System.Runtime.InteropServices.DispIdAttribute(101)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        ADOX._Table CreateAdoxTableInstance();
+        _Table CreateAdoxTableInstance();
         
         [System.Runtime.InteropServices.DispIdAttribute(102)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        ADODB._Recordset CreateAdodbRecordsetInstance();
+        _Recordset CreateAdodbRecordsetInstance();
         
         [System.Runtime.InteropServices.DispIdAttribute(103)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        ADOX._Key CreateAdoxKeyInstance();
+        _Key CreateAdoxKeyInstance();
         
         [System.Runtime.InteropServices.DispIdAttribute(129)]
         void XBuildResValue();
@@ -239,7 +288,7 @@ namespace SydeZa {
         
         [System.Runtime.InteropServices.DispIdAttribute(133)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        ADOX._Column CreateAdoxColumnInstance();
+        _Column CreateAdoxColumnInstance();
     }
     
     /// <summary>

@@ -83,6 +83,46 @@ namespace SydeZa
         void SetForwardLine([In, MarshalAs(UnmanagedType.BStr)] string nbstr1, [In, MarshalAs(UnmanagedType.BStr)] string nbstr2, [In] short nTag);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23)]
         void SetDisplayThinGantt([In] bool vbool);
+        /// <summary>
+        /// The chart's properties. PMDocument is put by reference and has no getter; colours are
+        /// OLE_COLOR values and the two bstr properties are plain BSTR strings.
+        /// </summary>
+        [DispId(1)]
+        PMDocument PMDocument { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(2)]
+        tagPMGanttLabelPos LabelPos { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set; }
+        [DispId(3)]
+        int LeafNodeBarHeight { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: In] set; }
+        [DispId(4)]
+        DateTime StartDate { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] [param: In] set; }
+        [DispId(5)]
+        DateTime EndDate { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] [param: In] set; }
+        [DispId(6)]
+        bool ShowTooltip { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] [param: In] set; }
+        [DispId(7)]
+        tagPMTimeLineType TimeLineType { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [param: In] set; }
+        [DispId(8)]
+        bool ShowRelationship { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] [param: In] set; }
+        [DispId(9)]
+        DateTime StartDrawDate { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] [param: In] set; }
+        [DispId(11)]
+        int TimeLineTurns { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] [param: In] set; }
+        [DispId(0x10)]
+        double ZoomFactor { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)] [param: In] set; }
+        [DispId(0x11), ComAliasName("stdole.OLE_COLOR")]
+        uint WeekendBgColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        [DispId(0x12)]
+        bool OutstandingWeekend { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)] [param: In] set; }
+        [DispId(0x13), ComAliasName("stdole.OLE_COLOR")]
+        uint BkGradientClr { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        [DispId(0x21)]
+        string FThinGanttbstr { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x21)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x21)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x22)]
+        string SThinGanttbstr { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x24), ComAliasName("stdole.OLE_COLOR")]
+        uint FThinGanttColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        [DispId(0x25), ComAliasName("stdole.OLE_COLOR")]
+        uint SThinGanttColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
     }
 
     /// <summary>
@@ -262,16 +302,54 @@ namespace SydeZa
         void InsertColumnTo([In, MarshalAs(UnmanagedType.Interface)] PMGridColInfo pIColInfo, [In, MarshalAs(UnmanagedType.BStr)] string positionColumnId, [In] tagPositionDirection positionDirection);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)]
         void RemoveColumn([In, MarshalAs(UnmanagedType.BStr)] string columnId);
+        /// <summary>
+        /// The members below are the grid's properties. PMDocument is put by reference and has no
+        /// getter; ColumnWidth is indexed by column ID, so it is a get_/set_ pair.
+        /// </summary>
+        [DispId(1)]
+        PMDocument PMDocument { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(3)]
+        int get_ColumnWidth([In, MarshalAs(UnmanagedType.BStr)] string bstrColID);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(3)]
+        void set_ColumnWidth([In, MarshalAs(UnmanagedType.BStr)] string bstrColID, [In] int pVal);
+        [DispId(7)]
+        bool CanNodeResize { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [param: In] set; }
+        [DispId(8), ComAliasName("stdole.OLE_COLOR")]
+        uint GridLineColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        [DispId(13)]
+        double DefaultHeaderHeight { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] [param: In] set; }
+        [DispId(0x20)]
+        bool ShowRowIcon { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20)] [param: In] set; }
+        /// <summary>
+        /// The tagDrawTextFormat flags the cells are drawn with, as one uint.
+        /// </summary>
+        [DispId(0x25)]
+        uint TextDrawFormat { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25)] [param: In] set; }
+        [DispId(0x26)]
+        bool CanDoubleClickChangeExpandStatus { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26)] [param: In] set; }
     }
 
     /// <summary>
-    /// The column info object exposes only a hidden SetHandle through this interface.
+    /// One grid column as AddCol and InsertCol take it: whether it can be resized and sorted, its
+    /// caption, the column ID the cell events report, Span and its width. SetHandle is hidden.
     /// </summary>
     [ComImport, TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)), Guid("AA091228-C04C-4A2A-AF50-672309B37766")]
     public interface IPMGridColInfo
     {
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(6)]
         void SetHandle([In] int pHandle);
+        [DispId(1)]
+        bool CanResize { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }
+        [DispId(2)]
+        bool CanSort { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set; }
+        [DispId(3)]
+        string Caption { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(4)]
+        string ColID { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(5)]
+        bool Span { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] [param: In] set; }
+        [DispId(7)]
+        int Width { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [param: In] set; }
     }
 
     /// <summary>
@@ -301,5 +379,10 @@ namespace SydeZa
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         void RemoveNWView();
+        /// <summary>
+        /// Put by reference, with no getter: the diagram shows the nodes of this document.
+        /// </summary>
+        [DispId(1)]
+        PMDocument PMDocument { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 }

@@ -276,6 +276,46 @@ namespace SydeZa {
         }
         
         /// <summary>
+        /// The events of _IPMDocumentEvents_Event are implemented explicitly. Each hands its
+        /// handler to the add_ or remove_ method of the same name above.
+        /// </summary>
+        event _IPMDocumentEvents_SelectSetChangedEventHandler _IPMDocumentEvents_Event.SelectSetChanged {
+            add {
+                this.add_SelectSetChanged(value);
+            }
+            remove {
+                this.remove_SelectSetChanged(value);
+            }
+        }
+        
+        event _IPMDocumentEvents_OnIterateTreeNodeRecursiveEventHandler _IPMDocumentEvents_Event.OnIterateTreeNodeRecursive {
+            add {
+                this.add_OnIterateTreeNodeRecursive(value);
+            }
+            remove {
+                this.remove_OnIterateTreeNodeRecursive(value);
+            }
+        }
+        
+        event _IPMDocumentEvents_OnActivedEventHandler _IPMDocumentEvents_Event.OnActived {
+            add {
+                this.add_OnActived(value);
+            }
+            remove {
+                this.remove_OnActived(value);
+            }
+        }
+        
+        event _IPMDocumentEvents_SetNodeNameEventHandler _IPMDocumentEvents_Event.SetNodeName {
+            add {
+                this.add_SetNodeName(value);
+            }
+            remove {
+                this.remove_SetNodeName(value);
+            }
+        }
+        
+        /// <summary>
         ///Initialize a new EventProvider to receive events.
         ///</summary>
         public _IPMDocumentEvents_EventProvider(object container) {
@@ -285,9 +325,9 @@ namespace SydeZa {
         }
         
         public void Dispose() {
-            // Calls Finalize directly, then SuppressFinalize keeps the runtime from calling it
-            // again for this object.
-            this.Finalize();
+            // Calls Finalize through reflection, as C# allows no direct call, then
+            // SuppressFinalize keeps the runtime from calling it again for this object.
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 	        System.GC.SuppressFinalize(this);
         }
     }
@@ -338,7 +378,7 @@ namespace SydeZa {
         
         public void Dispose() {
             // Runs Finalize, then stops the runtime from finalizing this object a second time.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 	        System.GC.SuppressFinalize(this);
         }
     }
@@ -483,6 +523,28 @@ namespace SydeZa {
         }
         
         /// <summary>
+        /// The events of _IPMGanttBuddyEvents_Event are implemented explicitly. Each hands its
+        /// handler to the add_ or remove_ method of the same name above.
+        /// </summary>
+        event _IPMGanttBuddyEvents_CustomDrawEventHandler _IPMGanttBuddyEvents_Event.CustomDraw {
+            add {
+                this.add_CustomDraw(value);
+            }
+            remove {
+                this.remove_CustomDraw(value);
+            }
+        }
+        
+        event _IPMGanttBuddyEvents_OnContextMenuEventHandler _IPMGanttBuddyEvents_Event.OnContextMenu {
+            add {
+                this.add_OnContextMenu(value);
+            }
+            remove {
+                this.remove_OnContextMenu(value);
+            }
+        }
+        
+        /// <summary>
         ///Initialize a new EventProvider to receive events.
         ///</summary>
         public _IPMGanttBuddyEvents_EventProvider(object container) {
@@ -492,7 +554,7 @@ namespace SydeZa {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 	        System.GC.SuppressFinalize(this);
         }
     }
@@ -586,6 +648,19 @@ namespace SydeZa {
         }
         
         /// <summary>
+        /// The events of _IPMNetWorkEvents_Event are implemented explicitly. Each hands its
+        /// handler to the add_ or remove_ method of the same name above.
+        /// </summary>
+        event _IPMNetWorkEvents_OnContextMenuEventHandler _IPMNetWorkEvents_Event.OnContextMenu {
+            add {
+                this.add_OnContextMenu(value);
+            }
+            remove {
+                this.remove_OnContextMenu(value);
+            }
+        }
+        
+        /// <summary>
         ///Initialize a new EventProvider to receive events.
         ///</summary>
         public _IPMNetWorkEvents_EventProvider(object container) {
@@ -594,7 +669,7 @@ namespace SydeZa {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 	        System.GC.SuppressFinalize(this);
         }
     }

@@ -220,6 +220,8 @@ namespace SydeZa {
         [DispId(133)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern _Column CreateAdoxColumnInstance();
+        
+        public virtual extern event _IPMAdoAdapterEvents_SetNodeNameEventHandler SetNodeName;
     }
     
     [Guid("0000051D-0000-0010-8000-00AA006D2EA4")]

@@ -42,5 +42,11 @@ namespace SydeZa
         /// </summary>
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RemoveNWView();
+        /// <summary>
+        /// Put by reference; there is no getter.
+        /// </summary>
+        [DispId(1)]
+        public virtual extern PMDocument PMDocument { [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        public virtual extern event _IPMNetWorkEvents_OnContextMenuEventHandler OnContextMenu;
     }
 }

@@ -85,5 +85,14 @@ namespace SydeZa
         public virtual extern PMNode GetSubNodeAt([In] int searchIndex, [In] tagPMSearchDirection searchDirection);
         [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int GetSubNodeCount();
+        /// <summary>
+        /// Getter and setter of the indexed NamedValue property; the value is a VARIANT stored on
+        /// the node under bstrName.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName, DispId(6)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_NamedValue([MarshalAs(UnmanagedType.BStr), In] string bstrName);
+        [DispId(6), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void set_NamedValue([MarshalAs(UnmanagedType.BStr), In] string bstrName, [MarshalAs(UnmanagedType.Struct), In] object pVal);
     }
 }

@@ -35,5 +35,19 @@ namespace SydeZa
         public virtual extern void LoadSCurveData([MarshalAs(UnmanagedType.Interface), In] _Recordset pRecordsetIndicator, [In, MarshalAs(UnmanagedType.Interface)] _Recordset pRecordsetTaskIndicator, [In] DateTime DataDate);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(7)]
         public virtual extern void AdjustStraightscale();
+        /// <summary>
+        /// Put by reference; there is no getter.
+        /// </summary>
+        [DispId(1)]
+        public virtual extern PMTSLChart PMTSLChart { [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), SpecialName, DispId(2)]
+        public virtual extern tagPMTimescaleInterval get_TimescaleInterval([In] int nIndex);
+        [DispId(2), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void set_TimescaleInterval([In] int nIndex, [In] tagPMTimescaleInterval pVal);
+        [DispId(6)]
+        public virtual extern int CurrentIndicatorId { [DispId(6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [DispId(6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
+        public virtual extern event _IPMSCurveChartEvents_SetTimescaleEventHandler SetTimescale;
+        public virtual extern event _IPMSCurveChartEvents_SetStraightscaleEventHandler SetStraightscale;
+        public virtual extern event _IPMSCurveChartEvents_SetAnalyseDataEventHandler SetAnalyseData;
     }
 }

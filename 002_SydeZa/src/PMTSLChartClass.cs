@@ -25,5 +25,27 @@ namespace SydeZa
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(9)]
         public virtual extern void RebuildTaskSummaryBar([MarshalAs(UnmanagedType.Interface), In] _Recordset pRecordset);
+        /// <summary>
+        /// Put by reference; there is no getter.
+        /// </summary>
+        [DispId(1)]
+        public virtual extern PMDocument PMDocument { [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(2)]
+        public virtual extern bool IsFilterOn { [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
+        public virtual extern event _IPMTSLChartEvents_PreDrawTSLChartEventHandler PreDrawTSLChart;
+        public virtual extern event _IPMTSLChartEvents_AddTaskEventHandler AddTask;
+        public virtual extern event _IPMTSLChartEvents_AddLogicLineEventHandler AddLogicLine;
+        public virtual extern event _IPMTSLChartEvents_AddWBSEventHandler AddWBS;
+        public virtual extern event _IPMTSLChartEvents_DeleteTaskEventHandler DeleteTask;
+        public virtual extern event _IPMTSLChartEvents_DeleteWBSEventHandler DeleteWBS;
+        public virtual extern event _IPMTSLChartEvents_PreEditNodePropertyEventHandler PreEditNodeProperty;
+        public virtual extern event _IPMTSLChartEvents_EditLogicLineEventHandler EditLogicLine;
+        public virtual extern event _IPMTSLChartEvents_EditTaskEventHandler EditTask;
+        public virtual extern event _IPMTSLChartEvents_BreakdownTaskEventHandler BreakdownTask;
+        public virtual extern event _IPMTSLChartEvents_LinkTaskEventHandler LinkTask;
+        public virtual extern event _IPMTSLChartEvents_RemoveLogicLineEventHandler RemoveLogicLine;
+        public virtual extern event _IPMTSLChartEvents_OnTimescaleChangedEventHandler OnTimescaleChanged;
+        public virtual extern event _IPMTSLChartEvents_EditHeadEventHandler EditHead;
+        public virtual extern event _IPMTSLChartEvents_OnHeadWidthChangedEventHandler OnHeadWidthChanged;
     }
 }

@@ -20,5 +20,10 @@ namespace SydeZa
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(3)]
         public virtual extern void RemoveTLView();
+        /// <summary>
+        /// Put by reference; there is no getter.
+        /// </summary>
+        [DispId(1)]
+        public virtual extern PMDocument PMDocument { [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 }

@@ -21,5 +21,7 @@ namespace SydeZa
         public virtual extern long GetID();
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern int GetHandle();
+        [DispId(3)]
+        public virtual extern DateTime DataDate { [DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
     }
 }

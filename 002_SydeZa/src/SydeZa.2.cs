@@ -536,6 +536,16 @@ namespace SydeZa
     [ComVisible(false)]
     public delegate void _IPMAdoAdapterEvents_SetNodeNameEventHandler([In] [MarshalAs(UnmanagedType.Interface)] SydeZa.PMNode pINode, [In] [MarshalAs(UnmanagedType.BStr)] string nName, [In] int nType);
     
+    /// <summary>Events interface for COM component SydeZa._IPMAdoAdapterEvents</summary>
+    [ComEventInterface(typeof(_IPMAdoAdapterEvents), typeof(_IPMAdoAdapterEvents_EventProvider))]
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public interface _IPMAdoAdapterEvents_Event
+    {
+        
+        event _IPMAdoAdapterEvents_SetNodeNameEventHandler SetNodeName;
+    }
+    
     /// <summary>Wrapper interface for COM component SydeZa._IPMDocumentEvents</summary>
     [TypeLibType(4096)]
     [Guid("AA091228-5B86-438E-B52C-139A8B8B8670")]
@@ -571,4 +581,27 @@ namespace SydeZa
     /// </summary>
     [ComVisible(false)]
     public delegate void _IPMDocumentEvents_OnActivedEventHandler();
+    
+    /// <summary>
+    /// Handler for OnIterateTreeNodeRecursive; it receives the node being visited and the reason
+    /// text given to IterateTreeNodeRecursive.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IPMDocumentEvents_OnIterateTreeNodeRecursiveEventHandler([In] [MarshalAs(UnmanagedType.Interface)] SydeZa.PMNode pINode, [In] [MarshalAs(UnmanagedType.BStr)] string bstrReason);
+    
+    /// <summary>Events interface for COM component SydeZa._IPMDocumentEvents</summary>
+    [ComEventInterface(typeof(_IPMDocumentEvents), typeof(_IPMDocumentEvents_EventProvider))]
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public interface _IPMDocumentEvents_Event
+    {
+        
+        event _IPMDocumentEvents_SelectSetChangedEventHandler SelectSetChanged;
+        
+        event _IPMDocumentEvents_OnIterateTreeNodeRecursiveEventHandler OnIterateTreeNodeRecursive;
+        
+        event _IPMDocumentEvents_OnActivedEventHandler OnActived;
+        
+        event _IPMDocumentEvents_SetNodeNameEventHandler SetNodeName;
+    }
 }

@@ -48,6 +48,18 @@ namespace SydeZa {
         [DispIdAttribute(3)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void RemoveTLView();
+        
+        /// <summary>
+        /// Put by reference: the view shows this document. There is no getter.
+        /// </summary>
+        [DispIdAttribute(1)]
+        PMDocument PMDocument {
+            [DispIdAttribute(1)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
     }
 
     [ComImportAttribute()]
@@ -96,6 +108,41 @@ namespace SydeZa {
         [DispIdAttribute(7)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void AdjustStraightscale();
+        
+        /// <summary>
+        /// Put by reference, with no getter: the chart the S-curve follows.
+        /// </summary>
+        [DispIdAttribute(1)]
+        PMTSLChart PMTSLChart {
+            [DispIdAttribute(1)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        /// <summary>
+        /// Indexed by the timescale row, so it is a get_/set_ pair under one DispId like
+        /// StraightscaleValue.
+        /// </summary>
+        [DispIdAttribute(2)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        tagPMTimescaleInterval get_TimescaleInterval([InAttribute()] int nIndex);
+
+        [DispIdAttribute(2)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void set_TimescaleInterval([InAttribute()] int nIndex, [InAttribute()] tagPMTimescaleInterval pVal);
+
+        [DispIdAttribute(6)]
+        int CurrentIndicatorId {
+            [DispIdAttribute(6)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(6)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
     }
 
     [ComImportAttribute()]
@@ -115,6 +162,32 @@ namespace SydeZa {
         [DispIdAttribute(9)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void RebuildTaskSummaryBar([InAttribute()] [MarshalAs(UnmanagedType.Interface)] _Recordset pRecordset);
+        
+        /// <summary>
+        /// Put by reference: the view shows this document. There is no getter.
+        /// </summary>
+        [DispIdAttribute(1)]
+        PMDocument PMDocument {
+            [DispIdAttribute(1)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        /// <summary>
+        /// Whether the chart shows the document with its leaf nodes filtered out.
+        /// </summary>
+        [DispIdAttribute(2)]
+        bool IsFilterOn {
+            [DispIdAttribute(2)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(2)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
     }
     
     /// <summary>
@@ -338,6 +411,20 @@ namespace SydeZa {
         [DispIdAttribute(22)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         int GetSubNodeCount();
+
+        /// <summary>
+        /// Named values are VARIANTs kept on the node under a BSTR name, and get_NamedValueString
+        /// reads the same value as text. Like that getter these are get_/set_ halves of one indexed
+        /// property, so C# callers use the methods.
+        /// </summary>
+        [DispIdAttribute(6)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        object get_NamedValue([InAttribute()] [MarshalAs(UnmanagedType.BStr)] string bstrName);
+
+        [DispIdAttribute(6)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void set_NamedValue([InAttribute()] [MarshalAs(UnmanagedType.BStr)] string bstrName, [InAttribute()] [MarshalAs(UnmanagedType.Struct)] object pVal);
     }
 
     [TypeLibTypeAttribute(((short)(4288)))]
@@ -400,6 +487,20 @@ namespace SydeZa {
         [DispIdAttribute(7)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         int GetHandle();
+
+        /// <summary>
+        /// The project's data date, the day scheduling starts from.
+        /// </summary>
+        [DispIdAttribute(3)]
+        DateTime DataDate {
+            [DispIdAttribute(3)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(3)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
     }
 
     [ComImportAttribute()]
@@ -441,6 +542,20 @@ namespace SydeZa {
         [DispIdAttribute(5)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         int GetHandle();
+
+        /// <summary>
+        /// The working hours of the day as a bit set, one bit per hour, so 24 bits at most.
+        /// </summary>
+        [DispIdAttribute(4)]
+        int Hour {
+            [DispIdAttribute(4)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(4)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
     }
 
     [GuidAttribute("AA091228-30F0-410F-95DF-8B775BFB5D41")]
@@ -578,6 +693,241 @@ namespace SydeZa {
         [DispIdAttribute(46)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         uint GetCurPublishPage();
+        
+        /// <summary>
+        /// Put by reference, with no getter: the document whose views are printed.
+        /// </summary>
+        [DispIdAttribute(1)]
+        PMDocument PMDocument {
+            [DispIdAttribute(1)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        /// <summary>
+        /// Page layout: heights and margins are doubles, the page counts unsigned 16-bit values.
+        /// </summary>
+        [DispIdAttribute(10)]
+        double HeaderHeight {
+            [DispIdAttribute(10)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(10)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(11)]
+        double FooterHeight {
+            [DispIdAttribute(11)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(11)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(12)]
+        double HeaderMargin {
+            [DispIdAttribute(12)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(12)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(13)]
+        double FooterMargin {
+            [DispIdAttribute(13)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(13)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(14)]
+        double LeftMargin {
+            [DispIdAttribute(14)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(14)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(15)]
+        double RightMargin {
+            [DispIdAttribute(15)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(15)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(20)]
+        ushort ScalePages {
+            [DispIdAttribute(20)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(20)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(21)]
+        DateTime ScaleStart {
+            [DispIdAttribute(21)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(21)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(22)]
+        DateTime ScaleEnd {
+            [DispIdAttribute(22)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(22)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(23)]
+        bool IsGridPrint {
+            [DispIdAttribute(23)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(23)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(24)]
+        bool IsGanttPrint {
+            [DispIdAttribute(24)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(24)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(25)]
+        bool IsBuddyPrint {
+            [DispIdAttribute(25)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(25)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(27)]
+        bool IsGridLinePrint {
+            [DispIdAttribute(27)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(27)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(28)]
+        bool IsAllColPrint {
+            [DispIdAttribute(28)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(28)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(38)]
+        ushort ScalePagesWidth {
+            [DispIdAttribute(38)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(38)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(39)]
+        ushort ScalePagesHeight {
+            [DispIdAttribute(39)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(39)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(40)]
+        double ScalePagesPercentage {
+            [DispIdAttribute(40)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(40)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(41)]
+        tagScaleProportion PageScaleProportion {
+            [DispIdAttribute(41)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(41)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(43)]
+        bool ShowHeaderSectionLinePrint {
+            [DispIdAttribute(43)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(43)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
+        
+        [DispIdAttribute(44)]
+        bool ShowFooterSectionLinePrint {
+            [DispIdAttribute(44)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [DispIdAttribute(44)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: InAttribute()]
+            set;
+        }
     }
 
     /// <summary>

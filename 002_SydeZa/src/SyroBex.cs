@@ -206,4 +206,211 @@ public delegate void _IPMGanttBuddyEvents_CustomDrawEventHandler([InAttribute()]
 [ComVisible(false)]
 public delegate void _IPMGanttBuddyEvents_OnContextMenuEventHandler([InAttribute()] int x, [InAttribute()] int y);
 
+[ComVisible(false)]
+public delegate void _IPMGanttEvents_PreDrawNodeEventHandler([InAttribute()] int hDC, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode);
+[ComVisible(false)]
+public delegate void _IPMGanttEvents_PostDrawNodeEventHandler([InAttribute()] int hDC, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode);
+/// <summary>
+/// Same signature as the PreDrawNodeGanttBar sink method; bHandle must be assigned before the
+/// handler returns.
+/// </summary>
+[ComVisible(false)]
+public delegate void _IPMGanttEvents_PreDrawNodeGanttBarEventHandler([InAttribute()] int hDC, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode, [InAttribute()] int nIndex, out bool bHandle);
+[ComVisible(false)]
+public delegate void _IPMGanttEvents_OnGanttMoveEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pNode, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pOldNode);
+
+/// <summary>
+/// Managed event view of _IPMGanttEvents. ComEventInterface names the provider that turns each
+/// add and remove into a connection-point Advise and Unadvise, so the events keep the names of
+/// the sink methods.
+/// </summary>
+[ComEventInterfaceAttribute(typeof(_IPMGanttEvents), typeof(_IPMGanttEvents_EventProvider))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+[ComVisible(false)]
+public interface _IPMGanttEvents_Event
+{
+    event _IPMGanttEvents_PreDrawNodeEventHandler PreDrawNode;
+    event _IPMGanttEvents_PostDrawNodeEventHandler PostDrawNode;
+    event _IPMGanttEvents_PreDrawNodeGanttBarEventHandler PreDrawNodeGanttBar;
+    event _IPMGanttEvents_PostDrawNodeGanttBarEventHandler PostDrawNodeGanttBar;
+    event _IPMGanttEvents_PreShowTooltipEventHandler PreShowTooltip;
+    event _IPMGanttEvents_CustomDrawEventHandler CustomDraw;
+    event _IPMGanttEvents_OnLButtonDblClkEventHandler OnLButtonDblClk;
+    event _IPMGanttEvents_CustomHeaderDateEventHandler CustomHeaderDate;
+    event _IPMGanttEvents_OnContextMenuEventHandler OnContextMenu;
+    event _IPMGanttEvents_OnGetNodeDateEventHandler OnGetNodeDate;
+    event _IPMGanttEvents_AddLogicLineEventHandler AddLogicLine;
+    event _IPMGanttEvents_EditLogicLineEventHandler EditLogicLine;
+    event _IPMGanttEvents_OnLButtonDownEventHandler OnLButtonDown;
+    event _IPMGanttEvents_OnGanttMoveEventHandler OnGanttMove;
+    event _IPMGanttEvents_OnGanttMoveExEventHandler OnGanttMoveEx;
+}
+
+[ComEventInterfaceAttribute(typeof(_IPMGanttBuddyEvents), typeof(_IPMGanttBuddyEvents_EventProvider))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+[ComVisible(false)]
+public interface _IPMGanttBuddyEvents_Event
+{
+    event _IPMGanttBuddyEvents_CustomDrawEventHandler CustomDraw;
+    event _IPMGanttBuddyEvents_OnContextMenuEventHandler OnContextMenu;
+}
+
+/// <summary>
+/// Dispatch source of the grid. The DispIds follow the order in which the grid declares its
+/// events; out parameters are read back by the grid after the call, ref parameters arrive with
+/// the grid's current value.
+/// </summary>
+[ComImportAttribute()]
+[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+[GuidAttribute("AA091228-8095-4866-AD15-039D1F42906A")]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+public interface _IPMGridEvents
+{
+
+    [DispIdAttribute(1)]
+    void PreDrawNode(
+        [InAttribute()] int hDC,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode);
+
+    [DispIdAttribute(2)]
+    void PostDrawNode(
+        [InAttribute()] int hDC,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode);
+
+    /// <summary>
+    /// pIPMDS describes the cell about to be drawn; the text to draw comes back in bstrText.
+    /// </summary>
+    [DispIdAttribute(3)]
+    void PreDrawCell(
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMDrawStruct pIPMDS,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID,
+        [MarshalAsAttribute(UnmanagedType.BStr)] out string bstrText);
+
+    /// <summary>
+    /// Raised after the cell's text is drawn, with the same draw structure, so a handler can draw
+    /// over the cell.
+    /// </summary>
+    [DispIdAttribute(4)]
+    void PostDrawCell(
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMDrawStruct pIPMDS,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID);
+
+    [DispIdAttribute(5)]
+    void PreShowTooltip(
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID,
+        [MarshalAsAttribute(UnmanagedType.BStr)] out string bstrTooltip);
+
+    [DispIdAttribute(6)]
+    void OnContextMenu(
+        [InAttribute()] int x,
+        [InAttribute()] int y);
+
+    [DispIdAttribute(7)]
+    void OnNodeHeightChanged(
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode);
+
+    [DispIdAttribute(8)]
+    void OnGetNameByColID(
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID,
+        [MarshalAsAttribute(UnmanagedType.BStr)] out string bstrName);
+
+    /// <summary>
+    /// hWnd is the grid window and the four ints the cell's rectangle in it, so a handler can
+    /// place its own edit control over the cell. bstrText arrives holding the cell's text.
+    /// </summary>
+    [DispIdAttribute(9)]
+    void PreEditCell(
+        [InAttribute()] int hWnd,
+        [InAttribute()] int nLeft,
+        [InAttribute()] int nTop,
+        [InAttribute()] int nWidth,
+        [InAttribute()] int nHeight,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] StrList pComboStringList,
+        [InAttribute()] [OutAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] ref string bstrText);
+
+    [DispIdAttribute(10)]
+    void PreSubmitCell(
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrText);
+
+    [DispIdAttribute(11)]
+    void PreEditCellEx(
+        [InAttribute()] int hWnd,
+        [InAttribute()] int nLeft,
+        [InAttribute()] int nTop,
+        [InAttribute()] int nWidth,
+        [InAttribute()] int nHeight,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] StrList pComboStringList,
+        out int useEditType);
+
+    [DispIdAttribute(12)]
+    void PreEditCellNew(
+        [InAttribute()] int hWnd,
+        [InAttribute()] int nLeft,
+        [InAttribute()] int nTop,
+        [InAttribute()] int nWidth,
+        [InAttribute()] int nHeight,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID,
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] StrList pComboStringList,
+        [InAttribute()] [OutAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] ref string bstrText,
+        out int useEditType);
+
+    [DispIdAttribute(13)]
+    void OnLButtonDblClk(
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode);
+
+    [DispIdAttribute(14)]
+    void OnLButtonClk(
+        [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode);
+}
+
+[ComVisible(false)]
+public delegate void _IPMGridEvents_PreDrawNodeEventHandler([InAttribute()] int hDC, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode);
+[ComVisible(false)]
+public delegate void _IPMGridEvents_PostDrawNodeEventHandler([InAttribute()] int hDC, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode);
+[ComVisible(false)]
+public delegate void _IPMGridEvents_PreDrawCellEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMDrawStruct pIPMDS, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID, [MarshalAsAttribute(UnmanagedType.BStr)] out string bstrText);
+[ComVisible(false)]
+public delegate void _IPMGridEvents_PostDrawCellEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMDrawStruct pIPMDS, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID);
+[ComVisible(false)]
+public delegate void _IPMGridEvents_OnGetNameByColIDEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID, [MarshalAsAttribute(UnmanagedType.BStr)] out string bstrName);
+[ComVisible(false)]
+public delegate void _IPMGridEvents_PreEditCellEventHandler([InAttribute()] int hWnd, [InAttribute()] int nLeft, [InAttribute()] int nTop, [InAttribute()] int nWidth, [InAttribute()] int nHeight, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] StrList pComboStringList, [InAttribute()] [OutAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] ref string bstrText);
+[ComVisible(false)]
+public delegate void _IPMGridEvents_PreSubmitCellEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrText);
+[ComVisible(false)]
+public delegate void _IPMGridEvents_PreEditCellExEventHandler([InAttribute()] int hWnd, [InAttribute()] int nLeft, [InAttribute()] int nTop, [InAttribute()] int nWidth, [InAttribute()] int nHeight, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] StrList pComboStringList, out int useEditType);
+[ComVisible(false)]
+public delegate void _IPMGridEvents_PreEditCellNewEventHandler([InAttribute()] int hWnd, [InAttribute()] int nLeft, [InAttribute()] int nTop, [InAttribute()] int nWidth, [InAttribute()] int nHeight, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] PMNode pINode, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrColID, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] StrList pComboStringList, [InAttribute()] [OutAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] ref string bstrText, out int useEditType);
+
+[ComEventInterfaceAttribute(typeof(_IPMGridEvents), typeof(_IPMGridEvents_EventProvider))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+[ComVisible(false)]
+public interface _IPMGridEvents_Event
+{
+    event _IPMGridEvents_PreDrawNodeEventHandler PreDrawNode;
+    event _IPMGridEvents_PostDrawNodeEventHandler PostDrawNode;
+    event _IPMGridEvents_PreDrawCellEventHandler PreDrawCell;
+    event _IPMGridEvents_PostDrawCellEventHandler PostDrawCell;
+    event _IPMGridEvents_PreShowTooltipEventHandler PreShowTooltip;
+    event _IPMGridEvents_OnContextMenuEventHandler OnContextMenu;
+    event _IPMGridEvents_OnNodeHeightChangedEventHandler OnNodeHeightChanged;
+    event _IPMGridEvents_OnGetNameByColIDEventHandler OnGetNameByColID;
+    event _IPMGridEvents_PreEditCellEventHandler PreEditCell;
+    event _IPMGridEvents_PreSubmitCellEventHandler PreSubmitCell;
+    event _IPMGridEvents_PreEditCellExEventHandler PreEditCellEx;
+    event _IPMGridEvents_PreEditCellNewEventHandler PreEditCellNew;
+    event _IPMGridEvents_OnLButtonDblClkEventHandler OnLButtonDblClk;
+    event _IPMGridEvents_OnLButtonClkEventHandler OnLButtonClk;
+}
+
 }

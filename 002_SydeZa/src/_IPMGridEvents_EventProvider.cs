@@ -938,9 +938,9 @@ namespace SydeZa
 
         public void Dispose()
         {
-            // Calls Finalize directly, then SuppressFinalize keeps the runtime from calling it
-            // again.
-            this.Finalize();
+            // Calls Finalize through reflection, as C# allows no direct call, then
+            // SuppressFinalize keeps the runtime from calling it again.
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -423,6 +423,42 @@ namespace SydeZa
             }
         }
 
+        /// <summary>
+        /// _IPMGridEvents declares these results as out, while the methods above take them by ref.
+        /// Each explicit member below starts the value at its default, because an out parameter
+        /// brings no value in, and hands it to the method of the same name; with no handler
+        /// attached that default is what the grid gets back.
+        /// </summary>
+        void _IPMGridEvents.PreDrawCell(PMDrawStruct pIPMDS, PMNode pINode, string bstrColID, out string bstrText)
+        {
+            bstrText = null;
+            PreDrawCell(pIPMDS, pINode, bstrColID, ref bstrText);
+        }
+
+        void _IPMGridEvents.PreShowTooltip(PMNode pINode, string bstrColID, out string bstrTooltip)
+        {
+            bstrTooltip = null;
+            PreShowTooltip(pINode, bstrColID, ref bstrTooltip);
+        }
+
+        void _IPMGridEvents.OnGetNameByColID(string bstrColID, out string bstrName)
+        {
+            bstrName = null;
+            OnGetNameByColID(bstrColID, ref bstrName);
+        }
+
+        void _IPMGridEvents.PreEditCellEx(int hWnd, int nLeft, int nTop, int nWidth, int nHeight, PMNode pINode, string bstrColID, StrList pComboStringList, out int useEditType)
+        {
+            useEditType = 0;
+            PreEditCellEx(hWnd, nLeft, nTop, nWidth, nHeight, pINode, bstrColID, pComboStringList, ref useEditType);
+        }
+
+        void _IPMGridEvents.PreEditCellNew(int hWnd, int nLeft, int nTop, int nWidth, int nHeight, PMNode pINode, string bstrColID, StrList pComboStringList, ref string bstrText, out int useEditType)
+        {
+            useEditType = 0;
+            PreEditCellNew(hWnd, nLeft, nTop, nWidth, nHeight, pINode, bstrColID, pComboStringList, ref bstrText, ref useEditType);
+        }
+
         /// <summary>Default constructor</summary>
         internal _IPMGridEvents_SinkHelper()
         {

@@ -75,7 +75,7 @@ namespace PowerPMStandalone {
 
             Clndr clndr = axPMDocumentInMain.GetFirstClndr();
             while (null != clndr) {
-                PMNode pmNode = this.axPMDocumentInFormCalendar.CreateNode(tagPMNodeType.PMNODE_LEAF);
+                PMNode pmNode = this.axPMDocumentInFormCalendar.CreateNode(tagPMNodeType.PMNT_LEAF);
                 // Only the calendar ID is stored on the node; every other value is read from the
                 // main document at draw and edit time.
                 pmNode.set_NamedValue("clndr_id", (Int32)clndr.GetID());

@@ -40,7 +40,7 @@ namespace PowerPMStandalone
 
             while (false == recordset.EOF)
             {
-                PMNode leafNode = this.axPMDocumentInFormFilter.CreateNode(tagPMNodeType.PMT_tagPMLeafNode);
+                PMNode leafNode = this.axPMDocumentInFormFilter.CreateNode(tagPMNodeType.PMNT_LEAF);
 
                 for (int i = 0; i < recordset.Fields.Count; ++i)
                 {
@@ -185,7 +185,7 @@ namespace PowerPMStandalone
                 connection.Execute(string.Format("insert into filter (filter_id, filter_name, filter_condition) values({0}, '{1}', '{2}')",
                     maxId, "新过滤器", ""), out affectedRecordCount, -1);
 
-                PMNode leafNode = this.axPMDocumentInFormFilter.CreateNode(tagPMNodeType.PMT_tagPMLeafNode);
+                PMNode leafNode = this.axPMDocumentInFormFilter.CreateNode(tagPMNodeType.PMNT_LEAF);
 
                 recordset = SharedUtility.GetRecordset(
                     string.Format("select * from filter where filter_id = {0}", maxId), connection);

@@ -37,7 +37,7 @@ namespace PowerPMStandalone
             while (null != tempWorkHour)
             {
                 //设置SyroBexPMNode的额外属性
-                SydeZa.PMNode tempLeafNode = this.axPMDocumentInFormModifyCalendar.CreateNode(SydeZa.tagPMNodeType.PMNodeType_Leaf);
+                SydeZa.PMNode tempLeafNode = this.axPMDocumentInFormModifyCalendar.CreateNode(SydeZa.tagPMNodeType.PMNT_LEAF);
                 tempLeafNode.set_NamedValue("wrkhr_date", tempWorkHour.GetDate());
 
                 this.axPMDocumentInFormModifyCalendar.AddChild(currentRootNode, tempLeafNode);
@@ -154,7 +154,7 @@ namespace PowerPMStandalone
                     tempWorkHour.GetDate(), tempWorkHour.GetClndrID(), tempWorkHour.Hour), out rowsEffected, -1);
 
                 SydeZa.PMNode currentRootNode = this.axPMDocumentInFormModifyCalendar.GetRootNode();
-                SydeZa.PMNode tempLeafNode = this.axPMDocumentInFormModifyCalendar.CreateNode(SydeZa.tagPMNodeType.PMNodeType_Leaf);
+                SydeZa.PMNode tempLeafNode = this.axPMDocumentInFormModifyCalendar.CreateNode(SydeZa.tagPMNodeType.PMNT_LEAF);
                 tempLeafNode.set_NamedValue("wrkhr_date", tempWorkHour.GetDate());
                 this.axPMDocumentInFormModifyCalendar.AddChild(currentRootNode, tempLeafNode);
 

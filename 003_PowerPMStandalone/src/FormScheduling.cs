@@ -92,7 +92,7 @@ namespace PowerPMStandalone
 
                 SydeZa.PMNode NewLeafNode;
 
-                NewLeafNode = axPMDocumentInFormScheduling.CreateNode(SydeZa.tagPMNodeType.PMNodeType_Leaf);
+                NewLeafNode = axPMDocumentInFormScheduling.CreateNode(SydeZa.tagPMNodeType.PMNT_LEAF);
                 NewLeafNode.set_NamedValue("wbs_short_name", LeafNodeInFormMain.get_NamedValue("wbs_short_name"));
                 NewLeafNode.set_NamedValue("wbs_name", LeafNodeInFormMain.get_NamedValue("wbs_name"));
                 NewLeafNode.set_NamedValue("proj_id", LeafNodeInFormMain.get_NamedValue("proj_id"));
