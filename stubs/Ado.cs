@@ -219,8 +219,6 @@ namespace SydeZa
 
         internal FieldClass(RecordsetClass recordset, int index)
         {
-            if (index < 0 || index >= recordset.FieldCount)
-                throw new ArgumentOutOfRangeException("Index");
             this.recordset = recordset;
             this.index = index;
         }
@@ -267,21 +265,20 @@ namespace SydeZa
         /// </summary>
         public _Recordset Execute(out object RecordsAffected, ref object Parameters, int Options = -1)
         {
-            return ((ConnectionClass)this.ActiveConnection).Run(this.CommandText, this.parameters.List, out RecordsAffected);
+            return ((ConnectionClass)this.ActiveConnection).Run(this.CommandText, this.parameters.Items, out RecordsAffected);
         }
     }
 
     internal class ParametersClass : Parameters
     {
-        internal readonly List<_Parameter> List = new List<_Parameter>();
+        internal readonly List<_Parameter> Items = new List<_Parameter>();
 
         public void Append(object Object)
         {
-            this.List.Add((_Parameter)Object);
+            this.Items.Add((_Parameter)Object);
         }
 
-        public int Count { get { return this.List.Count; } }
-
+        public int Count { get { throw new NotSupportedException(); } }
         public _Parameter this[object Index] { get { throw new NotSupportedException(); } }
         public IEnumerator GetEnumerator() { throw new NotSupportedException(); }
         public void Refresh() { throw new NotSupportedException(); }

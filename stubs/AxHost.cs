@@ -74,6 +74,30 @@ namespace AxSydeZa
             return unchecked((uint)ColorTranslator.ToOle(color));
         }
 
+        protected static object GetIFontFromFont(Font font)
+        {
+            return font == null ? null : new OleFont(font);
+        }
+
+        protected static Font GetFontFromIFont(object font)
+        {
+            OleFont oleFont = font as OleFont;
+            return oleFont == null ? null : oleFont.Font;
+        }
+
+        /// <summary>
+        /// The OLE font handed to the component: it only carries the Font across.
+        /// </summary>
+        private sealed class OleFont : stdole.IFontDisp
+        {
+            internal readonly Font Font;
+
+            internal OleFont(Font font)
+            {
+                this.Font = font;
+            }
+        }
+
         [AttributeUsage(AttributeTargets.Class, Inherited = false)]
         public sealed class ClsidAttribute : Attribute
         {

@@ -14,10 +14,10 @@ namespace AxSydeZa {
     /// passed to the base constructor, or the designer and the runtime will create different
     /// controls.
     /// </summary>
-    [System.Windows.Forms.AxHost.ClsidAttribute("{b371efba-134e-49ce-a389-378823d6b561}")]
+    [AxHost.ClsidAttribute("{b371efba-134e-49ce-a389-378823d6b561}")]
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.ComponentModel.DefaultEvent("SetTimescale")]
-    public class AxPMSCurveChart : System.Windows.Forms.AxHost {
+    public class AxPMSCurveChart : AxHost {
         
         /// <summary>
         /// Null until AttachInterfaces succeeds; every public member checks it first and throws
@@ -27,7 +27,7 @@ namespace AxSydeZa {
 
         private AxPMSCurveChartEventMulticaster eventMulticaster;
 
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         public AxPMSCurveChart() : 
                 base("b371efba-134e-49ce-a389-378823d6b561") {
@@ -44,7 +44,7 @@ namespace AxSydeZa {
         public virtual SydeZa.PMTSLChart PMTSLChart {
             set {
                 if ((this.ocx == null)) {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PMTSLChart", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("PMTSLChart", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PMTSLChart = value;
             }
@@ -59,13 +59,13 @@ namespace AxSydeZa {
         public virtual int CurrentIndicatorId {
             get {
                 if ((this.ocx == null)) {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CurrentIndicatorId", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("CurrentIndicatorId", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.CurrentIndicatorId;
             }
             set {
                 if ((this.ocx == null)) {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CurrentIndicatorId", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("CurrentIndicatorId", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.CurrentIndicatorId = value;
             }
@@ -83,7 +83,7 @@ namespace AxSydeZa {
         /// </summary>
         public virtual SydeZa.tagPMTimescaleInterval get_TimescaleInterval(int nIndex) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TimescaleInterval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("get_TimescaleInterval", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             SydeZa.tagPMTimescaleInterval retval = this.ocx.get_TimescaleInterval(nIndex);
             return retval;
@@ -91,14 +91,14 @@ namespace AxSydeZa {
         
         public virtual void set_TimescaleInterval(int nIndex, SydeZa.tagPMTimescaleInterval pVal) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_TimescaleInterval", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("set_TimescaleInterval", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.set_TimescaleInterval(nIndex, pVal);
         }
         
         public virtual void Refresh() {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Refresh", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("Refresh", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.Refresh();
         }
@@ -109,7 +109,7 @@ namespace AxSydeZa {
         /// </summary>
         public virtual double get_StraightscaleValue(int nIndex, SydeZa.tagPMStraightscaleValueType valueType) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_StraightscaleValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("get_StraightscaleValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             double retval = ((double)(this.ocx.get_StraightscaleValue(nIndex, valueType)));
             return retval;
@@ -117,7 +117,7 @@ namespace AxSydeZa {
         
         public virtual void set_StraightscaleValue(int nIndex, SydeZa.tagPMStraightscaleValueType valueType, double pVal) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_StraightscaleValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("set_StraightscaleValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.set_StraightscaleValue(nIndex, valueType, pVal);
         }
@@ -128,7 +128,7 @@ namespace AxSydeZa {
         /// </summary>
         public virtual void LoadSCurveData(SydeZa._Recordset pRecordsetIndicator, SydeZa._Recordset pRecordsetTaskIndicator, System.DateTime dataDate) {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadSCurveData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("LoadSCurveData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.LoadSCurveData(pRecordsetIndicator, pRecordsetTaskIndicator, dataDate);
         }
@@ -139,7 +139,7 @@ namespace AxSydeZa {
         /// </summary>
         public virtual void AdjustStraightscale() {
             if ((this.ocx == null)) {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AdjustStraightscale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("AdjustStraightscale", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.AdjustStraightscale();
         }
@@ -156,7 +156,7 @@ namespace AxSydeZa {
                 // The sink is bound to the _IPMSCurveChartEvents interface of the current ocx.
                 // This relies on AttachInterfaces having already set ocx; if it is still null, the
                 // cookie constructor throws and the catch below leaves cookie null.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(SydeZa._IPMSCurveChartEvents));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(SydeZa._IPMSCurveChartEvents));
             }
             catch (System.Exception ) {
             }

@@ -69,7 +69,7 @@ namespace AxSydeZa
     ///</summary>
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.ComponentModel.DefaultEvent("CustomPrint")]
-    [System.Windows.Forms.AxHost.ClsidAttribute("{aa810921-bb3c-410c-8673-83933812e3e7}")]
+    [AxHost.ClsidAttribute("{aa810921-bb3c-410c-8673-83933812e3e7}")]
     public class AxPMPrint : AxHost
     {
         /// <summary>
@@ -113,7 +113,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PMDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("PMDocument", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PMDocument = value;
             }
@@ -131,7 +131,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HeaderHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("HeaderHeight", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.HeaderHeight;
             }
@@ -139,7 +139,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HeaderHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("HeaderHeight", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.HeaderHeight = value;
             }
@@ -153,7 +153,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FooterHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("FooterHeight", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.FooterHeight;
             }
@@ -161,7 +161,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FooterHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("FooterHeight", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.FooterHeight = value;
             }
@@ -175,7 +175,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HeaderMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("HeaderMargin", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.HeaderMargin;
             }
@@ -183,7 +183,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HeaderMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("HeaderMargin", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.HeaderMargin = value;
             }
@@ -197,7 +197,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FooterMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("FooterMargin", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.FooterMargin;
             }
@@ -205,7 +205,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FooterMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("FooterMargin", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.FooterMargin = value;
             }
@@ -219,7 +219,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LeftMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("LeftMargin", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.LeftMargin;
             }
@@ -227,7 +227,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LeftMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("LeftMargin", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.LeftMargin = value;
             }
@@ -241,7 +241,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RightMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("RightMargin", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.RightMargin;
             }
@@ -249,7 +249,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RightMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("RightMargin", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.RightMargin = value;
             }
@@ -267,7 +267,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScalePages", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("ScalePages", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ScalePages;
             }
@@ -275,7 +275,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScalePages", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("ScalePages", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ScalePages = value;
             }
@@ -293,7 +293,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleStart", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("ScaleStart", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ScaleStart;
             }
@@ -301,7 +301,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleStart", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("ScaleStart", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ScaleStart = value;
             }
@@ -315,7 +315,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleEnd", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("ScaleEnd", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ScaleEnd;
             }
@@ -323,7 +323,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScaleEnd", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("ScaleEnd", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ScaleEnd = value;
             }
@@ -337,7 +337,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsGridPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("IsGridPrint", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.IsGridPrint;
             }
@@ -345,7 +345,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsGridPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("IsGridPrint", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.IsGridPrint = value;
             }
@@ -359,7 +359,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsGanttPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("IsGanttPrint", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.IsGanttPrint;
             }
@@ -367,7 +367,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsGanttPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("IsGanttPrint", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.IsGanttPrint = value;
             }
@@ -381,7 +381,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsBuddyPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("IsBuddyPrint", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.IsBuddyPrint;
             }
@@ -389,7 +389,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsBuddyPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("IsBuddyPrint", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.IsBuddyPrint = value;
             }
@@ -403,7 +403,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsGridLinePrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("IsGridLinePrint", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.IsGridLinePrint;
             }
@@ -411,7 +411,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsGridLinePrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("IsGridLinePrint", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.IsGridLinePrint = value;
             }
@@ -425,7 +425,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllColPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("IsAllColPrint", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.IsAllColPrint;
             }
@@ -433,7 +433,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllColPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("IsAllColPrint", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.IsAllColPrint = value;
             }
@@ -447,7 +447,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScalePagesWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("ScalePagesWidth", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ScalePagesWidth;
             }
@@ -455,7 +455,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScalePagesWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("ScalePagesWidth", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ScalePagesWidth = value;
             }
@@ -469,7 +469,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScalePagesHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("ScalePagesHeight", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ScalePagesHeight;
             }
@@ -477,7 +477,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScalePagesHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("ScalePagesHeight", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ScalePagesHeight = value;
             }
@@ -495,7 +495,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScalePagesPercentage", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("ScalePagesPercentage", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ScalePagesPercentage;
             }
@@ -503,7 +503,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ScalePagesPercentage", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("ScalePagesPercentage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ScalePagesPercentage = value;
             }
@@ -517,7 +517,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PageScaleProportion", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("PageScaleProportion", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.PageScaleProportion;
             }
@@ -525,7 +525,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PageScaleProportion", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("PageScaleProportion", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PageScaleProportion = value;
             }
@@ -539,7 +539,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowHeaderSectionLinePrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("ShowHeaderSectionLinePrint", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ShowHeaderSectionLinePrint;
             }
@@ -547,7 +547,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowHeaderSectionLinePrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("ShowHeaderSectionLinePrint", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ShowHeaderSectionLinePrint = value;
             }
@@ -561,7 +561,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowFooterSectionLinePrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                    throw new AxHost.InvalidActiveXStateException("ShowFooterSectionLinePrint", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 return this.ocx.ShowFooterSectionLinePrint;
             }
@@ -569,7 +569,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowFooterSectionLinePrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("ShowFooterSectionLinePrint", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.ShowFooterSectionLinePrint = value;
             }
@@ -600,7 +600,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurPublishPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetCurPublishPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The page number comes back from the control unchanged. Whether it counts from zero
             // or one is decided by the control.
@@ -612,7 +612,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveFirstPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("MoveFirstPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.MoveFirstPage();
         }
@@ -621,7 +621,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveLastPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("MoveLastPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.MoveLastPage();
         }
@@ -630,7 +630,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetOrientation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetOrientation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetOrientation(isLandScape);
         }
@@ -644,7 +644,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOrientation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetOrientation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.GetOrientation(out isLandScape);
         }
@@ -653,7 +653,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoViewZoomIn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("DoViewZoomIn", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.DoViewZoomIn();
         }
@@ -662,7 +662,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoViewZoomOut", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("DoViewZoomOut", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.DoViewZoomOut();
         }
@@ -675,7 +675,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPaperSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetPaperSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetPaperSize(paperSize);
         }
@@ -684,7 +684,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPaperSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetPaperSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.GetPaperSize(out paperSize);
         }
@@ -697,7 +697,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPaperSizeWH", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetPaperSizeWH", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.GetPaperSizeWH(out width, out height);
         }
@@ -706,7 +706,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintScaling", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetPrintScaling", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.GetPrintScaling(out scaling);
         }
@@ -719,7 +719,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PublishToHtml", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("PublishToHtml", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.PublishToHtml(arr);
         }
@@ -732,7 +732,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PMPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("PMPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.PMPrint();
         }
@@ -741,7 +741,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveNext", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("MoveNext", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.MoveNext();
         }
@@ -750,7 +750,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MovePrevious", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("MovePrevious", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.MovePrevious();
         }
@@ -763,7 +763,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveDown", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("MoveDown", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.MoveDown();
         }
@@ -772,7 +772,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveUp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("MoveUp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.MoveUp();
         }
@@ -785,7 +785,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PMPrintSetup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("PMPrintSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.PMPrintSetup();
         }
@@ -798,7 +798,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetPages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.GetPages(out hPages, out vPages);
         }
@@ -807,7 +807,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetCurrentPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.GetCurrentPage(out currentHPage, out currentVPage);
         }
@@ -820,7 +820,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddHeaderLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("AddHeaderLabel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.AddHeaderLabel(pHeaderLabel);
         }
@@ -829,7 +829,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddFooterLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("AddFooterLabel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.AddFooterLabel(pFooterLabel);
         }
@@ -842,7 +842,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteAllHeaderLabels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("DeleteAllHeaderLabels", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.DeleteAllHeaderLabels();
         }
@@ -851,7 +851,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteAllFooterLabels", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("DeleteAllFooterLabels", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.DeleteAllFooterLabels();
         }
@@ -869,7 +869,7 @@ namespace AxSydeZa
             try
             {
                 this.eventMulticaster = new AxPMPrintEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(SydeZa._IPMPrintEvents));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(SydeZa._IPMPrintEvents));
             }
             catch (System.Exception )
             {

@@ -4,10 +4,10 @@ namespace AxSydeZa
     /// The CLSID here must match the string passed to the base constructor. AxHost uses it to
     /// create the ActiveX component, and the designer uses it to find it.
     /// </summary>
-    [global::System.Windows.Forms.AxHost.ClsidAttribute("{aa810921-35da-4bd9-a7d2-6dc8dde47ac2}")]
+    [AxHost.ClsidAttribute("{aa810921-35da-4bd9-a7d2-6dc8dde47ac2}")]
     [global::System.ComponentModel.DefaultEvent("CustomDraw")]
     [global::System.ComponentModel.DesignTimeVisible(true)]
-    public class AxPMGanttBuddy : global::System.Windows.Forms.AxHost
+    public class AxPMGanttBuddy : AxHost
     {
         /// <summary>
         /// This stays null until AttachInterfaces runs after the component is created. Every member
@@ -26,7 +26,7 @@ namespace AxSydeZa
         /// The connection made in CreateSink. It stays null if that connection failed, and
         /// DetachSink relies on the catch to absorb the resulting exception.
         /// </summary>
-        private global::System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
         /// This holds the CustomDraw subscribers. Delegate.Remove sets it back to null when the
@@ -85,7 +85,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHandle", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetHandle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int pRetVal = this.ocx.GetHandle();
             return pRetVal;
@@ -98,7 +98,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDisplayParams", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetDisplayParams", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetDisplayParams(newVal);
         }
@@ -107,7 +107,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetAllSelectResNode", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetAllSelectResNode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetAllSelectResNode(nbstrRes);
         }
@@ -120,7 +120,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetHistogramType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetHistogramType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetHistogramType(nType);
         }
@@ -129,7 +129,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetShowType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetShowType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetShowType(nType);
         }
@@ -142,7 +142,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShowBHistogram", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShowBHistogram", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShowBHistogram(vbool);
         }
@@ -151,7 +151,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShowAHistogram", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShowAHistogram", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShowAHistogram(vbool);
         }
@@ -160,7 +160,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShowBCurve", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShowBCurve", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShowBCurve(vbool);
         }
@@ -169,7 +169,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShowACurve", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShowACurve", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShowACurve(vbool);
         }
@@ -178,7 +178,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShowRECurve", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShowRECurve", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShowRECurve(vbool);
         }
@@ -187,7 +187,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShowFCurve", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShowFCurve", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShowFCurve(vbool);
         }
@@ -196,7 +196,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShowEVCurve", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShowEVCurve", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShowEVCurve(vbool);
         }
@@ -205,7 +205,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShowREHistogram", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShowREHistogram", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShowREHistogram(vbool);
         }
@@ -214,7 +214,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShow3DHistogram", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShow3DHistogram", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShow3DHistogram(vbool);
         }
@@ -223,7 +223,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShowLegend", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShowLegend", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShowLegend(vbool);
         }
@@ -232,7 +232,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShowLimitLine", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShowLimitLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShowLimitLine(vbool);
         }
@@ -241,7 +241,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetIsShowOverallocation", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetIsShowOverallocation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetIsShowOverallocation(vbool);
         }
@@ -254,7 +254,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShowBHistogram", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShowBHistogram", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShowBHistogram();
             return pRetVal;
@@ -264,7 +264,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShowAHistogram", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShowAHistogram", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShowAHistogram();
             return pRetVal;
@@ -274,7 +274,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShowREHistogram", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShowREHistogram", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShowREHistogram();
             return pRetVal;
@@ -284,7 +284,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShowBCurve", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShowBCurve", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShowBCurve();
             return pRetVal;
@@ -294,7 +294,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShowACurve", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShowACurve", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShowACurve();
             return pRetVal;
@@ -304,7 +304,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShowRECurve", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShowRECurve", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShowRECurve();
             return pRetVal;
@@ -314,7 +314,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShowFCurve", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShowFCurve", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShowFCurve();
             return pRetVal;
@@ -324,7 +324,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShowEVCurve", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShowEVCurve", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShowEVCurve();
             return pRetVal;
@@ -334,7 +334,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShow3DHistogram", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShow3DHistogram", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShow3DHistogram();
             return pRetVal;
@@ -344,7 +344,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShowLegend", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShowLegend", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShowLegend();
             return pRetVal;
@@ -354,7 +354,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShowLimitLine", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShowLimitLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShowLimitLine();
             return pRetVal;
@@ -364,7 +364,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIsShowOverallocation", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetIsShowOverallocation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool pRetVal = this.ocx.GetIsShowOverallocation();
             return pRetVal;
@@ -378,7 +378,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHistogramType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetHistogramType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int pRetVal = this.ocx.GetHistogramType();
             return pRetVal;
@@ -388,7 +388,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShowType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetShowType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int pRetVal = this.ocx.GetShowType();
             return pRetVal;
@@ -407,7 +407,7 @@ namespace AxSydeZa
                 // The connection is made against the _IPMGanttBuddyEvents interface. The
                 // multicaster must implement that interface, or the constructor throws and the
                 // catch above absorbs the error.
-                this.cookie = new global::System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(global::SydeZa._IPMGanttBuddyEvents));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(global::SydeZa._IPMGanttBuddyEvents));
             }
             catch (global::System.Exception)
             {
@@ -492,8 +492,8 @@ namespace AxSydeZa
     /// </summary>
     [global::System.ComponentModel.DefaultEvent("OnContextMenu")]
     [global::System.ComponentModel.DesignTimeVisible(true)]
-    [global::System.Windows.Forms.AxHost.ClsidAttribute("{aa810921-2fc5-4794-97c6-6b3ad121065f}")]
-    public class AxPMNetWork : global::System.Windows.Forms.AxHost
+    [AxHost.ClsidAttribute("{aa810921-2fc5-4794-97c6-6b3ad121065f}")]
+    public class AxPMNetWork : AxHost
     {
         /// <summary>
         /// This is null until AttachInterfaces succeeds. Every member below throws
@@ -503,7 +503,7 @@ namespace AxSydeZa
         
         private AxPMNetWorkEventMulticaster eventMulticaster;
         
-        private global::System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
         /// This holds the OnContextMenu subscribers and becomes null again after the last one is
@@ -531,7 +531,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("PMDocument", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("PMDocument", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PMDocument = value;
             }
@@ -555,7 +555,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHandle", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetHandle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int pRetVal = this.ocx.GetHandle();
             return pRetVal;
@@ -569,7 +569,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPredLevel", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetPredLevel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetPredLevel(predLevel);
         }
@@ -581,7 +581,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSuccLevel", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("SetSuccLevel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.SetSuccLevel(succLevel);
         }
@@ -594,7 +594,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPredLevel", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetPredLevel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             uint pRetVal = this.ocx.GetPredLevel();
             return pRetVal;
@@ -604,7 +604,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSuccLevel", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetSuccLevel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             uint pRetVal = this.ocx.GetSuccLevel();
             return pRetVal;
@@ -618,7 +618,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("RemoveNWView", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("RemoveNWView", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.RemoveNWView();
         }
@@ -631,7 +631,7 @@ namespace AxSydeZa
             try
             {
                 this.eventMulticaster = new AxPMNetWorkEventMulticaster(this);
-                this.cookie = new global::System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(global::SydeZa._IPMNetWorkEvents));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(global::SydeZa._IPMNetWorkEvents));
             }
             catch (global::System.Exception)
             {
@@ -684,15 +684,15 @@ namespace AxSydeZa
     /// This control exposes no .NET events, yet CreateSink still connects a sink to
     /// _IPMTrackLogicEvents.
     /// </summary>
-    [global::System.Windows.Forms.AxHost.ClsidAttribute("{aa810921-178b-4240-af30-3687e5c38c56}")]
+    [AxHost.ClsidAttribute("{aa810921-178b-4240-af30-3687e5c38c56}")]
     [global::System.ComponentModel.DesignTimeVisible(true)]
-    public class AxPMTrackLogic : global::System.Windows.Forms.AxHost
+    public class AxPMTrackLogic : AxHost
     {
         private global::SydeZa.IPMTrackLogic ocx;
         
         private AxPMTrackLogicEventMulticaster eventMulticaster;
         
-        private global::System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         public AxPMTrackLogic() : 
                 base("aa810921-178b-4240-af30-3687e5c38c56")
@@ -712,7 +712,7 @@ namespace AxSydeZa
             {
                 if ((this.ocx == null))
                 {
-                    throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("PMDocument", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                    throw new AxHost.InvalidActiveXStateException("PMDocument", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 this.ocx.PMDocument = value;
             }
@@ -722,7 +722,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHandle", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetHandle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int pRetVal = this.ocx.GetHandle();
             return pRetVal;
@@ -735,7 +735,7 @@ namespace AxSydeZa
         {
             if ((this.ocx == null))
             {
-                throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("RemoveTLView", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("RemoveTLView", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.RemoveTLView();
         }
@@ -748,7 +748,7 @@ namespace AxSydeZa
             try
             {
                 this.eventMulticaster = new AxPMTrackLogicEventMulticaster(this);
-                this.cookie = new global::System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(global::SydeZa._IPMTrackLogicEvents));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(global::SydeZa._IPMTrackLogicEvents));
             }
             catch (global::System.Exception)
             {

@@ -81,7 +81,7 @@ namespace AxSydeZa {
         /// Set in CreateSink and used in DetachSink to end the connection. It stays null if
         /// CreateSink failed before the cookie was built.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
                 
         /// <summary>
         /// Each event has its own backing delegate. It is changed only in that event's add and
@@ -742,7 +742,7 @@ namespace AxSydeZa {
                 //   "conectionPointCookie" keeps track of the event sink object and
                 //   helps us disconnect the link later. When the link is connected,
                 //   call backs to the event sink occur.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(SydeZa._IPMGridEvents));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(SydeZa._IPMGridEvents));
             }
             catch (System.Exception e) {
                 System.Diagnostics.Debug.Fail(e.ToString());

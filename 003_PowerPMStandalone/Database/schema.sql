@@ -4,10 +4,10 @@
 create table calendar (
     clndr_id     INTEGER PRIMARY KEY,
     clndr_name   TEXT,
-    day_hr_cnt   REAL,
-    week_hr_cnt  REAL,
-    month_hr_cnt REAL,
-    year_hr_cnt  REAL
+    day_hr_cnt   DOUBLE,
+    week_hr_cnt  DOUBLE,
+    month_hr_cnt DOUBLE,
+    year_hr_cnt  DOUBLE
 );
 
 -- 工作时间。wrkhr_date 0..6 为星期日..星期六（同 DayOfWeek），10000 以上为具体日期；wrkhr_hour 每一位表示一个小时是否工作。
@@ -65,7 +65,7 @@ create table task (
     clndr_id           INTEGER,
     task_code          TEXT,
     task_name          TEXT,
-    target_drtn_hr_cnt REAL,
+    target_drtn_hr_cnt DOUBLE,
     early_start_date   DATETIME,
     early_end_date     DATETIME
 );
