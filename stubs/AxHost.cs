@@ -34,6 +34,9 @@ namespace AxSydeZa
             {
                 view.Dock = DockStyle.Fill;
                 this.Controls.Add(view);
+                // The host's own focus and key events stand for those of the control inside it.
+                this.GotFocus += delegate { view.Focus(); };
+                view.PreviewKeyDown += delegate(object sender, PreviewKeyDownEventArgs e) { this.OnPreviewKeyDown(e); };
             }
             this.AttachInterfaces();
             this.CreateSink();
