@@ -304,6 +304,7 @@ namespace SydeZa.StandIn
         }
 
         /// <summary>
+        /// Cell fill and text colours are 0xRRGGBB (the dialogs' 0xff0000 is red).
         /// PreDrawCell gives the text (and may set the leaf and level colours and TextDrawFormat
         /// for this cell), the cell is drawn with them, then PostDrawCell may draw over it.
         /// </summary>
@@ -326,7 +327,7 @@ namespace SydeZa.StandIn
             }
             else if (!this.levelTextColors.TryGetValue(level - 1, out textColor))
                 textColor = 0x000000;
-            using (Brush fillBrush = new SolidBrush(isSelected ? Color.FromArgb(204, 232, 255) : ColorTranslator.FromOle(unchecked((int)fillColor))))
+            using (Brush fillBrush = new SolidBrush(isSelected ? Color.FromArgb(204, 232, 255) : Color.FromArgb(unchecked((int)(0xff000000 | fillColor)))))
                 graphics.FillRectangle(fillBrush, cell);
 
             if (!String.IsNullOrEmpty(text))
@@ -334,7 +335,7 @@ namespace SydeZa.StandIn
                 // The first column leaves room for the tree indent and an icon.
                 int textLeft = 0 == column ? 5 * level + 18 : 3;
                 RectangleF textRectangle = new RectangleF(cell.Left + textLeft, cell.Top, Math.Max(0, cell.Width - textLeft - 3), cell.Height);
-                using (Brush textBrush = new SolidBrush(ColorTranslator.FromOle(unchecked((int)textColor))))
+                using (Brush textBrush = new SolidBrush(Color.FromArgb(unchecked((int)(0xff000000 | textColor)))))
                 using (StringFormat format = this.GetStringFormat())
                     graphics.DrawString(text, this.Font, textBrush, textRectangle, format);
             }

@@ -79,6 +79,21 @@ create table taskpred (
     lag_hr_cnt   INTEGER
 );
 
+-- WBS 指标。indicator_unit 中的 # 表示数值的位置：# 在第一个字符之后时单位写在数值前（如 ¥#），没有 # 或 # 在开头时单位写在数值后（如 m³）。
+create table indicator (
+    indicator_id   INTEGER PRIMARY KEY,
+    indicator_name TEXT,
+    indicator_unit TEXT
+);
+
+-- WBS 的指标值（indicator_value）和分摊权重（share_weight）；没有行的 WBS 两者都为 0。
+create table wbsindicator (
+    wbs_id          INTEGER,
+    indicator_id    INTEGER,
+    indicator_value DOUBLE,
+    share_weight    DOUBLE
+);
+
 -- 默认日历：星期一至星期五 8:00-12:00、13:00-17:00 工作（126720 = 第 8..11 位和第 13..16 位），星期六、星期日休息。
 insert into calendar values (1, '默认日历', 8, 40, 160, 2400);
 insert into workhour values (0, 1, 0);
@@ -96,3 +111,7 @@ insert into account values ('', '', 'N', '', 110, 'N', '', 25, 'N');
 -- 一个空项目及其根 WBS。
 insert into project values (1, 'PRJ1', '新项目', 1, 1, '2025-01-01 00:00:00');
 insert into wbs values (1, 1, NULL, 0, 'PRJ1', '新项目');
+
+-- WBS 对话框的指标列来自这两个指标：投资的单位写在数值前，工程量的单位写在数值后。
+insert into indicator values (1, '投资', '¥#');
+insert into indicator values (2, '工程量', 'm³');

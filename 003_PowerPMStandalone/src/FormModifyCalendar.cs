@@ -145,6 +145,9 @@ namespace PowerPMStandalone
                 SydeZa._Recordset maxWorkHourDateRecordset = SharedUtility.GetRecordset(String.Format("select max(wrkhr_date) from workhour where clndr_id = {0}", clndrID), workdayConnection);
                 int lastDaySetWorkHour = (int)maxWorkHourDateRecordset.Fields[0].Value;
                 maxWorkHourDateRecordset.Close();
+                // With only the weekday entries (below 10000) there is no date to follow, so the
+                // first dated entry is today.
+                if (lastDaySetWorkHour < 10000) lastDaySetWorkHour = SharedUtility.DateTimeToDateNumber(DateTime.Today.AddDays(-1));
                 int newWrkhrDate = SharedUtility.DateTimeToDateNumber(SharedUtility.DateNumberToDateTime(lastDaySetWorkHour).AddDays(1));
                 extraPropertyCalendarNode.AddWrkhr(newWrkhrDate);
                 tempWorkHour = extraPropertyCalendarNode.GetWrkhrByDate(newWrkhrDate);

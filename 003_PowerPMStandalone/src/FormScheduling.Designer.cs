@@ -80,7 +80,7 @@ namespace PowerPMStandalone
             // 
             this.toolStripProgressBarSchduling.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.toolStripProgressBarSchduling.Name = "toolStripProgressBarSchduling";
-            this.toolStripProgressBarSchduling.Size = new System.Drawing.Size(320, 16);
+            this.toolStripProgressBarSchduling.Size = new System.Drawing.Size(300, 16);
             // 
             // toolStripStatusLabelScheduling
             // 

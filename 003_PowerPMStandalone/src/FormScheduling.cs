@@ -113,9 +113,9 @@ namespace PowerPMStandalone
 
         private void FormScheduling_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The close is cancelled while a calculation runs, so the document is not left
-            // mid-schedule by a closed dialog.
-            if (!extraPropertyIsSchedulingComplete)
+            // The close is cancelled while a calculation or the save after it runs, so the
+            // document is not left mid-schedule and the save is not cut off by a closed dialog.
+            if (!extraPropertyIsSchedulingComplete || timerToSaveInFormScheduling.Enabled)
                 e.Cancel = true;
         }
 
@@ -287,7 +287,7 @@ namespace PowerPMStandalone
 
             // Closing stays blocked until a timer path finishes. The cycle and abort branches set
             // this flag through GetIScheduleStatus. On the success path it is already true before
-            // the save starts, so the form can close while the save is still running.
+            // the save starts, so FormClosing also waits for the save timer.
             extraPropertyIsSchedulingComplete = false;
             panelInFormScheduling.Enabled = false;
             toolStripButtonStartScheduling.Enabled = false;
