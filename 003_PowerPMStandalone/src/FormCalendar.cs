@@ -328,12 +328,7 @@ namespace PowerPMStandalone {
                     connection.Execute(String.Format("delete from calendar where clndr_id = {0}", clndrID), out rowsAffect, -1);
                     // The calendar's work-hour rows go with it; left behind, they would name a
                     // calendar that no longer loads.
-                    _Command command = new CommandClass();
-                    command.ActiveConnection = connection;
-                    command.CommandText = "delete from workhour where clndr_id = ?";
-                    command.Parameters.Append(command.CreateParameter("clndr_id", DataTypeEnum.adInteger, ParameterDirectionEnum.adParamInput, 0, clndrID));
-                    object parameters = Type.Missing;
-                    command.Execute(out rowsAffect, ref parameters, -1);
+                    SharedUtility.ExecuteCommand(connection, "delete from workhour where clndr_id = ?", clndrID);
                     // The document node and main-document Clndr are removed inside the try, so on
                     // a failed delete they may already be gone even though the database row is
                     // rolled back.

@@ -56,15 +56,8 @@ namespace PowerPMStandalone
 
             _Connection connection = SharedUtility.ConnectToDatabase("");
 
-            _Command command = new CommandClass();
-            command.ActiveConnection = connection;
-            command.CommandText = "update filter set filter_name = ?, filter_condition = ? where filter_id = ?";
-            command.Parameters.Append(command.CreateParameter("filter_name", DataTypeEnum.adVarWChar, ParameterDirectionEnum.adParamInput, 0, newFilterName));
-            command.Parameters.Append(command.CreateParameter("filter_condition", DataTypeEnum.adVarWChar, ParameterDirectionEnum.adParamInput, 0, newFilterCondition));
-            command.Parameters.Append(command.CreateParameter("filter_id", DataTypeEnum.adInteger, ParameterDirectionEnum.adParamInput, 0, filterId));
-            object affectedRecordCount;
-            object parameters = Type.Missing;
-            command.Execute(out affectedRecordCount, ref parameters, -1);
+            SharedUtility.ExecuteCommand(connection, "update filter set filter_name = ?, filter_condition = ? where filter_id = ?",
+                newFilterName, newFilterCondition, filterId);
 
             connection.Close();
 

@@ -66,15 +66,23 @@ namespace PowerPMStandalone
         /// </summary>
         public static void UpdateTaskTableInDatabase(_Connection connection, PMNode task, bool flag)
         {
+            ExecuteCommand(connection, "update task set early_start_date = ?, early_end_date = ? where task_id = ?",
+                task.get_NamedValue("early_start_date"), task.get_NamedValue("early_end_date"), task.get_NamedValue("task_id"));
+        }
+
+        /// <summary>
+        /// 执行带 ? 参数的语句，values 依次为各参数的值；返回语句的记录集
+        /// </summary>
+        public static _Recordset ExecuteCommand(_Connection connection, string sql, params object[] values)
+        {
             _Command command = new CommandClass();
             command.ActiveConnection = connection;
-            command.CommandText = "update task set early_start_date = ?, early_end_date = ? where task_id = ?";
-            command.Parameters.Append(command.CreateParameter("early_start_date", DataTypeEnum.adDate, ParameterDirectionEnum.adParamInput, 0, task.get_NamedValue("early_start_date")));
-            command.Parameters.Append(command.CreateParameter("early_end_date", DataTypeEnum.adDate, ParameterDirectionEnum.adParamInput, 0, task.get_NamedValue("early_end_date")));
-            command.Parameters.Append(command.CreateParameter("task_id", DataTypeEnum.adInteger, ParameterDirectionEnum.adParamInput, 0, task.get_NamedValue("task_id")));
+            command.CommandText = sql;
+            foreach (object value in values)
+                command.Parameters.Append(command.CreateParameter("", DataTypeEnum.adVariant, ParameterDirectionEnum.adParamInput, 0, value));
             object recordsAffected;
             object parameters = Type.Missing;
-            command.Execute(out recordsAffected, ref parameters, -1);
+            return command.Execute(out recordsAffected, ref parameters, -1);
         }
 
         #endregion
@@ -322,29 +330,12 @@ namespace PowerPMStandalone
                 clndrID = Convert.ToInt32(recordset.Fields[0].Value) + 1;
                 recordset.Close();
 
-                object recordsAffected;
-                object parameters = Type.Missing;
-                _Command command = new CommandClass();
-                command.ActiveConnection = connection;
-                command.CommandText = "insert into calendar values (?, ?, ?, ?, ?, ?)";
-                command.Parameters.Append(command.CreateParameter("clndr_id", DataTypeEnum.adInteger, ParameterDirectionEnum.adParamInput, 0, clndrID));
-                command.Parameters.Append(command.CreateParameter("clndr_name", DataTypeEnum.adVarWChar, ParameterDirectionEnum.adParamInput, name.Length, name));
-                command.Parameters.Append(command.CreateParameter("day_hr_cnt", DataTypeEnum.adDouble, ParameterDirectionEnum.adParamInput, 0, hpd));
-                command.Parameters.Append(command.CreateParameter("week_hr_cnt", DataTypeEnum.adDouble, ParameterDirectionEnum.adParamInput, 0, hpw));
-                command.Parameters.Append(command.CreateParameter("month_hr_cnt", DataTypeEnum.adDouble, ParameterDirectionEnum.adParamInput, 0, hpm));
-                command.Parameters.Append(command.CreateParameter("year_hr_cnt", DataTypeEnum.adDouble, ParameterDirectionEnum.adParamInput, 0, hpy));
-                command.Execute(out recordsAffected, ref parameters, -1);
-                rowsAffected = Convert.ToInt32(recordsAffected);
+                ExecuteCommand(connection, "insert into calendar values (?, ?, ?, ?, ?, ?)", clndrID, name, hpd, hpw, hpm, hpy);
+                rowsAffected = 1;
 
                 for (int weekday = 0; weekday < 7; weekday++)
                 {
-                    command = new CommandClass();
-                    command.ActiveConnection = connection;
-                    command.CommandText = "insert into workhour values (?, ?, ?)";
-                    command.Parameters.Append(command.CreateParameter("wrkhr_date", DataTypeEnum.adInteger, ParameterDirectionEnum.adParamInput, 0, weekday));
-                    command.Parameters.Append(command.CreateParameter("clndr_id", DataTypeEnum.adInteger, ParameterDirectionEnum.adParamInput, 0, clndrID));
-                    command.Parameters.Append(command.CreateParameter("wrkhr_hour", DataTypeEnum.adInteger, ParameterDirectionEnum.adParamInput, 0, templateCalendar.GetWrkhrByDate(weekday).Hour));
-                    command.Execute(out recordsAffected, ref parameters, -1);
+                    ExecuteCommand(connection, "insert into workhour values (?, ?, ?)", weekday, clndrID, templateCalendar.GetWrkhrByDate(weekday).Hour);
                 }
                 connection.CommitTrans();
             }
@@ -395,20 +386,6 @@ namespace PowerPMStandalone
         public static PMDocument currentPMDocument;
         public static FormMain currentFormMain;
 
-        /// <summary>
-        /// 执行带 ? 参数的语句，values 依次为各参数的值；返回语句的记录集
-        /// </summary>
-        public static _Recordset ExecuteCommand(_Connection connection, string sql, params object[] values)
-        {
-            _Command command = new CommandClass();
-            command.ActiveConnection = connection;
-            command.CommandText = sql;
-            foreach (object value in values)
-                command.Parameters.Append(command.CreateParameter("", DataTypeEnum.adVariant, ParameterDirectionEnum.adParamInput, 0, value));
-            object recordsAffected;
-            object parameters = Type.Missing;
-            return command.Execute(out recordsAffected, ref parameters, -1);
-        }
 
         /// <summary>
         /// 在 parentNode 下增加一个 WBS，排在同级WBS的最后，代码为上级代码加序号，名称为“新WBS”；写入 wbs 表和文档
