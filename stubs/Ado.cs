@@ -34,8 +34,6 @@ namespace SydeZa
         public void Close()
         {
             this.sqliteConnection.Close();
-            this.sqliteConnection = null;
-            this.sqliteTransaction = null;
         }
 
         public _Recordset Execute(string CommandText, out object RecordsAffected, int Options = -1)
@@ -109,7 +107,7 @@ namespace SydeZa
     public class RecordsetClass : _Recordset
     {
         private readonly List<string> names = new List<string>();
-        private List<object[]> rows = new List<object[]>();
+        private readonly List<object[]> rows = new List<object[]>();
         private int position;
         private readonly FieldsClass fields;
 
@@ -159,7 +157,7 @@ namespace SydeZa
 
         public void Close()
         {
-            this.rows = new List<object[]>();
+            this.rows.Clear();
         }
 
         public void Open(object Source, object ActiveConnection, CursorTypeEnum CursorType = CursorTypeEnum.adOpenUnspecified, LockTypeEnum LockType = LockTypeEnum.adLockUnspecified, int Options = -1)
@@ -252,11 +250,12 @@ namespace SydeZa
         public Parameters Parameters { get { return this.parameters; } }
 
         /// <summary>
-        /// Type, Direction and Size are not used: SQLite takes the value's own type.
+        /// Name, Type, Direction and Size are not used: the parameters are bound in order, and
+        /// SQLite takes the value's own type.
         /// </summary>
         public _Parameter CreateParameter(string Name = "", DataTypeEnum Type = DataTypeEnum.adEmpty, ParameterDirectionEnum Direction = ParameterDirectionEnum.adParamInput, int Size = 0, object Value = null)
         {
-            return new ParameterClass { Name = Name, Value = Value };
+            return new ParameterClass { Value = Value };
         }
 
         /// <summary>
@@ -265,17 +264,17 @@ namespace SydeZa
         /// </summary>
         public _Recordset Execute(out object RecordsAffected, ref object Parameters, int Options = -1)
         {
-            return ((ConnectionClass)this.ActiveConnection).Run(this.CommandText, this.parameters.Items, out RecordsAffected);
+            return ((ConnectionClass)this.ActiveConnection).Run(this.CommandText, this.parameters.items, out RecordsAffected);
         }
     }
 
     internal class ParametersClass : Parameters
     {
-        internal readonly List<_Parameter> Items = new List<_Parameter>();
+        internal readonly List<_Parameter> items = new List<_Parameter>();
 
         public void Append(object Object)
         {
-            this.Items.Add((_Parameter)Object);
+            this.items.Add((_Parameter)Object);
         }
 
         public int Count { get { throw new NotSupportedException(); } }
@@ -286,7 +285,7 @@ namespace SydeZa
 
     internal class ParameterClass : _Parameter
     {
-        public string Name { get; set; }
         public object Value { get; set; }
+        public string Name { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
     }
 }

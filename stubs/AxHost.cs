@@ -21,7 +21,7 @@ namespace AxSydeZa
             Guid classId = new Guid(clsid);
             foreach (Type type in typeof(AxHost).Assembly.GetTypes())
             {
-                if (type.IsClass && !type.IsAbstract && type.IsDefined(typeof(GuidAttribute), false) && type.GUID == classId)
+                if (type.IsDefined(typeof(GuidAttribute), false) && type.GUID == classId)
                 {
                     this.ocx = Activator.CreateInstance(type);
                     break;
@@ -60,56 +60,17 @@ namespace AxSydeZa
 
         public void EndInit() { }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-                this.DetachSink();
-            base.Dispose(disposing);
-        }
-
-        protected static Color GetColorFromOleColor(uint color)
-        {
-            return ColorTranslator.FromOle(unchecked((int)color));
-        }
-
-        protected static uint GetOleColorFromColor(Color color)
-        {
-            return unchecked((uint)ColorTranslator.ToOle(color));
-        }
-
-        protected static object GetIFontFromFont(Font font)
-        {
-            return font == null ? null : new OleFont(font);
-        }
-
-        protected static Font GetFontFromIFont(object font)
-        {
-            OleFont oleFont = font as OleFont;
-            return oleFont == null ? null : oleFont.Font;
-        }
-
-        /// <summary>
-        /// The OLE font handed to the component: it only carries the Font across.
-        /// </summary>
-        private sealed class OleFont : stdole.IFontDisp
-        {
-            internal readonly Font Font;
-
-            internal OleFont(Font font)
-            {
-                this.Font = font;
-            }
-        }
+        protected static Color GetColorFromOleColor(uint color) { throw new NotSupportedException(); }
+        protected static uint GetOleColorFromColor(Color color) { throw new NotSupportedException(); }
+        protected static object GetIFontFromFont(Font font) { throw new NotSupportedException(); }
+        protected static Font GetFontFromIFont(object font) { throw new NotSupportedException(); }
 
         [AttributeUsage(AttributeTargets.Class, Inherited = false)]
         public sealed class ClsidAttribute : Attribute
         {
             public ClsidAttribute(string clsid)
             {
-                this.Value = clsid;
             }
-
-            public string Value { get; }
         }
 
         public enum ActiveXInvokeKind
@@ -132,20 +93,16 @@ namespace AxSydeZa
         /// </summary>
         public class ConnectionPointCookie
         {
-            private readonly IConnectionPoint connectionPoint;
-            private readonly int cookie;
-
             public ConnectionPointCookie(object source, object sink, Type eventInterface)
             {
                 Guid iid = eventInterface.GUID;
-                ((IConnectionPointContainer)source).FindConnectionPoint(ref iid, out this.connectionPoint);
-                this.connectionPoint.Advise(sink, out this.cookie);
+                IConnectionPoint connectionPoint;
+                ((IConnectionPointContainer)source).FindConnectionPoint(ref iid, out connectionPoint);
+                int cookie;
+                connectionPoint.Advise(sink, out cookie);
             }
 
-            public void Disconnect()
-            {
-                this.connectionPoint.Unadvise(this.cookie);
-            }
+            public void Disconnect() { throw new NotSupportedException(); }
         }
     }
 }

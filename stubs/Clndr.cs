@@ -2,11 +2,9 @@
 // a named calendar with hours per day/week/month/year and one entry per date number.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace SydeZa.StandIn
 {
-    [Guid("AA810921-E845-4B40-8820-CFEB06D95FCD")]
     public class ClndrStandIn : Clndr
     {
         private readonly long id;
@@ -30,12 +28,11 @@ namespace SydeZa.StandIn
         }
 
         /// <summary>
-        /// Adds an entry for the date with no working hours; a date already there is kept as it is.
+        /// Adds an entry for the date (not yet in the calendar) with no working hours.
         /// </summary>
         public void AddWrkhr(int nDate)
         {
-            if (!this.wrkhrs.ContainsKey(nDate))
-                this.wrkhrs.Add(nDate, new WrkhrStandIn((int)this.id, nDate));
+            this.wrkhrs.Add(nDate, new WrkhrStandIn((int)this.id, nDate));
         }
 
         public Wrkhr GetWrkhrByDate(int nDate)
@@ -51,25 +48,19 @@ namespace SydeZa.StandIn
 
         public Wrkhr GetNextWrkhr(Wrkhr pWrkhr)
         {
-            int index = this.wrkhrs.IndexOfKey(pWrkhr.GetDate());
-            return index >= 0 && index + 1 < this.wrkhrs.Count ? this.wrkhrs.Values[index + 1] : null;
+            int index = this.wrkhrs.IndexOfKey(pWrkhr.GetDate()) + 1;
+            return index < this.wrkhrs.Count ? this.wrkhrs.Values[index] : null;
         }
 
         public void RemoveWrkhr(Wrkhr pWrkhr)
         {
-            WrkhrStandIn wrkhr;
-            if (this.wrkhrs.TryGetValue(pWrkhr.GetDate(), out wrkhr) && wrkhr == pWrkhr)
-                this.wrkhrs.Remove(pWrkhr.GetDate());
-        }
-
-        public void RemoveAllWrkhr()
-        {
-            this.wrkhrs.Clear();
+            this.wrkhrs.Remove(pWrkhr.GetDate());
         }
 
         public int GetHandle() { throw new NotSupportedException(); }
         public void AttachHandle(int lNodePtr) { throw new NotSupportedException(); }
         public void AddWrkhrEx(int nDate, Wrkhr pWrkhr) { throw new NotSupportedException(); }
+        public void RemoveAllWrkhr() { throw new NotSupportedException(); }
     }
 
     public class WrkhrStandIn : Wrkhr

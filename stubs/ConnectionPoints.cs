@@ -6,21 +6,16 @@ using System.Runtime.InteropServices.ComTypes;
 
 namespace SydeZa.StandIn
 {
-    public class ConnectionPoints : IConnectionPointContainer
+    public class ConnectionPoints
     {
         private readonly Dictionary<Guid, Point> points = new Dictionary<Guid, Point>();
-
-        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
-        {
-            throw new NotSupportedException();
-        }
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
             Point point;
             if (!this.points.TryGetValue(riid, out point))
             {
-                point = new Point(this, riid);
+                point = new Point();
                 this.points.Add(riid, point);
             }
             ppCP = point;
@@ -34,49 +29,25 @@ namespace SydeZa.StandIn
             List<T> sinks = new List<T>();
             Point point;
             if (this.points.TryGetValue(typeof(T).GUID, out point))
-                foreach (object sink in point.sinks.Values)
+                foreach (object sink in point.sinks)
                     sinks.Add((T)sink);
             return sinks;
         }
 
         private class Point : IConnectionPoint
         {
-            private readonly ConnectionPoints container;
-            private readonly Guid iid;
-            internal readonly SortedDictionary<int, object> sinks = new SortedDictionary<int, object>();
-            private int nextCookie = 1;
-
-            internal Point(ConnectionPoints container, Guid iid)
-            {
-                this.container = container;
-                this.iid = iid;
-            }
+            internal readonly List<object> sinks = new List<object>();
 
             public void Advise(object pUnkSink, out int pdwCookie)
             {
-                pdwCookie = this.nextCookie++;
-                this.sinks.Add(pdwCookie, pUnkSink);
+                this.sinks.Add(pUnkSink);
+                pdwCookie = this.sinks.Count;
             }
 
-            public void Unadvise(int dwCookie)
-            {
-                this.sinks.Remove(dwCookie);
-            }
-
-            public void GetConnectionInterface(out Guid pIID)
-            {
-                pIID = this.iid;
-            }
-
-            public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
-            {
-                ppCPC = this.container;
-            }
-
-            public void EnumConnections(out IEnumConnections ppEnum)
-            {
-                throw new NotSupportedException();
-            }
+            public void Unadvise(int dwCookie) { throw new NotSupportedException(); }
+            public void GetConnectionInterface(out Guid pIID) { throw new NotSupportedException(); }
+            public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) { throw new NotSupportedException(); }
+            public void EnumConnections(out IEnumConnections ppEnum) { throw new NotSupportedException(); }
         }
     }
 }

@@ -50,11 +50,6 @@ namespace SydeZa.StandIn
 
         #region IConnectionPointContainer
 
-        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
-        {
-            this.connectionPoints.EnumConnectionPoints(out ppEnum);
-        }
-
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
             this.connectionPoints.FindConnectionPoint(ref riid, out ppCP);
@@ -78,14 +73,12 @@ namespace SydeZa.StandIn
         }
 
         /// <summary>
-        /// Appends the child as the parent's last sub-node.
+        /// Appends the child (a new node) as the parent's last sub-node.
         /// </summary>
         public void AddChild(PMNode pIParentNode, PMNode pIChildNode)
         {
             PMNodeStandIn parent = (PMNodeStandIn)pIParentNode;
             PMNodeStandIn child = (PMNodeStandIn)pIChildNode;
-            if (null != child.parent)
-                child.parent.subNodes.Remove(child);
             child.parent = parent;
             parent.subNodes.Add(child);
         }
@@ -96,15 +89,13 @@ namespace SydeZa.StandIn
         }
 
         /// <summary>
-        /// Takes the node and its sub-nodes out of the tree, the select set, the WBS and task lists
-        /// and the relationships.
+        /// Takes the node and its sub-nodes out of the tree, the select set and the WBS and task
+        /// lists. Relationships to removed tasks stay on the other tasks; scheduling skips them.
         /// </summary>
         public void RemoveNode(PMNode pINode)
         {
             PMNodeStandIn node = (PMNodeStandIn)pINode;
-            if (null != node.parent)
-                node.parent.subNodes.Remove(node);
-            node.parent = null;
+            node.parent.subNodes.Remove(node);
             this.Forget(node);
         }
 
@@ -117,10 +108,6 @@ namespace SydeZa.StandIn
             RemoveValue(this.wbsNodes, node);
             if (this.tasks.Remove(node))
                 RemoveValue(this.tasksByID, node);
-            foreach (RelationshipStandIn relationship in node.preds.ToArray())
-                this.RemoveRelationship(relationship);
-            foreach (RelationshipStandIn relationship in node.succs.ToArray())
-                this.RemoveRelationship(relationship);
         }
 
         private static void RemoveValue(Dictionary<long, PMNodeStandIn> nodes, PMNodeStandIn node)
@@ -150,42 +137,30 @@ namespace SydeZa.StandIn
 
         public bool GetNodeIsHide(PMNode pINode)
         {
-            return pINode.GetNodeIsHide() || (this.isHideLeafNode && pINode.IsLeaf());
+            return this.isHideLeafNode && pINode.IsLeaf();
         }
 
         /// <summary>
-        /// The next visible node in depth-first order after the node (after the root when the node
-        /// is null); sub-nodes of a hidden node are not visible either. The root is never returned.
+        /// The next visible node in depth-first order after the node (the grid starts at the root,
+        /// which is never returned).
         /// </summary>
         public PMNode GetNextVisibleNode(PMNode pINode)
         {
-            PMNodeStandIn node = (PMNodeStandIn)pINode ?? this.rootNode;
-            PMNodeStandIn next = this.NextInTree(node, node == this.rootNode || !this.GetNodeIsHide(node));
+            PMNodeStandIn next = this.NextInTree((PMNodeStandIn)pINode);
             while (null != next && this.GetNodeIsHide(next))
-                next = this.NextInTree(next, false);
+                next = this.NextInTree(next);
             return next;
         }
 
-        /// <summary>
-        /// The visible node before the node in the order of GetNextVisibleNode; null for the first.
-        /// </summary>
-        public PMNode GetPrevVisibleNode(PMNode pINode)
+        private PMNodeStandIn NextInTree(PMNodeStandIn node)
         {
-            PMNode previous = null;
-            for (PMNode node = this.GetNextVisibleNode(null); null != node && node != pINode; node = this.GetNextVisibleNode(node))
-                previous = node;
-            return previous;
-        }
-
-        private PMNodeStandIn NextInTree(PMNodeStandIn node, bool isIntoSubNodes)
-        {
-            if (isIntoSubNodes && node.subNodes.Count > 0)
+            if (node.subNodes.Count > 0)
                 return node.subNodes[0];
-            for (; null != node && node != this.rootNode; node = node.parent)
+            for (; node != this.rootNode; node = node.parent)
             {
-                PMNodeStandIn sibling = node.Sibling(1);
+                PMNode sibling = node.GetNextSibling();
                 if (null != sibling)
-                    return sibling;
+                    return (PMNodeStandIn)sibling;
             }
             return null;
         }
@@ -196,8 +171,7 @@ namespace SydeZa.StandIn
 
         public void AddView(IPMView pIView)
         {
-            if (!this.views.Contains(pIView))
-                this.views.Add(pIView);
+            this.views.Add(pIView);
         }
 
         public void RemoveView(IPMView pIView)
@@ -206,15 +180,12 @@ namespace SydeZa.StandIn
         }
 
         /// <summary>
-        /// Calls Update on every view added through AddView, except the sender.
+        /// Calls Update on every view added through AddView (the callers send no sender).
         /// </summary>
         public void UpdateAllView(IPMView pISender)
         {
-            foreach (IPMView view in this.views.ToArray())
-            {
-                if (view != pISender)
-                    view.Update();
-            }
+            foreach (IPMView view in this.views)
+                view.Update();
         }
 
         /// <summary>
@@ -222,7 +193,7 @@ namespace SydeZa.StandIn
         /// </summary>
         public void Active()
         {
-            foreach (IPMView view in this.views.ToArray())
+            foreach (IPMView view in this.views)
                 view.OnActive();
         }
 
@@ -240,8 +211,7 @@ namespace SydeZa.StandIn
 
         public void AddClndr(long nID)
         {
-            if (null == this.GetClndrByID(nID))
-                this.clndrs.Add(new ClndrStandIn(nID));
+            this.clndrs.Add(new ClndrStandIn(nID));
         }
 
         public Clndr GetClndrByID(long nID)
@@ -257,7 +227,7 @@ namespace SydeZa.StandIn
         public Clndr GetNextClndr(Clndr pClndr)
         {
             int index = this.clndrs.IndexOf((ClndrStandIn)pClndr) + 1;
-            return index > 0 && index < this.clndrs.Count ? this.clndrs[index] : null;
+            return index < this.clndrs.Count ? this.clndrs[index] : null;
         }
 
         public void RemoveClndr(Clndr pClndr)
@@ -275,14 +245,12 @@ namespace SydeZa.StandIn
         #region Projects, WBS and tasks
 
         /// <summary>
-        /// Adds the project and its root WBS node, the root's last sub-node, with the named values
-        /// proj_id and wbs_id (boxed ints).
+        /// Adds the project and its root WBS node as the root's last sub-node. Here and in AddWBS
+        /// and AddTask the callers set the node's named values from its row.
         /// </summary>
         public void AddPrjct(long nPrjctID, long nWBSID)
         {
             PMNodeStandIn wbsNode = (PMNodeStandIn)this.CreateNode(tagPMNodeType.PMNT_INTERIOR);
-            wbsNode.set_NamedValue("proj_id", (int)nPrjctID);
-            wbsNode.set_NamedValue("wbs_id", (int)nWBSID);
             this.AddChild(this.rootNode, wbsNode);
             this.wbsNodes[nWBSID] = wbsNode;
             this.prjcts.Add(new PrjctStandIn(nPrjctID, wbsNode));
@@ -303,19 +271,12 @@ namespace SydeZa.StandIn
             this.prjcts.Remove(prjct);
         }
 
-        public int GetPrjctCount()
-        {
-            return this.prjcts.Count;
-        }
-
         /// <summary>
-        /// Adds a WBS node as the parent's last sub-node, with wbs_id and the parent's proj_id.
+        /// Adds a WBS node as the parent's last sub-node.
         /// </summary>
         public void AddWBS(PMNode pIParentNode, long nWBSID)
         {
             PMNodeStandIn wbsNode = (PMNodeStandIn)this.CreateNode(tagPMNodeType.PMNT_INTERIOR);
-            wbsNode.set_NamedValue("proj_id", pIParentNode.get_NamedValue("proj_id"));
-            wbsNode.set_NamedValue("wbs_id", (int)nWBSID);
             this.AddChild(pIParentNode, wbsNode);
             this.wbsNodes[nWBSID] = wbsNode;
         }
@@ -327,15 +288,11 @@ namespace SydeZa.StandIn
         }
 
         /// <summary>
-        /// Adds a task (a leaf) as the parent's last sub-node, with task_id and the parent's
-        /// proj_id and wbs_id.
+        /// Adds a task (a leaf) as the parent's last sub-node.
         /// </summary>
         public void AddTask(PMNode pIParentNode, long nTaskID)
         {
             PMNodeStandIn taskNode = (PMNodeStandIn)this.CreateNode(tagPMNodeType.PMNT_LEAF);
-            taskNode.set_NamedValue("proj_id", pIParentNode.get_NamedValue("proj_id"));
-            taskNode.set_NamedValue("wbs_id", pIParentNode.get_NamedValue("wbs_id"));
-            taskNode.set_NamedValue("task_id", (int)nTaskID);
             this.AddChild(pIParentNode, taskNode);
             this.tasks.Add(taskNode);
             this.tasksByID[nTaskID] = taskNode;
@@ -358,7 +315,7 @@ namespace SydeZa.StandIn
         public PMNode GetNextTask(PMNode pTask)
         {
             int index = this.tasks.IndexOf((PMNodeStandIn)pTask) + 1;
-            return index > 0 && index < this.tasks.Count ? this.tasks[index] : null;
+            return index < this.tasks.Count ? this.tasks[index] : null;
         }
 
         /// <summary>
@@ -367,7 +324,7 @@ namespace SydeZa.StandIn
         /// </summary>
         public int MoveUpWBS(PMNode pIWBSNode)
         {
-            return this.SwapWBS((PMNodeStandIn)pIWBSNode, -1);
+            return SwapWBS((PMNodeStandIn)pIWBSNode, -1);
         }
 
         /// <summary>
@@ -376,17 +333,16 @@ namespace SydeZa.StandIn
         /// </summary>
         public int MoveDownWBS(PMNode pIWBSNode)
         {
-            return this.SwapWBS((PMNodeStandIn)pIWBSNode, 1);
+            return SwapWBS((PMNodeStandIn)pIWBSNode, 1);
         }
 
-        private int SwapWBS(PMNodeStandIn node, int step)
+        private static int SwapWBS(PMNodeStandIn node, int step)
         {
-            if (null == node.parent || !this.wbsNodes.ContainsValue(node)) return 0;
             List<PMNodeStandIn> siblings = node.parent.subNodes;
             int index = siblings.IndexOf(node);
             for (int other = index + step; other >= 0 && other < siblings.Count; other += step)
             {
-                if (this.wbsNodes.ContainsValue(siblings[other]))
+                if (!siblings[other].IsLeaf())
                 {
                     siblings[index] = siblings[other];
                     siblings[other] = node;
@@ -410,19 +366,6 @@ namespace SydeZa.StandIn
             RelationshipStandIn relationship = new RelationshipStandIn(pred, succ, enumRelationshipType, nLag);
             pred.succs.Add(relationship);
             succ.preds.Add(relationship);
-        }
-
-        public void RemoveRelationship(PMNode pIPredNode, PMNode pISuccNode, tagRSType enumRSType)
-        {
-            RelationshipStandIn relationship = ((PMNodeStandIn)pIPredNode).succs.Find(r => r.succ == pISuccNode && r.type == enumRSType);
-            if (null != relationship)
-                this.RemoveRelationship(relationship);
-        }
-
-        private void RemoveRelationship(RelationshipStandIn relationship)
-        {
-            relationship.pred.succs.Remove(relationship);
-            relationship.succ.preds.Remove(relationship);
         }
 
         #endregion
@@ -452,19 +395,15 @@ namespace SydeZa.StandIn
         {
             lock (this.scheduleLock)
             {
-                if (!this.isScheduleComplete) return;
-
                 // What the run reads is taken here, on the caller's thread.
                 Dictionary<PMNodeStandIn, ScheduleTask> scheduleTasks = new Dictionary<PMNodeStandIn, ScheduleTask>();
                 foreach (PMNodeStandIn node in this.tasks)
                 {
                     ScheduleTask task = new ScheduleTask();
                     task.node = node;
-                    object duration = node.get_NamedValue("target_drtn_hr_cnt");
-                    task.duration = null == duration || duration is DBNull ? 0 : Convert.ToDouble(duration);
-                    object projID = node.get_NamedValue("proj_id");
-                    Prjct prjct = null == projID || projID is DBNull ? null : this.GetPrjctByID(Convert.ToInt64(projID));
-                    task.dataDate = null == prjct ? DateTime.Today : prjct.DataDate;
+                    // A duration never set (NULL in the task table) is 0.
+                    task.duration = Convert.ToDouble(node.get_NamedValue("target_drtn_hr_cnt"));
+                    task.dataDate = this.GetPrjctByID(Convert.ToInt64(node.get_NamedValue("proj_id"))).DataDate;
                     scheduleTasks.Add(node, task);
                 }
                 foreach (ScheduleTask task in scheduleTasks.Values)
@@ -618,7 +557,11 @@ namespace SydeZa.StandIn
 
         #region Members nothing calls
 
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotSupportedException(); }
         public int GetHandle() { throw new NotSupportedException(); }
+        public PMNode GetPrevVisibleNode(PMNode pINode) { throw new NotSupportedException(); }
+        public int GetPrjctCount() { throw new NotSupportedException(); }
+        public void RemoveRelationship(PMNode pIPredNode, PMNode pISuccNode, tagRSType enumRSType) { throw new NotSupportedException(); }
         public void DeActive() { throw new NotSupportedException(); }
         public void IterateTreeNodeRecursive(string bstrReason) { throw new NotSupportedException(); }
         public void FullExpand() { throw new NotSupportedException(); }

@@ -16,10 +16,8 @@ namespace SydeZa.StandIn
     [Guid("aa810921-910b-451b-9430-c3330bb9b644")]
     public class PMGrid : Panel, SydeZa.PMGrid, IPMView, IConnectionPointContainer
     {
-        private const uint DT_CENTER = 0x1;
         private const uint DT_RIGHT = 0x2;
         private const uint DT_VCENTER = 0x4;
-        private const uint DT_BOTTOM = 0x8;
         private const uint DT_WORDBREAK = 0x10;
         private const uint DT_SINGLELINE = 0x20;
         private const uint DT_END_ELLIPSIS = 0x8000;
@@ -31,28 +29,17 @@ namespace SydeZa.StandIn
         /// </summary>
         private class Column
         {
-            internal bool canResize;
-            internal bool canSort;
             internal string caption;
             internal string colID;
-            internal bool span;
             internal int width;
         }
 
         private readonly ConnectionPoints connectionPoints = new ConnectionPoints();
         private readonly List<Column> columns = new List<Column>();
         private readonly Dictionary<int, uint> levelTextColors = new Dictionary<int, uint>();
-        // The text each cell got from PreDrawCell at the last paint, keyed by node handle and
-        // column ID; PreEditCell hands it to the editor.
-        private readonly Dictionary<KeyValuePair<int, string>, string> cellTexts = new Dictionary<KeyValuePair<int, string>, string>();
         private SydeZa.PMDocument document;
         private uint leafFillColor = 0xffffff;
         private uint leafTextColor = 0x000000;
-        private uint gridLineColor = 0xc0c0c0;
-        private double defaultHeaderHeight = 20;
-        private bool showRowIcon = true;
-        private uint textDrawFormat = DT_VCENTER | DT_WORDBREAK | DT_END_ELLIPSIS;
-        private bool canDoubleClickChangeExpandStatus = true;
         // The cell a click last went to; F2 edits it.
         private SydeZa.PMNode focusNode;
         private int focusColumn;
@@ -65,7 +52,7 @@ namespace SydeZa.StandIn
             this.BackColor = SystemColors.Window;
         }
 
-        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { this.connectionPoints.EnumConnectionPoints(out ppEnum); }
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotSupportedException(); }
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) { this.connectionPoints.FindConnectionPoint(ref riid, out ppCP); }
 
@@ -79,14 +66,14 @@ namespace SydeZa.StandIn
             this.Invalidate();
         }
 
-        void IPMView.UpdateVPos(int lPos, int lScrolled) { }
+        void IPMView.UpdateVPos(int lPos, int lScrolled) { throw new NotSupportedException(); }
 
         void IPMView.OnActive()
         {
             this.Invalidate();
         }
 
-        void IPMView.OnDeactive() { }
+        void IPMView.OnDeactive() { throw new NotSupportedException(); }
 
         #endregion
 
@@ -96,23 +83,16 @@ namespace SydeZa.StandIn
         {
             set
             {
-                if (null != this.document)
-                    this.document.RemoveView(this);
                 this.document = value;
-                if (null != this.document)
-                    this.document.AddView(this);
-                this.Invalidate();
+                this.document.AddView(this);
             }
         }
 
         public void AddCol(PMGridColInfo pIColInfo)
         {
             Column column = new Column();
-            column.canResize = pIColInfo.CanResize;
-            column.canSort = pIColInfo.CanSort;
             column.caption = pIColInfo.Caption;
             column.colID = pIColInfo.ColID;
-            column.span = pIColInfo.Span;
             column.width = pIColInfo.Width;
             this.columns.Add(column);
             this.Invalidate();
@@ -121,27 +101,18 @@ namespace SydeZa.StandIn
         public void RemoveAllCol()
         {
             this.columns.Clear();
-            this.focusColumn = 0;
-            this.Invalidate();
-        }
-
-        public void RemoveColumn(string columnId)
-        {
-            this.columns.RemoveAll(column => column.colID == columnId);
-            this.focusColumn = 0;
             this.Invalidate();
         }
 
         /// <summary>
-        /// Makes the node the only one in the document's select set.
+        /// Makes the node the only one in the document's select set (the callers then update the
+        /// views).
         /// </summary>
         public void SelectNode(SydeZa.PMNode pINode)
         {
             this.document.SelectSet.RemoveAllNode();
-            if (null != pINode)
-                this.document.SelectSet.AddNode(pINode.GetHandle());
+            this.document.SelectSet.AddNode(pINode.GetHandle());
             this.focusNode = pINode;
-            this.Invalidate();
         }
 
         public void putLeafFillColor(uint newVal) { this.leafFillColor = newVal; }
@@ -150,15 +121,20 @@ namespace SydeZa.StandIn
 
         public void set_LevelTextColor(int bLevel, uint pVal) { this.levelTextColors[bLevel] = pVal; }
 
-        public uint GridLineColor { get { return this.gridLineColor; } set { this.gridLineColor = value; this.Invalidate(); } }
+        public double DefaultHeaderHeight { get; set; } = 20;
 
-        public double DefaultHeaderHeight { get { return this.defaultHeaderHeight; } set { this.defaultHeaderHeight = value; this.Invalidate(); } }
+        public bool ShowRowIcon { get; set; } = true;
 
-        public bool ShowRowIcon { get { return this.showRowIcon; } set { this.showRowIcon = value; this.Invalidate(); } }
+        /// <summary>
+        /// Cells are drawn vertically centred, wrapped and with an ellipsis; of the flags, DT_RIGHT
+        /// and DT_SINGLELINE (set and cleared by the WBS dialog) change that.
+        /// </summary>
+        public uint TextDrawFormat { get; set; } = DT_VCENTER | DT_WORDBREAK | DT_END_ELLIPSIS;
 
-        public uint TextDrawFormat { get { return this.textDrawFormat; } set { this.textDrawFormat = value; } }
-
-        public bool CanDoubleClickChangeExpandStatus { get { return this.canDoubleClickChangeExpandStatus; } set { this.canDoubleClickChangeExpandStatus = value; } }
+        /// <summary>
+        /// Kept only: every node is shown, so there is nothing to expand or collapse.
+        /// </summary>
+        public bool CanDoubleClickChangeExpandStatus { get; set; }
 
         uint IPMGrid.get_LevelFillColor(int nLevel) { throw new NotSupportedException(); }
         void IPMGrid.set_LevelFillColor(int nLevel, uint pVal) { throw new NotSupportedException(); }
@@ -186,6 +162,8 @@ namespace SydeZa.StandIn
         void IPMGrid.InsertColumnTo(PMGridColInfo pIColInfo, string positionColumnId, tagPositionDirection positionDirection) { throw new NotSupportedException(); }
         int IPMGrid.get_ColumnWidth(string bstrColID) { throw new NotSupportedException(); }
         void IPMGrid.set_ColumnWidth(string bstrColID, int pVal) { throw new NotSupportedException(); }
+        void IPMGrid.RemoveColumn(string columnId) { throw new NotSupportedException(); }
+        uint IPMGrid.GridLineColor { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
         bool IPMGrid.CanNodeResize { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
 
         #endregion
@@ -213,7 +191,7 @@ namespace SydeZa.StandIn
 
         private int HeaderHeight
         {
-            get { return (int)Math.Round(this.defaultHeaderHeight); }
+            get { return (int)Math.Round(this.DefaultHeaderHeight); }
         }
 
         /// <summary>
@@ -222,8 +200,6 @@ namespace SydeZa.StandIn
         private List<SydeZa.PMNode> GetVisibleNodes()
         {
             List<SydeZa.PMNode> nodes = new List<SydeZa.PMNode>();
-            if (null == this.document)
-                return nodes;
             SydeZa.PMNode rootNode = this.document.GetRootNode();
             for (SydeZa.PMNode node = this.document.GetNextVisibleNode(rootNode); null != node; node = this.document.GetNextVisibleNode(node))
                 nodes.Add(node);
@@ -235,7 +211,7 @@ namespace SydeZa.StandIn
         /// </summary>
         private Rectangle GetCellRectangle(int row, int column)
         {
-            int left = (this.showRowIcon ? RowIconWidth : 0) + this.AutoScrollPosition.X;
+            int left = (this.ShowRowIcon ? RowIconWidth : 0) + this.AutoScrollPosition.X;
             for (int i = 0; i < column; i++)
                 left += this.columns[i].width;
             return new Rectangle(left, this.HeaderHeight + row * RowHeight + this.AutoScrollPosition.Y, this.columns[column].width, RowHeight);
@@ -243,7 +219,7 @@ namespace SydeZa.StandIn
 
         /// <summary>
         /// The row and column under a client point; row -1 when no row is there, column -1 when
-        /// the point is left of the first column.
+        /// the point is right of the last column (a point on the row icon counts as column 0).
         /// </summary>
         private void HitTest(Point point, int rowCount, out int row, out int column)
         {
@@ -253,7 +229,7 @@ namespace SydeZa.StandIn
             if (point.Y < this.HeaderHeight || y / RowHeight >= rowCount)
                 return;
             row = y / RowHeight;
-            int left = (this.showRowIcon ? RowIconWidth : 0) + this.AutoScrollPosition.X;
+            int left = (this.ShowRowIcon ? RowIconWidth : 0) + this.AutoScrollPosition.X;
             for (int i = 0; i < this.columns.Count; i++)
             {
                 left += this.columns[i].width;
@@ -275,7 +251,7 @@ namespace SydeZa.StandIn
             Graphics graphics = e.Graphics;
             List<SydeZa.PMNode> nodes = this.GetVisibleNodes();
             int headerHeight = this.HeaderHeight;
-            int rowIconWidth = this.showRowIcon ? RowIconWidth : 0;
+            int rowIconWidth = this.ShowRowIcon ? RowIconWidth : 0;
             int contentWidth = rowIconWidth;
             foreach (Column column in this.columns)
                 contentWidth += column.width;
@@ -283,24 +259,20 @@ namespace SydeZa.StandIn
             if (this.AutoScrollMinSize != contentSize)
                 this.AutoScrollMinSize = contentSize;
 
-            this.cellTexts.Clear();
-            PMSelectSet selectSet = null != this.document ? this.document.SelectSet : null;
-            using (Pen gridLinePen = new Pen(ColorTranslator.FromOle(unchecked((int)this.gridLineColor))))
+            PMSelectSet selectSet = this.document.SelectSet;
+            for (int row = 0; row < nodes.Count; row++)
             {
-                for (int row = 0; row < nodes.Count; row++)
-                {
-                    SydeZa.PMNode node = nodes[row];
-                    int top = headerHeight + row * RowHeight + this.AutoScrollPosition.Y;
-                    if (top + RowHeight <= headerHeight || top >= this.ClientSize.Height)
-                        continue;
-                    bool isSelected = selectSet.FindNode(node.GetHandle());
-                    for (int column = 0; column < this.columns.Count; column++)
-                        this.PaintCell(graphics, gridLinePen, node, isSelected, this.GetCellRectangle(row, column), column);
-                    if (this.showRowIcon)
-                        this.PaintRowIcon(graphics, new Rectangle(this.AutoScrollPosition.X, top, RowIconWidth, RowHeight), isSelected);
-                }
-                this.PaintHeader(graphics, gridLinePen, headerHeight, rowIconWidth);
+                SydeZa.PMNode node = nodes[row];
+                int top = headerHeight + row * RowHeight + this.AutoScrollPosition.Y;
+                if (top + RowHeight <= headerHeight || top >= this.ClientSize.Height)
+                    continue;
+                bool isSelected = selectSet.FindNode(node.GetHandle());
+                for (int column = 0; column < this.columns.Count; column++)
+                    this.PaintCell(graphics, node, isSelected, this.GetCellRectangle(row, column), column);
+                if (this.ShowRowIcon)
+                    PaintRowIcon(graphics, new Rectangle(this.AutoScrollPosition.X, top, RowIconWidth, RowHeight));
             }
+            this.PaintHeader(graphics, headerHeight, rowIconWidth);
         }
 
         /// <summary>
@@ -308,14 +280,13 @@ namespace SydeZa.StandIn
         /// PreDrawCell gives the text (and may set the leaf and level colours and TextDrawFormat
         /// for this cell), the cell is drawn with them, then PostDrawCell may draw over it.
         /// </summary>
-        private void PaintCell(Graphics graphics, Pen gridLinePen, SydeZa.PMNode node, bool isSelected, Rectangle cell, int column)
+        private void PaintCell(Graphics graphics, SydeZa.PMNode node, bool isSelected, Rectangle cell, int column)
         {
             string colID = this.columns[column].colID;
             PMDrawStruct drawStruct = new PMDrawStruct(graphics, cell);
             string text = null;
             foreach (_IPMGridEvents sink in this.connectionPoints.Sinks<_IPMGridEvents>())
                 sink.PreDrawCell(drawStruct, node, colID, out text);
-            this.cellTexts[new KeyValuePair<int, string>(node.GetHandle(), colID)] = text;
 
             int level = node.GetLevel();
             uint fillColor = 0xffffff;
@@ -339,47 +310,41 @@ namespace SydeZa.StandIn
                 using (StringFormat format = this.GetStringFormat())
                     graphics.DrawString(text, this.Font, textBrush, textRectangle, format);
             }
-            graphics.DrawLine(gridLinePen, cell.Right - 1, cell.Top, cell.Right - 1, cell.Bottom - 1);
-            graphics.DrawLine(gridLinePen, cell.Left, cell.Bottom - 1, cell.Right - 1, cell.Bottom - 1);
+            graphics.DrawLine(Pens.Silver, cell.Right - 1, cell.Top, cell.Right - 1, cell.Bottom - 1);
+            graphics.DrawLine(Pens.Silver, cell.Left, cell.Bottom - 1, cell.Right - 1, cell.Bottom - 1);
 
             foreach (_IPMGridEvents sink in this.connectionPoints.Sinks<_IPMGridEvents>())
                 sink.PostDrawCell(drawStruct, node, colID);
         }
 
+        /// <summary>
+        /// See TextDrawFormat: DT_RIGHT aligns right, DT_SINGLELINE stops the wrapping.
+        /// </summary>
         private StringFormat GetStringFormat()
         {
             StringFormat format = new StringFormat();
-            format.Alignment = 0 != (this.textDrawFormat & DT_RIGHT) ? StringAlignment.Far :
-                (0 != (this.textDrawFormat & DT_CENTER) ? StringAlignment.Center : StringAlignment.Near);
-            format.LineAlignment = 0 != (this.textDrawFormat & DT_BOTTOM) ? StringAlignment.Far :
-                (0 != (this.textDrawFormat & DT_VCENTER) ? StringAlignment.Center : StringAlignment.Near);
-            if (0 != (this.textDrawFormat & DT_SINGLELINE) || 0 == (this.textDrawFormat & DT_WORDBREAK))
-                format.FormatFlags |= StringFormatFlags.NoWrap;
-            format.Trimming = 0 != (this.textDrawFormat & DT_END_ELLIPSIS) ? StringTrimming.EllipsisCharacter : StringTrimming.Character;
-            format.HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.None;
+            format.Alignment = 0 != (this.TextDrawFormat & DT_RIGHT) ? StringAlignment.Far : StringAlignment.Near;
+            format.LineAlignment = StringAlignment.Center;
+            if (0 != (this.TextDrawFormat & DT_SINGLELINE))
+                format.FormatFlags = StringFormatFlags.NoWrap;
+            format.Trimming = StringTrimming.EllipsisCharacter;
             return format;
         }
 
         /// <summary>
-        /// The row icon left of the cells: a marker on selected rows.
+        /// The row icon left of the cells: an empty button-coloured box.
         /// </summary>
-        private void PaintRowIcon(Graphics graphics, Rectangle rectangle, bool isSelected)
+        private static void PaintRowIcon(Graphics graphics, Rectangle rectangle)
         {
             graphics.FillRectangle(SystemBrushes.Control, rectangle);
             graphics.DrawLine(SystemPens.ControlDark, rectangle.Left, rectangle.Bottom - 1, rectangle.Right - 1, rectangle.Bottom - 1);
             graphics.DrawLine(SystemPens.ControlDark, rectangle.Right - 1, rectangle.Top, rectangle.Right - 1, rectangle.Bottom - 1);
-            if (isSelected)
-            {
-                int middle = rectangle.Top + rectangle.Height / 2;
-                graphics.FillPolygon(SystemBrushes.ControlText, new Point[] {
-                    new Point(rectangle.Left + 5, middle - 4), new Point(rectangle.Left + 9, middle), new Point(rectangle.Left + 5, middle + 4) });
-            }
         }
 
         /// <summary>
         /// The header stays at the top when the rows scroll; it scrolls sideways with them.
         /// </summary>
-        private void PaintHeader(Graphics graphics, Pen gridLinePen, int headerHeight, int rowIconWidth)
+        private void PaintHeader(Graphics graphics, int headerHeight, int rowIconWidth)
         {
             graphics.FillRectangle(SystemBrushes.Control, 0, 0, this.ClientSize.Width, headerHeight);
             int left = rowIconWidth + this.AutoScrollPosition.X;
@@ -424,7 +389,7 @@ namespace SydeZa.StandIn
         {
             base.OnMouseDown(e);
             this.Focus();
-            if (MouseButtons.Left != e.Button || null == this.document)
+            if (MouseButtons.Left != e.Button)
                 return;
             List<SydeZa.PMNode> nodes = this.GetVisibleNodes();
             int row, column;
@@ -451,21 +416,17 @@ namespace SydeZa.StandIn
         }
 
         /// <summary>
-        /// A double-click edits the cell, except on a node with sub-nodes while
-        /// CanDoubleClickChangeExpandStatus is set: there the native grid expands or collapses the
-        /// node instead, which this stand-in (every node shown) does not do.
+        /// A double-click edits the cell.
         /// </summary>
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
             base.OnMouseDoubleClick(e);
-            if (MouseButtons.Left != e.Button || null == this.document)
+            if (MouseButtons.Left != e.Button)
                 return;
             List<SydeZa.PMNode> nodes = this.GetVisibleNodes();
             int row, column;
             this.HitTest(e.Location, nodes.Count, out row, out column);
             if (row < 0 || column < 0)
-                return;
-            if (this.canDoubleClickChangeExpandStatus && null != nodes[row].GetFirstSubNode())
                 return;
             this.EditCell(nodes, row, column);
         }
@@ -473,7 +434,7 @@ namespace SydeZa.StandIn
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (System.Windows.Forms.Keys.F2 != e.KeyCode || null == this.document || 0 == this.columns.Count)
+            if (System.Windows.Forms.Keys.F2 != e.KeyCode || 0 == this.columns.Count)
                 return;
             SydeZa.PMNode node = this.focusNode ?? this.document.SelectSet.GetNodeAt(0);
             if (null == node)
@@ -486,15 +447,14 @@ namespace SydeZa.StandIn
 
         /// <summary>
         /// Raises PreEditCell with the cell's rectangle in client coordinates (the same as the
-        /// host's, which the grid fills) and the text the cell was last drawn with.
+        /// host's, which the grid fills); the handlers read the text from the node themselves.
         /// </summary>
         private void EditCell(List<SydeZa.PMNode> nodes, int row, int column)
         {
             SydeZa.PMNode node = nodes[row];
             string colID = this.columns[column].colID;
             Rectangle cell = this.GetCellRectangle(row, column);
-            string text;
-            this.cellTexts.TryGetValue(new KeyValuePair<int, string>(node.GetHandle(), colID), out text);
+            string text = null;
             foreach (_IPMGridEvents sink in this.connectionPoints.Sinks<_IPMGridEvents>())
                 sink.PreEditCell(unchecked((int)this.Handle.ToInt64()), cell.Left, cell.Top, cell.Width, cell.Height, node, colID, null, ref text);
         }
@@ -513,9 +473,9 @@ namespace SydeZa.StandIn
     }
 
     /// <summary>
-    /// The cell being drawn. hDC stays 0: a 64-bit device context does not fit the interop's
-    /// 32-bit hDC, so the paint Graphics' device context is handed out through IDeviceContext
-    /// instead (SharedUtility.DrawPMGridCellIcon uses it).
+    /// The cell being drawn. A 64-bit device context does not fit the interop's 32-bit hDC, so
+    /// the paint Graphics' device context is handed out through IDeviceContext instead
+    /// (SharedUtility.DrawPMGridCellIcon uses it, with rcLeft and rcTop).
     /// </summary>
     public class PMDrawStruct : SydeZa.PMDrawStruct, IDeviceContext
     {
@@ -528,15 +488,9 @@ namespace SydeZa.StandIn
             this.rectangle = rectangle;
         }
 
-        public int hDC { get { return 0; } }
-
         public int rcLeft { get { return this.rectangle.Left; } }
 
         public int rcTop { get { return this.rectangle.Top; } }
-
-        public int rcRight { get { return this.rectangle.Right; } }
-
-        public int rcBottom { get { return this.rectangle.Bottom; } }
 
         public IntPtr GetHdc()
         {
@@ -548,6 +502,9 @@ namespace SydeZa.StandIn
             this.graphics.ReleaseHdc();
         }
 
-        public void Dispose() { }
+        public int hDC { get { throw new NotSupportedException(); } }
+        public int rcRight { get { throw new NotSupportedException(); } }
+        public int rcBottom { get { throw new NotSupportedException(); } }
+        public void Dispose() { throw new NotSupportedException(); }
     }
 }

@@ -2,25 +2,20 @@
 // a managed node with named values, links to its parent and sub-nodes, and relationships.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
-using System.Threading;
 
 namespace SydeZa.StandIn
 {
-    [Guid("aa810921-6964-4cc3-ab17-cfc44eb8ba1e")]
     public class PMNodeStandIn : PMNode
     {
         private static int lastHandle;
 
-        private readonly int handle = Interlocked.Increment(ref lastHandle);
+        private readonly int handle = ++lastHandle;
         private readonly tagPMNodeType nodeType;
-        // Read by the scheduling thread while the UI thread may set values, so access is locked.
         private readonly Dictionary<string, object> namedValues = new Dictionary<string, object>();
         internal readonly List<PMNodeStandIn> subNodes = new List<PMNodeStandIn>();
         internal readonly List<RelationshipStandIn> preds = new List<RelationshipStandIn>();
         internal readonly List<RelationshipStandIn> succs = new List<RelationshipStandIn>();
         internal PMNodeStandIn parent;
-        private bool isHide;
 
         public PMNodeStandIn(tagPMNodeType nodeType)
         {
@@ -30,11 +25,6 @@ namespace SydeZa.StandIn
         public int GetHandle()
         {
             return this.handle;
-        }
-
-        public tagPMNodeType GetNodeType()
-        {
-            return this.nodeType;
         }
 
         public bool IsLeaf()
@@ -47,17 +37,13 @@ namespace SydeZa.StandIn
         /// </summary>
         public object get_NamedValue(string bstrName)
         {
-            lock (this.namedValues)
-            {
-                object value;
-                return this.namedValues.TryGetValue(bstrName, out value) ? value : null;
-            }
+            object value;
+            return this.namedValues.TryGetValue(bstrName, out value) ? value : null;
         }
 
         public void set_NamedValue(string bstrName, object pVal)
         {
-            lock (this.namedValues)
-                this.namedValues[bstrName] = pVal;
+            this.namedValues[bstrName] = pVal;
         }
 
         public PMNode GetParent()
@@ -70,26 +56,10 @@ namespace SydeZa.StandIn
             return 0 == this.subNodes.Count ? null : this.subNodes[0];
         }
 
-        public PMNode GetLastSubNode()
-        {
-            return 0 == this.subNodes.Count ? null : this.subNodes[this.subNodes.Count - 1];
-        }
-
         public PMNode GetNextSibling()
         {
-            return this.Sibling(1);
-        }
-
-        public PMNode GetPreviousSibling()
-        {
-            return this.Sibling(-1);
-        }
-
-        internal PMNodeStandIn Sibling(int offset)
-        {
-            if (null == this.parent) return null;
-            int index = this.parent.subNodes.IndexOf(this) + offset;
-            return index >= 0 && index < this.parent.subNodes.Count ? this.parent.subNodes[index] : null;
+            int index = this.parent.subNodes.IndexOf(this) + 1;
+            return index < this.parent.subNodes.Count ? this.parent.subNodes[index] : null;
         }
 
         /// <summary>
@@ -103,53 +73,25 @@ namespace SydeZa.StandIn
             return level;
         }
 
-        public void SetNodeIsHide(bool bIsHide)
-        {
-            this.isHide = bIsHide;
-        }
-
-        public bool GetNodeIsHide()
-        {
-            return this.isHide;
-        }
-
-        public int GetPredCount()
-        {
-            return this.preds.Count;
-        }
-
-        public int GetSuccCount()
-        {
-            return this.succs.Count;
-        }
-
-        /// <summary>
-        /// nID is the task_id of the predecessor task, with the relationship's lag and type.
-        /// </summary>
-        public tagRelationshipAttribute GetPredAt(int lIndex)
-        {
-            return this.preds[lIndex].Attribute(this.preds[lIndex].pred);
-        }
-
-        /// <summary>
-        /// nID is the task_id of the successor task, with the relationship's lag and type.
-        /// </summary>
-        public tagRelationshipAttribute GetSuccAt(int lIndex)
-        {
-            return this.succs[lIndex].Attribute(this.succs[lIndex].succ);
-        }
-
         public void AttachHandle(int lNodePtr) { throw new NotSupportedException(); }
         public void DestroyNode() { throw new NotSupportedException(); }
         public string get_NamedValueString(string bstrName) { throw new NotSupportedException(); }
         public PMNode GetSubNodeAt(int searchIndex, tagPMSearchDirection searchDirection) { throw new NotSupportedException(); }
         public int GetSubNodeCount() { throw new NotSupportedException(); }
+        public tagPMNodeType GetNodeType() { throw new NotSupportedException(); }
+        public PMNode GetLastSubNode() { throw new NotSupportedException(); }
+        public PMNode GetPreviousSibling() { throw new NotSupportedException(); }
+        public void SetNodeIsHide(bool bIsHide) { throw new NotSupportedException(); }
+        public bool GetNodeIsHide() { throw new NotSupportedException(); }
+        public int GetPredCount() { throw new NotSupportedException(); }
+        public int GetSuccCount() { throw new NotSupportedException(); }
+        public tagRelationshipAttribute GetPredAt(int lIndex) { throw new NotSupportedException(); }
+        public tagRelationshipAttribute GetSuccAt(int lIndex) { throw new NotSupportedException(); }
     }
 
     /// <summary>
     /// The selected nodes of one document, kept as node handles in the order they were added.
     /// </summary>
-    [Guid("aa810921-e347-40a8-a10c-a9543da806aa")]
     public class PMSelectSetStandIn : PMSelectSet
     {
         private readonly PMDocumentStandIn document;
@@ -162,8 +104,7 @@ namespace SydeZa.StandIn
 
         public void AddNode(int lNodePtr)
         {
-            if (!this.handles.Contains(lNodePtr))
-                this.handles.Add(lNodePtr);
+            this.handles.Add(lNodePtr);
         }
 
         public void RemoveNode(int lNodePtr)

@@ -1,11 +1,9 @@
 // Stand-in for the native component's project (PrjctClass) and task relationship (Relationship):
 // a project with its data date and root WBS node; a link between a predecessor and a successor.
 using System;
-using System.Runtime.InteropServices;
 
 namespace SydeZa.StandIn
 {
-    [Guid("aa810921-dba6-4ad4-bc08-5035c88b438c")]
     public class PrjctStandIn : Prjct
     {
         private readonly long id;
@@ -46,19 +44,6 @@ namespace SydeZa.StandIn
             this.succ = succ;
             this.type = type;
             this.lag = lag;
-        }
-
-        /// <summary>
-        /// The relationship as the node at its other end sees it: that node's task_id, the lag in
-        /// hours and the type.
-        /// </summary>
-        internal tagRelationshipAttribute Attribute(PMNodeStandIn otherNode)
-        {
-            tagRelationshipAttribute attribute = new tagRelationshipAttribute();
-            attribute.nID = Convert.ToInt64(otherNode.get_NamedValue("task_id"));
-            attribute.nLag = this.lag;
-            attribute.rst = this.type;
-            return attribute;
         }
 
         public void AttachHandle(int lNodePtr) { throw new NotSupportedException(); }

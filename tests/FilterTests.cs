@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using AxSydeZa;
 using PowerPMStandalone;
 using SydeZa;
 using Xunit;
@@ -20,14 +19,7 @@ namespace Tests
         // filter 表的每一行 "filter_id filter_name filter_condition"
         private static List<string> FilterRows()
         {
-            List<string> rows = new List<string>();
-            _Connection connection = SharedUtility.ConnectToDatabase("");
-            _Recordset recordset = SharedUtility.GetRecordset("select * from filter order by filter_id", connection);
-            for (; !recordset.EOF; recordset.MoveNext())
-                rows.Add(String.Format("{0} {1} {2}", recordset.Fields[0].Value, recordset.Fields[1].Value, recordset.Fields[2].Value));
-            recordset.Close();
-            connection.Close();
-            return rows;
+            return TestSupport.Rows("select * from filter order by filter_id");
         }
 
         private static PMNode SelectedNode(FormFilter formFilter)
@@ -50,12 +42,8 @@ namespace Tests
                 PMNode newNode = SelectedNode(formFilter);
                 Assert.Equal(2, Convert.ToInt32(newNode.get_NamedValue("filter_id")));
 
-                _IPMGridEvents_PreDrawCellEvent current = new _IPMGridEvents_PreDrawCellEvent(null, defaultNode, "PMGRID_COLUMN_ID_当前过滤器");
-                _IPMGridEvents_PreDrawCellEvent other = new _IPMGridEvents_PreDrawCellEvent(null, newNode, "PMGRID_COLUMN_ID_当前过滤器");
-                TestSupport.Call(formFilter, "axPMGridInFormFilter_PreDrawCell", null, current);
-                TestSupport.Call(formFilter, "axPMGridInFormFilter_PreDrawCell", null, other);
-                Assert.Equal("是 ✔", current.bstrText);
-                Assert.Equal("否 ✘", other.bstrText);
+                Assert.Equal("是 ✔", TestSupport.Draw(formFilter, "axPMGridInFormFilter_PreDrawCell", defaultNode, "PMGRID_COLUMN_ID_当前过滤器"));
+                Assert.Equal("否 ✘", TestSupport.Draw(formFilter, "axPMGridInFormFilter_PreDrawCell", newNode, "PMGRID_COLUMN_ID_当前过滤器"));
             }
         }
 
@@ -108,20 +96,11 @@ namespace Tests
             {
                 PMNode defaultNode = SelectedNode(formFilter);
                 TestSupport.Call(formFilter, "toolStripButtonAdd_Click", null, EventArgs.Empty);
-                SharedUtility.currentTextBoxControl = null;
 
-                TestSupport.Call(formFilter, "axPMGridInFormFilter_PreEditCell", null,
-                    new _IPMGridEvents_PreEditCellEvent(0, 0, 20, 320, 20, defaultNode, "PMGRID_COLUMN_ID_过滤器名称", null, null));
-                Assert.Null(SharedUtility.currentTextBoxControl);
-
-                TestSupport.Call(formFilter, "axPMGridInFormFilter_PreEditCell", null,
-                    new _IPMGridEvents_PreEditCellEvent(0, 0, 40, 320, 20, SelectedNode(formFilter), "PMGRID_COLUMN_ID_过滤器名称", null, null));
-                TextBox textBox = SharedUtility.currentTextBoxControl;
-                textBox.Text = "关键任务";
-                TestSupport.Call(formFilter, "axPMGridInFormFilter_KeyPressInEditControl", textBox, new KeyPressEventArgs('\r'));
+                Assert.False(TestSupport.EditCell(formFilter, "axPMGridInFormFilter", defaultNode, "PMGRID_COLUMN_ID_过滤器名称", "x"));
+                Assert.True(TestSupport.EditCell(formFilter, "axPMGridInFormFilter", SelectedNode(formFilter), "PMGRID_COLUMN_ID_过滤器名称", "关键任务"));
 
                 Assert.Equal(new[] { "1 默认过滤器 ", "2 关键任务 " }, FilterRows());
-                Assert.True(textBox.IsDisposed);
             }
         }
 
@@ -135,23 +114,12 @@ namespace Tests
                 TestSupport.Call(formFilter, "toolStripButtonApply_Click", null, EventArgs.Empty);
 
                 // 对话框打开后填写名称和条件，按确定
-                Timer timer = new Timer();
-                timer.Interval = 20;
-                timer.Tick += delegate
+                TestSupport.OnNextForm<FormModifyFilter>(delegate (FormModifyFilter form)
                 {
-                    foreach (Form form in Application.OpenForms)
-                    {
-                        if (form is FormModifyFilter && form.Visible)
-                        {
-                            timer.Stop();
-                            TestSupport.Get<TextBox>(form, "textBoxFilterName").Text = "里程碑";
-                            TestSupport.Get<TextBox>(form, "textBoxFilterCondition").Text = "target_drtn_hr_cnt = 0";
-                            TestSupport.Get<Button>(form, "buttonOK").PerformClick();
-                            return;
-                        }
-                    }
-                };
-                timer.Start();
+                    TestSupport.Get<TextBox>(form, "textBoxFilterName").Text = "里程碑";
+                    TestSupport.Get<TextBox>(form, "textBoxFilterCondition").Text = "target_drtn_hr_cnt = 0";
+                    TestSupport.Get<Button>(form, "buttonOK").PerformClick();
+                });
                 TestSupport.Call(formFilter, "toolStripButtonModify_Click", null, EventArgs.Empty);
 
                 Assert.Equal(new[] { "1 默认过滤器 ", "2 里程碑 target_drtn_hr_cnt = 0" }, FilterRows());

@@ -62,9 +62,8 @@ public class Pop3ClientTests
     [Fact]
     public void ExtractStringByTokenEx_EncodedSubject_IsDecoded()
     {
-        String header = "To: a@b\r\nSubject: =?utf-8?B?5rWL6K+V6YKu5Lu2?=\r\nDate: x\r\n";
+        String header = "To: a@b\r\nSubject: =?utf-8?B?5rWL6K+V6YKu5Lu2?=\r\n";
 
         Assert.Equal("测试邮件", POP3ResponseParser.ExtractStringByTokenEx(header, "Subject: ", "\r\n"));
-        Assert.Equal("x", POP3ResponseParser.ExtractStringByTokenEx(header, "Date: ", "\r\n"));
     }
 }

@@ -29,7 +29,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Ticks the form's timer until the timer turns itself off (at most 2 s).
+        /// 一直触发窗体的定时器，直到它自己停下（最多 2 秒）
         /// </summary>
         private static void TickUntilStopped(FormScheduling formScheduling, string timer)
         {
@@ -44,12 +44,7 @@ namespace Tests
 
         private static object ReadTaskColumn(int taskID, string column)
         {
-            _Connection connection = SharedUtility.ConnectToDatabase("");
-            _Recordset recordset = SharedUtility.GetRecordset("select * from task where task_id = " + taskID, connection);
-            object value = recordset.Fields[column].Value;
-            recordset.Close();
-            connection.Close();
-            return value;
+            return TestSupport.Scalar(String.Format("select {0} from task where task_id = {1}", column, taskID));
         }
 
         private static bool IsClosingCancelled(FormScheduling formScheduling)
@@ -138,11 +133,7 @@ namespace Tests
                 TestSupport.Call(formScheduling, "axPMGridInFormScheduling_KeyPressInEditControl", SharedUtility.currentTextBoxControl, new KeyPressEventArgs('\r'));
 
                 Assert.Equal(new DateTime(2025, 3, 10), formMain.axPMDocumentInFormMain.GetPrjctByID(1).DataDate);
-                _Connection connection = SharedUtility.ConnectToDatabase("");
-                _Recordset recordset = SharedUtility.GetRecordset("select last_recalc_date from project where proj_id = 1", connection);
-                Assert.Equal(new DateTime(2025, 3, 10), recordset.Fields["last_recalc_date"].Value);
-                recordset.Close();
-                connection.Close();
+                Assert.Equal(new DateTime(2025, 3, 10), TestSupport.Scalar("select last_recalc_date from project where proj_id = 1"));
             }
         }
     }

@@ -25,14 +25,6 @@ namespace Tests
             connection.Close();
         }
 
-        private static object Scalar(string sql)
-        {
-            _Connection connection = SharedUtility.ConnectToDatabase("");
-            object value = SharedUtility.GetRecordset(sql, connection).Fields[0].Value;
-            connection.Close();
-            return value;
-        }
-
         private static void Select(FormMain formMain, params int[] wbsIDs)
         {
             formMain.axPMDocumentInFormMain.SelectSet.RemoveAllNode();
@@ -66,8 +58,8 @@ namespace Tests
                 Select(formMain, 2);
                 TestSupport.Call(formWBS, "toolStripButtonAddWBS_Click", null, EventArgs.Empty);
 
-                Assert.Equal(2, Scalar("select parent_wbs_id from wbs where wbs_id = 4"));
-                Assert.Equal("A.1", Scalar("select wbs_short_name from wbs where wbs_id = 4"));
+                Assert.Equal(2, TestSupport.Scalar("select parent_wbs_id from wbs where wbs_id = 4"));
+                Assert.Equal("A.1", TestSupport.Scalar("select wbs_short_name from wbs where wbs_id = 4"));
                 Assert.Equal("新WBS", formMain.axPMDocumentInFormMain.GetWBSByID(4).get_NamedValue("wbs_name"));
             }
         }
@@ -84,10 +76,10 @@ namespace Tests
                 TestSupport.Call(formWBS, "toolStripButtonDeleteWBS_Click", null, EventArgs.Empty);
 
                 Assert.Contains("确实要删除选中的WBS吗", message[0]);
-                Assert.Equal(2, Scalar("select count(*) from wbs"));
-                Assert.Equal(0, Scalar("select count(*) from wbs where wbs_id = 2"));
-                Assert.Equal(0, Scalar("select count(*) from task"));
-                Assert.Equal(0, Scalar("select count(*) from wbsindicator"));
+                Assert.Equal(2, TestSupport.Scalar("select count(*) from wbs"));
+                Assert.Equal(0, TestSupport.Scalar("select count(*) from wbs where wbs_id = 2"));
+                Assert.Equal(0, TestSupport.Scalar("select count(*) from task"));
+                Assert.Equal(0, TestSupport.Scalar("select count(*) from wbsindicator"));
                 Assert.Null(formMain.axPMDocumentInFormMain.GetWBSByID(2));
             }
         }
@@ -101,25 +93,18 @@ namespace Tests
             {
                 Select(formMain, 3);
                 TestSupport.Call(formWBS, "toolStripButtonMoveUp_Click", null, EventArgs.Empty);
-                Assert.Equal(0, Scalar("select seq_num from wbs where wbs_id = 3"));
-                Assert.Equal(1, Scalar("select seq_num from wbs where wbs_id = 2"));
+                Assert.Equal(0, TestSupport.Scalar("select seq_num from wbs where wbs_id = 3"));
+                Assert.Equal(1, TestSupport.Scalar("select seq_num from wbs where wbs_id = 2"));
                 Assert.Equal(3, formMain.axPMDocumentInFormMain.GetWBSByID(1).GetFirstSubNode().get_NamedValue("wbs_id"));
 
                 // 已是第一个：不动
                 TestSupport.Call(formWBS, "toolStripButtonMoveUp_Click", null, EventArgs.Empty);
-                Assert.Equal(0, Scalar("select seq_num from wbs where wbs_id = 3"));
+                Assert.Equal(0, TestSupport.Scalar("select seq_num from wbs where wbs_id = 3"));
 
                 TestSupport.Call(formWBS, "toolStripButtonMoveDown_Click", null, EventArgs.Empty);
-                Assert.Equal(1, Scalar("select seq_num from wbs where wbs_id = 3"));
-                Assert.Equal(0, Scalar("select seq_num from wbs where wbs_id = 2"));
+                Assert.Equal(1, TestSupport.Scalar("select seq_num from wbs where wbs_id = 3"));
+                Assert.Equal(0, TestSupport.Scalar("select seq_num from wbs where wbs_id = 2"));
             }
-        }
-
-        private static void Edit(FormWBS formWBS, PMNode node, string colID, string text)
-        {
-            TestSupport.Call(formWBS, "axPMGridInFormWBS_PreEditCell", null, new _IPMGridEvents_PreEditCellEvent(0, 0, 0, 100, 20, node, colID, null, null));
-            SharedUtility.currentTextBoxControl.Text = text;
-            SharedUtility.axPMGridInFormWBS_KeyPressInEditControl(SharedUtility.currentTextBoxControl, new KeyPressEventArgs((char)System.Windows.Forms.Keys.Enter));
         }
 
         [Fact]
@@ -130,16 +115,16 @@ namespace Tests
             using (FormWBS formWBS = new FormWBS(formMain))
             {
                 PMNode wbsNode = formMain.axPMDocumentInFormMain.GetWBSByID(2);
-                Edit(formWBS, wbsNode, "FIX_WBS代码", "A-01");
-                Edit(formWBS, wbsNode, "FIX_WBS名称", "土建");
-                Edit(formWBS, wbsNode, "INDICATOR_1_分摊权重", "2.5");
+                TestSupport.EditCell(formWBS, "axPMGridInFormWBS", wbsNode, "FIX_WBS代码", "A-01");
+                TestSupport.EditCell(formWBS, "axPMGridInFormWBS", wbsNode, "FIX_WBS名称", "土建");
+                TestSupport.EditCell(formWBS, "axPMGridInFormWBS", wbsNode, "INDICATOR_1_分摊权重", "2.5");
                 // 不是数字的分摊权重不保存
-                Edit(formWBS, wbsNode, "INDICATOR_1_分摊权重", "abc");
+                TestSupport.EditCell(formWBS, "axPMGridInFormWBS", wbsNode, "INDICATOR_1_分摊权重", "abc");
 
-                Assert.Equal("A-01", Scalar("select wbs_short_name from wbs where wbs_id = 2"));
+                Assert.Equal("A-01", TestSupport.Scalar("select wbs_short_name from wbs where wbs_id = 2"));
                 Assert.Equal("土建", wbsNode.get_NamedValue("wbs_name"));
-                Assert.Equal(2.5, Scalar("select share_weight from wbsindicator where wbs_id = 2 and indicator_id = 1"));
-                Assert.Equal(100.0, Scalar("select indicator_value from wbsindicator where wbs_id = 2 and indicator_id = 1"));
+                Assert.Equal(2.5, TestSupport.Scalar("select share_weight from wbsindicator where wbs_id = 2 and indicator_id = 1"));
+                Assert.Equal(100.0, TestSupport.Scalar("select indicator_value from wbsindicator where wbs_id = 2 and indicator_id = 1"));
                 Assert.Equal(2.5, SharedUtility.indicatorInfo.GetPMNodeIndicatorValueByColId(wbsNode, "INDICATOR_1_分摊权重"));
             }
         }
@@ -171,13 +156,6 @@ namespace Tests
             }
         }
 
-        private static string DrawText(FormWBS formWBS, PMNode node, string colID)
-        {
-            _IPMGridEvents_PreDrawCellEvent e = new _IPMGridEvents_PreDrawCellEvent(null, node, colID);
-            TestSupport.Call(formWBS, "axPMGridInFormWBS_PreDrawCell", null, e);
-            return e.bstrText;
-        }
-
         [Fact]
         public void PreDrawCellPutsUnitWhereItsNumberSignSays()
         {
@@ -188,10 +166,10 @@ namespace Tests
                 PMNode wbsNode = formMain.axPMDocumentInFormMain.GetWBSByID(2);
                 wbsNode.set_NamedValue("INDICATOR_2_指标值", 1234.5);
                 // 投资的单位 ¥#：# 在第一个字符之后，单位写在数值前；工程量的单位 m³ 没有 #，写在数值后
-                Assert.Equal("¥" + 100.0.ToString("#,0.00"), DrawText(formWBS, wbsNode, "INDICATOR_1_指标值"));
-                Assert.Equal(1234.5.ToString("#,0.00") + "m³", DrawText(formWBS, wbsNode, "INDICATOR_2_指标值"));
+                Assert.Equal("¥" + 100.0.ToString("#,0.00"), TestSupport.Draw(formWBS, "axPMGridInFormWBS_PreDrawCell", wbsNode, "INDICATOR_1_指标值"));
+                Assert.Equal(1234.5.ToString("#,0.00") + "m³", TestSupport.Draw(formWBS, "axPMGridInFormWBS_PreDrawCell", wbsNode, "INDICATOR_2_指标值"));
                 // 分摊权重不带单位
-                Assert.Equal(1.0.ToString("0.00"), DrawText(formWBS, wbsNode, "INDICATOR_1_分摊权重"));
+                Assert.Equal(1.0.ToString("0.00"), TestSupport.Draw(formWBS, "axPMGridInFormWBS_PreDrawCell", wbsNode, "INDICATOR_1_分摊权重"));
             }
         }
     }

@@ -37,17 +37,15 @@ create table account (
     smtp_ssl_flag      TEXT
 );
 
--- 项目。wbs_id 为项目的根 WBS，last_recalc_date 为数据日期。
+-- 项目。wbs_id 为项目的根 WBS（项目的代码和名称即根 WBS 的），last_recalc_date 为数据日期。
 create table project (
     proj_id          INTEGER PRIMARY KEY,
-    proj_short_name  TEXT,
-    proj_name        TEXT,
     wbs_id           INTEGER,
     clndr_id         INTEGER,
     last_recalc_date DATETIME
 );
 
--- WBS。项目的根 WBS 的 parent_wbs_id 为 NULL，代码和名称与项目相同。
+-- WBS。项目的根 WBS 的 parent_wbs_id 为 NULL。
 create table wbs (
     wbs_id         INTEGER PRIMARY KEY,
     proj_id        INTEGER,
@@ -109,7 +107,7 @@ insert into filter values (1, '默认过滤器', '');
 insert into account values ('', '', 'N', '', 110, 'N', '', 25, 'N');
 
 -- 一个空项目及其根 WBS。
-insert into project values (1, 'PRJ1', '新项目', 1, 1, '2025-01-01 00:00:00');
+insert into project values (1, 1, 1, '2025-01-01 00:00:00');
 insert into wbs values (1, 1, NULL, 0, 'PRJ1', '新项目');
 
 -- WBS 对话框的指标列来自这两个指标：投资的单位写在数值前，工程量的单位写在数值后。

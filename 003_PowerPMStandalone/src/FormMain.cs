@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using AxSydeZa;
 using SydeZa;
@@ -73,28 +72,7 @@ namespace PowerPMStandalone
             }
             recordset.Close();
 
-            // WBS：先读出全部，项目的根WBS随项目加入，其余按上级逐层加入
-            Dictionary<int, List<object[]>> subWBSRows = new Dictionary<int, List<object[]>>();
-            Dictionary<int, object[]> wbsRows = new Dictionary<int, object[]>();
-            string[] wbsFieldNames = null;
-            recordset = SharedUtility.GetRecordset("select * from wbs order by seq_num", connection);
-            while (!recordset.EOF)
-            {
-                object[] row;
-                wbsFieldNames = ReadRecord(recordset, out row);
-                wbsRows[(int)recordset.Fields["wbs_id"].Value] = row;
-                if (!(recordset.Fields["parent_wbs_id"].Value is DBNull))
-                {
-                    int parentWBSID = (int)recordset.Fields["parent_wbs_id"].Value;
-                    if (!subWBSRows.ContainsKey(parentWBSID))
-                        subWBSRows[parentWBSID] = new List<object[]>();
-                    subWBSRows[parentWBSID].Add(row);
-                }
-                recordset.MoveNext();
-            }
-            recordset.Close();
-
-            // 项目
+            // 项目：项目的根WBS随项目加入，其余WBS按上级逐层加入
             recordset = SharedUtility.GetRecordset("select * from project", connection);
             while (!recordset.EOF)
             {
@@ -104,8 +82,10 @@ namespace PowerPMStandalone
                 if (!(recordset.Fields["last_recalc_date"].Value is DBNull))
                     axPMDocumentInFormMain.GetPrjctByID(projID).DataDate = Convert.ToDateTime(recordset.Fields["last_recalc_date"].Value);
                 PMNode projectNode = axPMDocumentInFormMain.GetWBSByID(wbsID);
-                SetNamedValues(projectNode, wbsFieldNames, wbsRows[wbsID]);
-                LoadSubWBS(projectNode, wbsID, wbsFieldNames, subWBSRows);
+                _Recordset wbsRecordset = SharedUtility.ExecuteCommand(connection, "select * from wbs where wbs_id = ?", wbsID);
+                SetNamedValues(projectNode, wbsRecordset);
+                wbsRecordset.Close();
+                LoadSubWBS(projectNode, connection);
                 recordset.MoveNext();
             }
             recordset.Close();
@@ -114,11 +94,9 @@ namespace PowerPMStandalone
             recordset = SharedUtility.GetRecordset("select * from task", connection);
             while (!recordset.EOF)
             {
-                object[] row;
-                string[] taskFieldNames = ReadRecord(recordset, out row);
                 int taskID = (int)recordset.Fields["task_id"].Value;
                 axPMDocumentInFormMain.AddTask(axPMDocumentInFormMain.GetWBSByID((int)recordset.Fields["wbs_id"].Value), taskID);
-                SetNamedValues(axPMDocumentInFormMain.GetTaskByID(taskID), taskFieldNames, row);
+                SetNamedValues(axPMDocumentInFormMain.GetTaskByID(taskID), recordset);
                 recordset.MoveNext();
             }
             recordset.Close();
@@ -147,39 +125,30 @@ namespace PowerPMStandalone
             axPMDocumentInFormMain.UpdateAllView(null);
         }
 
-        private void LoadSubWBS(PMNode parentNode, int parentWBSID, string[] fieldNames, Dictionary<int, List<object[]>> subWBSRows)
+        private void LoadSubWBS(PMNode parentNode, _Connection connection)
         {
-            if (!subWBSRows.ContainsKey(parentWBSID)) return;
-
-            int wbsIDIndex = Array.IndexOf(fieldNames, "wbs_id");
-            foreach (object[] row in subWBSRows[parentWBSID])
+            _Recordset recordset = SharedUtility.ExecuteCommand(connection, "select * from wbs where parent_wbs_id = ? order by seq_num", parentNode.get_NamedValue("wbs_id"));
+            while (!recordset.EOF)
             {
-                int wbsID = (int)row[wbsIDIndex];
+                int wbsID = (int)recordset.Fields["wbs_id"].Value;
                 axPMDocumentInFormMain.AddWBS(parentNode, wbsID);
                 PMNode wbsNode = axPMDocumentInFormMain.GetWBSByID(wbsID);
-                SetNamedValues(wbsNode, fieldNames, row);
-                LoadSubWBS(wbsNode, wbsID, fieldNames, subWBSRows);
+                SetNamedValues(wbsNode, recordset);
+                LoadSubWBS(wbsNode, connection);
+                recordset.MoveNext();
             }
+            recordset.Close();
         }
 
-        private static string[] ReadRecord(_Recordset recordset, out object[] row)
+        /// <summary>
+        /// 记录集当前行的各列（空值除外）作为节点的命名值
+        /// </summary>
+        private static void SetNamedValues(PMNode node, _Recordset recordset)
         {
-            string[] fieldNames = new string[recordset.Fields.Count];
-            row = new object[recordset.Fields.Count];
-            for (int i = 0; i < fieldNames.Length; i++)
+            for (int i = 0; i < recordset.Fields.Count; i++)
             {
-                fieldNames[i] = recordset.Fields[i].Name;
-                row[i] = recordset.Fields[i].Value;
-            }
-            return fieldNames;
-        }
-
-        private static void SetNamedValues(PMNode node, string[] fieldNames, object[] row)
-        {
-            for (int i = 0; i < fieldNames.Length; i++)
-            {
-                if (!(row[i] is DBNull))
-                    node.set_NamedValue(fieldNames[i], row[i]);
+                if (!(recordset.Fields[i].Value is DBNull))
+                    node.set_NamedValue(recordset.Fields[i].Name, recordset.Fields[i].Value);
             }
         }
 

@@ -26,7 +26,7 @@ namespace PowerPMShared
         /// <summary>
         /// 按数据库中的指标重新列出可以显示的列（WBS 列：WBS代码、WBS名称，每个指标的指标值和分摊权重），
         /// 去掉显示的列中已不存在的列；没有显示的列时显示全部可以显示的列。
-        /// 唯一的调用者传 true，代码中没有哪处说明 false 该做什么，所以这个参数不被读取。
+        /// 唯一的调用者传 true，flag 不被读取。
         /// </summary>
         public void CorrectColumnInfo(bool flag)
         {

@@ -12,10 +12,9 @@ namespace PowerPMShared
     public class IndicatorInfo
     {
         /// <summary>
-        /// 列 ID 的后缀，和 wbsindicator 表中对应的列
+        /// 列 ID 的后缀，依次对应 wbsindicator 表的 indicator_value、share_weight 列
         /// </summary>
         public static readonly string[] indicatorValueColumnSuffixes = { "指标值", "分摊权重" };
-        private static readonly string[] indicatorValueColumnNames = { "indicator_value", "share_weight" };
 
         /// <summary>
         /// 指标ID -> 单位，第一次用到时从 indicator 表读入
@@ -79,22 +78,20 @@ namespace PowerPMShared
         }
 
         /// <summary>
-        /// 把值写入 wbsindicator 表（没有这个 WBS 和指标的行时先加一行）和 WBS 节点
+        /// 把分摊权重（只有它可以编辑）写入 wbsindicator 表（没有这个 WBS 和指标的行时先加一行）和 WBS 节点
         /// </summary>
-        public void SetPMNodeIndicatorValueByColId(PMNode wbsNode, string colID, double value)
+        public void SetPMNodeShareWeightByColId(PMNode wbsNode, string colID, double shareWeight)
         {
             int indicatorID = GetIndicatorIdByColId(colID);
             object wbsID = wbsNode.get_NamedValue("wbs_id");
-            string columnName = indicatorValueColumnNames[Array.IndexOf(indicatorValueColumnSuffixes, GetIndicatorValueColumnSuffix(colID))];
             _Connection connection = SharedUtility.ConnectToDatabase("");
             SharedUtility.ExecuteCommand(connection,
                 "insert into wbsindicator select ?, ?, 0, 0 where not exists (select * from wbsindicator where wbs_id = ? and indicator_id = ?)",
                 wbsID, indicatorID, wbsID, indicatorID);
-            SharedUtility.ExecuteCommand(connection,
-                String.Format("update wbsindicator set {0} = ? where wbs_id = ? and indicator_id = ?", columnName),
-                value, wbsID, indicatorID);
+            SharedUtility.ExecuteCommand(connection, "update wbsindicator set share_weight = ? where wbs_id = ? and indicator_id = ?",
+                shareWeight, wbsID, indicatorID);
             connection.Close();
-            wbsNode.set_NamedValue(colID, value);
+            wbsNode.set_NamedValue(colID, shareWeight);
         }
     }
 }

@@ -55,14 +55,12 @@ namespace PowerPMStandalone
         /// </summary>
         public static void ExecuteQuery(string sql, _Connection connection)
         {
-            object recordsAffected;
-            connection.Execute(sql, out recordsAffected, -1);
+            GetRecordset(sql, connection);
         }
 
         /// <summary>
         /// 把任务节点的最早开始、最早完成日期（命名值 early_start_date、early_end_date）写回 task 表中
-        /// task_id 所指的行。唯一的调用者（进度计算后的保存）传 false；代码中没有哪处说明 true 该做什么，
-        /// 所以这个参数不被读取。
+        /// task_id 所指的行。唯一的调用者传 false，这个参数不被读取。
         /// </summary>
         public static void UpdateTaskTableInDatabase(_Connection connection, PMNode task, bool flag)
         {
@@ -165,12 +163,11 @@ namespace PowerPMStandalone
         }
 
         /// <summary>
-        /// 把 yyyy-MM-dd 格式的文本转换为日期（isEndOfDay 为 true 时取当天的最后一秒），文本不合法时抛出 FormatException
+        /// 把 yyyy-MM-dd 格式的文本转换为日期，文本不合法时抛出 FormatException。调用者都传 false，flag 不被读取。
         /// </summary>
-        public static DateTime StringToDateTime(string text, bool isEndOfDay)
+        public static DateTime StringToDateTime(string text, bool flag)
         {
-            DateTime dateTime = DateTime.ParseExact(text.Trim(), "yyyy-MM-dd", CultureInfo.InvariantCulture);
-            return isEndOfDay ? dateTime.AddDays(1).AddSeconds(-1) : dateTime;
+            return DateTime.ParseExact(text.Trim(), "yyyy-MM-dd", CultureInfo.InvariantCulture);
         }
 
         #endregion
@@ -313,14 +310,14 @@ namespace PowerPMStandalone
         }
 
         /// <summary>
-        /// 在数据库中增加一个日历（ID 为现有最大 ID 加 1）和它星期日..星期六的工作时间，工作时间复制自 templateCalendar，
-        /// 为 null 时复制默认日历 1 的；再把它加入主文档、日历窗口的文档（一个叶节点，命名值 clndr_id）并在表格中选中它。
-        /// rowsAffected 为写入 calendar 表的行数；数据库操作失败时回滚，rowsAffected 为 0，文档不变。
+        /// 在数据库中增加一个日历（ID 为现有最大 ID 加 1）和它星期日..星期六的工作时间，工作时间复制自默认日历 1
+        /// （唯一的调用者传 null，templateCalendar 不被读取）；再把它加入主文档、日历窗口的文档（一个叶节点，命名值 clndr_id）
+        /// 并在表格中选中它。rowsAffected 为写入 calendar 表的行数；数据库操作失败时回滚，rowsAffected 为 0，文档不变。
         /// </summary>
         public static void InsertCalendarInDatabase(out int rowsAffected, string name, double hpd, double hpw, double hpm, double hpy, Clndr templateCalendar,
             PMDocument mainDocument, PMDocument calendarDocument, PMGrid calendarGrid, _Connection connection)
         {
-            if (null == templateCalendar) templateCalendar = mainDocument.GetClndrByID(1);
+            Clndr defaultCalendar = mainDocument.GetClndrByID(1);
             rowsAffected = 0;
             int clndrID;
             try
@@ -331,18 +328,16 @@ namespace PowerPMStandalone
                 recordset.Close();
 
                 ExecuteCommand(connection, "insert into calendar values (?, ?, ?, ?, ?, ?)", clndrID, name, hpd, hpw, hpm, hpy);
-                rowsAffected = 1;
-
                 for (int weekday = 0; weekday < 7; weekday++)
                 {
-                    ExecuteCommand(connection, "insert into workhour values (?, ?, ?)", weekday, clndrID, templateCalendar.GetWrkhrByDate(weekday).Hour);
+                    ExecuteCommand(connection, "insert into workhour values (?, ?, ?)", weekday, clndrID, defaultCalendar.GetWrkhrByDate(weekday).Hour);
                 }
                 connection.CommitTrans();
+                rowsAffected = 1;
             }
             catch
             {
                 connection.RollbackTrans();
-                rowsAffected = 0;
                 return;
             }
 
@@ -356,7 +351,7 @@ namespace PowerPMStandalone
             for (int weekday = 0; weekday < 7; weekday++)
             {
                 calendar.AddWrkhr(weekday);
-                calendar.GetWrkhrByDate(weekday).Hour = templateCalendar.GetWrkhrByDate(weekday).Hour;
+                calendar.GetWrkhrByDate(weekday).Hour = defaultCalendar.GetWrkhrByDate(weekday).Hour;
             }
             mainDocument.SyncUIData();
             mainDocument.UpdateAllView(null);
@@ -385,7 +380,6 @@ namespace PowerPMStandalone
         /// </summary>
         public static PMDocument currentPMDocument;
         public static FormMain currentFormMain;
-
 
         /// <summary>
         /// 在 parentNode 下增加一个 WBS，排在同级WBS的最后，代码为上级代码加序号，名称为“新WBS”；写入 wbs 表和文档
@@ -529,7 +523,7 @@ namespace PowerPMStandalone
             {
                 double shareWeight;
                 if (Double.TryParse(text, out shareWeight))
-                    indicatorInfo.SetPMNodeIndicatorValueByColId(wbsNode, colID, shareWeight);
+                    indicatorInfo.SetPMNodeShareWeightByColId(wbsNode, colID, shareWeight);
             }
             Control pmGrid = currentTextBoxControl.Parent;
             currentTextBoxControl.Dispose();
