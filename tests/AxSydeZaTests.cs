@@ -23,7 +23,6 @@ namespace Tests
                 grid.PreDrawCell += delegate (object sender, _IPMGridEvents_PreDrawCellEvent e)
                 {
                     cells.Add(e.pINode.get_NamedValue("text") + "/" + e.bstrColID);
-                    e.bstrText = e.bstrColID;
                 };
 
                 grid.PMDocument = (PMDocument)document.GetOcx();
