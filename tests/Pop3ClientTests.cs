@@ -1,5 +1,9 @@
 using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using InterProjectShared;
 using Xunit;
 
@@ -65,5 +69,58 @@ public class Pop3ClientTests
         String header = "To: a@b\r\nSubject: =?utf-8?B?5rWL6K+V6YKu5Lu2?=\r\n";
 
         Assert.Equal("测试邮件", POP3ResponseParser.ExtractStringByTokenEx(header, "Subject: ", "\r\n"));
+    }
+
+    [Fact]
+    public void Response_UsualMimeForms_AreParsed()
+    {
+        // 带引号的 boundary 和 charset、8bit 正文、Q 编码主题、两个同名附件、以 '=' 结尾的 quoted-printable
+        String latin1Body = Encoding.GetEncoding("iso-8859-1").GetString(Encoding.UTF8.GetBytes("你好"));
+        POP3Response mail = new POP3Response("+OK\r\nSubject: =?utf-8?Q?=E6=B5=8B=E8=AF=95_a?=\r\n"
+            + "Content-Type: multipart/mixed; boundary=\"b1\"\r\n\r\n"
+            + "--b1\r\nContent-Type: text/plain; charset=\"utf-8\"; format=flowed\r\nContent-Transfer-Encoding: 8bit\r\n\r\n" + latin1Body + "\r\n"
+            + "--b1\r\nContent-Type: text/plain; name=\"a.txt\"\r\nContent-Transfer-Encoding: quoted-printable\r\n\r\nx=3Dy=\r\n"
+            + "--b1\r\nContent-Type: text/plain; name=\"a.txt\"\r\nContent-Transfer-Encoding: base64\r\n\r\nQQ==\r\n--b1--\r\n.");
+
+        Assert.Equal("测试 a", mail.responseHeader.mailSubject);
+        Assert.Equal("你好", mail.responseBody.documentDataString);
+        Assert.Equal("x=y", Encoding.ASCII.GetString(mail.responseAttachment["a.txt"].documentData));
+        Assert.Equal("A", Encoding.ASCII.GetString(mail.responseAttachment["a.txt(2)"].documentData));
+    }
+
+    [Fact]
+    public void List_ReplyInTwoPackets_IsReadToItsEnd()
+    {
+        // 本机上的一次性服务器：LIST 的多行回复分两次发出
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        Thread server = new Thread(delegate ()
+        {
+            using (TcpClient connection = listener.AcceptTcpClient())
+            {
+                StreamReader reader = new StreamReader(connection.GetStream(), Encoding.ASCII);
+                StreamWriter writer = new StreamWriter(connection.GetStream(), Encoding.ASCII) { AutoFlush = true };
+                writer.Write("+OK ready\r\n");
+                reader.ReadLine();
+                writer.Write("+OK 2 messages\r\n");
+                Thread.Sleep(200);
+                writer.Write("1 100\r\n2 200\r\n.\r\n");
+                reader.ReadLine();
+                writer.Write("+OK 2 300\r\n");
+                reader.ReadLine();
+            }
+        });
+        server.Start();
+
+        POP3Client client = new POP3Client();
+        client.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, false);
+        POP3Response list = client.SendCommand("LIST", "");
+        POP3Response stat = client.SendCommand("STAT", "");
+        client.Disconnect();
+        server.Join(5000);
+        listener.Stop();
+
+        Assert.EndsWith("2 200\r\n.", list.responseString);
+        Assert.Equal("+OK 2 300", stat.responseString);
     }
 }

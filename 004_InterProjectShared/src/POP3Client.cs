@@ -157,6 +157,15 @@ namespace InterProjectShared
                 case "quoted-printable":
                     decodedData = DecodingStringInQuotedPrintable(encodedString);
                     break;
+                case "q":
+                    // Q encoding (RFC 2047) is quoted-printable with '_' for a space.
+                    decodedData = DecodingStringInQuotedPrintable(encodedString.Replace('_', ' '));
+                    break;
+                case "7bit":
+                case "8bit":
+                    // Plain text: the reply was read as Latin-1, so each char gives back its byte.
+                    decodedData = Encoding.GetEncoding("iso-8859-1").GetBytes(encodedString);
+                    break;
                 default:
                     break;
             }
@@ -176,15 +185,15 @@ namespace InterProjectShared
                 {
                     charCounter++;
 
-                    // A soft line break ("=\r\n") only joins lines and adds nothing.
-                    if (encodedString.Substring(charCounter, 2).Equals("\r\n"))
+                    // A soft line break ("=\r\n", or a '=' that ends the text) only joins lines and
+                    // adds nothing.
+                    if ((encodedString.Length - charCounter < 2) || encodedString.Substring(charCounter, 2).Equals("\r\n"))
                     {
                         charCounter++;
                         continue;
                     }
 
-                    // Reads the two hex digits after '='; a trailing '=' with fewer than two chars
-                    // makes this throw.
+                    // Reads the two hex digits after '='.
                     charBuffer = (Char)(Convert.ToUInt16(encodedString.Substring(charCounter, 2), 16));
 
                     charCounter++;
@@ -270,9 +279,10 @@ namespace InterProjectShared
                 return;
             }
 
-            documentName = POP3ResponseParser.ExtractStringByTokenEx(documentString, "name=", "\r\n", 0);
+            documentName = POP3ResponseParser.ExtractStringByTokenEx(documentString, "name=", "\r\n", 0).Trim('"');
             documentType = POP3ResponseParser.ExtractStringByToken(documentString, "Content-Type: ", ";", 0);
-            documentCharset = POP3ResponseParser.ExtractStringByToken(documentString, "charset=", "\r\n", 0);
+            // The value may be quoted or followed by another parameter ("charset=\"utf-8\"; format=flowed").
+            documentCharset = POP3ResponseParser.ExtractStringByToken(documentString, "charset=", "\r\n", 0).Split(';')[0].Trim().Trim('"');
             documentEncoding = POP3ResponseParser.ExtractStringByToken(documentString, "Content-Transfer-Encoding: ", "\r\n", 0);
 
             if (!documentEncoding.Equals(""))
@@ -321,7 +331,7 @@ namespace InterProjectShared
 
             // A reply with no boundary (single-part mail or a plain command reply) keeps the empty
             // header and body.
-            String boundaryString = POP3ResponseParser.ExtractStringByToken(responseString, "boundary=", "\r\n", 0);
+            String boundaryString = POP3ResponseParser.ExtractStringByToken(responseString, "boundary=", "\r\n", 0).Split(';')[0].Trim().Trim('"');
 
             if (boundaryString.Equals(""))
             {
@@ -351,12 +361,19 @@ namespace InterProjectShared
             for (int counter = 2; counter < (partsCount - 1); counter++)
             {
                 String responseAttachmentString = responseParts[counter];
-                String responseAttachmentName = POP3ResponseParser.ExtractStringByTokenEx(responseAttachmentString, "name=", "\r\n", 0);
+                String responseAttachmentName = POP3ResponseParser.ExtractStringByTokenEx(responseAttachmentString, "name=", "\r\n", 0).Trim('"');
 
                 if (!responseAttachmentName.Equals(""))
                 {
-                    // Add throws if two attachments share a name.
-                    responseAttachment.Add(responseAttachmentName, new POP3ResponseDocument(responseAttachmentString));
+                    // A second attachment of the same name is kept under "name(2)", and so on.
+                    String responseAttachmentKey = responseAttachmentName;
+
+                    for (int nameCounter = 2; responseAttachment.ContainsKey(responseAttachmentKey); nameCounter++)
+                    {
+                        responseAttachmentKey = responseAttachmentName + "(" + nameCounter + ")";
+                    }
+
+                    responseAttachment.Add(responseAttachmentKey, new POP3ResponseDocument(responseAttachmentString));
                 }
             }
         }
@@ -437,8 +454,9 @@ namespace InterProjectShared
                 return new POP3Response("-ERR Send Command Fail!");
             }
 
-            // Only TOP and RETR return multi-line replies, so only they read until the terminator.
-            return ReceiveResponse(commandString.Equals("TOP") || commandString.Equals("RETR"));
+            // TOP, RETR, CAPA, and LIST or UIDL without an argument return multi-line replies, so
+            // only they read until the terminator.
+            return ReceiveResponse(commandString.Equals("TOP") || commandString.Equals("RETR") || commandString.Equals("CAPA") || ((commandString.Equals("LIST") || commandString.Equals("UIDL")) && parameterString.Equals("")));
         }
 
         private POP3Response ReceiveResponse(bool isPaged = false)
@@ -471,7 +489,7 @@ namespace InterProjectShared
 
                 String responsePacket = Encoding.ASCII.GetString(readBuffer, 0, readDataCount);
 
-                // Stops after one read unless paged; for TOP/RETR, also stops if the first packet
+                // Stops after one read unless paged; for a multi-line reply, also stops if the first packet
                 // is not +OK, a packet holds the CRLF.CRLF terminator, or a packet trims to under
                 // 2 chars. The terminator is only seen if it lies within one 2048-byte read.
                 if (!isPaged || ((0 == readPagedCounter) && ((responsePacket.Trim().Length < 3) || (!responsePacket.Trim().Substring(0, 3).ToUpper().Equals("+OK")))) || (-1 != responsePacket.IndexOf("\r\n.\r\n")) || (responsePacket.Trim().Length < 2))
@@ -482,8 +500,8 @@ namespace InterProjectShared
                 readPagedCounter++;
             }
 
-            // The whole reply is decoded as ASCII, so 8-bit bytes become '?' before parsing.
-            String responseString = Encoding.ASCII.GetString(responseList.ToArray()).Trim();
+            // The whole reply is decoded as Latin-1, so each 8-bit byte stays one char of the same value.
+            String responseString = Encoding.GetEncoding("iso-8859-1").GetString(responseList.ToArray()).Trim();
 
             return new POP3Response(responseString);
         }
