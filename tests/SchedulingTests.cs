@@ -82,6 +82,29 @@ namespace Tests
         }
 
         [Fact]
+        public void FailedSaveIsReported()
+        {
+            CreateLinkedTasks(false);
+            using (FormMain formMain = new FormMain())
+            using (FormScheduling formScheduling = new FormScheduling(formMain))
+            {
+                // 作业表拒绝更新，计算后的保存失败
+                _Connection connection = SharedUtility.ConnectToDatabase("");
+                SharedUtility.ExecuteQuery("create trigger task_readonly before update on task begin select raise(abort, 'task is read-only'); end", connection);
+                connection.Close();
+
+                TestSupport.Call(formScheduling, "toolStripButtonStartScheduling_Click", null, EventArgs.Empty);
+                TickUntilStopped(formScheduling, "timerInFormScheduling");
+                string[] message = TestSupport.AnswerNextMessage(DialogResult.OK);
+                TickUntilStopped(formScheduling, "timerToSaveInFormScheduling");
+
+                Assert.Contains("进度计算结果保存失败！", message[0]);
+                Assert.DoesNotContain("进度计算完成。", message[0]);
+                Assert.Equal(DBNull.Value, ReadTaskColumn(1, "early_start_date"));
+            }
+        }
+
+        [Fact]
         public void CycleIsReportedAndNothingSaved()
         {
             CreateLinkedTasks(true);

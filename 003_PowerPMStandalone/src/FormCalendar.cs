@@ -132,10 +132,11 @@ namespace PowerPMStandalone {
         private void axPMGridInFormCalendar_PostDrawCell(object sender, _IPMGridEvents_PostDrawCellEvent e) {
             switch (e.bstrColID) {
                 case "PMGRID_COLUMN_ID_日历名称":
-                    IntPtr hBitmap = Resources.Bitmap_Calendar.GetHbitmap();
+                    IntPtr hBitmap;
+                    using (System.Drawing.Bitmap bitmap = Resources.Bitmap_Calendar) { hBitmap = bitmap.GetHbitmap(); }
                     SharedUtility.DrawPMGridCellIcon(e.pIPMDS, hBitmap, 0, -2);
-                    // The handle from GetHbitmap is a GDI object created on every draw and has to
-                    // be released each time.
+                    // The resource's Bitmap and the GDI handle from GetHbitmap are created on every
+                    // draw and have to be released each time.
                     SharedUtility.ReleaseBitmapHandle(hBitmap);
                     break;
                 case "PMGRID_COLUMN_ID_默认":
@@ -267,10 +268,11 @@ namespace PowerPMStandalone {
                 // Execute throws, the matching Clndr property is left unchanged because its
                 // assignment comes after.
                 connection.CommitTrans();
-            } catch {
-                // Any failure is swallowed after rollback, so the grid keeps showing the old value
-                // with no message to the user.
+            } catch (Exception exception) {
+                // The grid keeps showing the old value; a failed update is told to the user, text
+                // that is not a number is ignored.
                 connection.RollbackTrans();
+                if (!(exception is FormatException)) { FormMessage.Show(this, "日历保存失败！\n" + exception.Message, "", MessageBoxButtons.OK); }
             }
 
             ((Control)sender).Dispose();
@@ -329,15 +331,16 @@ namespace PowerPMStandalone {
                     // The calendar's work-hour rows go with it; left behind, they would name a
                     // calendar that no longer loads.
                     SharedUtility.ExecuteCommand(connection, "delete from workhour where clndr_id = ?", clndrID);
-                    // The document node and main-document Clndr are removed inside the try, so on
-                    // a failed delete they may already be gone even though the database row is
-                    // rolled back.
-                    this.axPMDocumentInFormCalendar.RemoveNode(node2);
-                    axPMDocumentInMain.RemoveClndr(clndr);
 
                     connection.CommitTrans();
-                } catch {
+
+                    // The document node and main-document Clndr are removed only after the
+                    // commit, so a failed delete leaves them in place.
+                    this.axPMDocumentInFormCalendar.RemoveNode(node2);
+                    axPMDocumentInMain.RemoveClndr(clndr);
+                } catch (Exception exception) {
                     connection.RollbackTrans();
+                    FormMessage.Show(this, "日历删除失败！\n" + exception.Message, "", MessageBoxButtons.OK);
                 }
 
                 selectSet.RemoveNode(node2.GetHandle());
@@ -362,8 +365,8 @@ namespace PowerPMStandalone {
             AxPMDocument axPMDocumentInMain = ((FormMain)this.extraPropertyParentForm).axPMDocumentInFormMain;
             Clndr clndr = axPMDocumentInMain.GetClndrByID(clndrID);
 
-            FormModifyCalendar formModifyCalendar = new FormModifyCalendar(clndr);
-            formModifyCalendar.ShowDialog();
+            using (FormModifyCalendar formModifyCalendar = new FormModifyCalendar(clndr))
+                formModifyCalendar.ShowDialog();
         }
         private void toolStripInFormCalendar_ItemClicked(object sender, ToolStripItemClickedEventArgs e) {
             // Returns focus to the grid after any toolbar click so keyboard handling stays with

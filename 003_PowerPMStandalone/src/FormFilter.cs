@@ -147,7 +147,12 @@ namespace PowerPMStandalone
                         this.axPMGridInFormFilter.putLeafFillColor(16777215u);
                         this.axPMGridInFormFilter.putLeafTextColor(0u);
 
-                        IntPtr iconBitmapHandle = PowerPMStandalone.Properties.Resources.Bitmap_Filter.GetHbitmap();
+                        IntPtr iconBitmapHandle;
+
+                        using (System.Drawing.Bitmap iconBitmap = PowerPMStandalone.Properties.Resources.Bitmap_Filter)
+                        {
+                            iconBitmapHandle = iconBitmap.GetHbitmap();
+                        }
 
                         SharedUtility.DrawPMGridCellIcon(e.pIPMDS, iconBitmapHandle, 0, 0);
 
@@ -206,9 +211,11 @@ namespace PowerPMStandalone
 
                 connection.CommitTrans();
             }
-            catch
+            catch (Exception exception)
             {
                 connection.RollbackTrans();
+
+                FormMessage.Show(this, "过滤器增加失败！\n" + exception.Message, "", MessageBoxButtons.OK);
             }
 
             connection.Close();
@@ -266,9 +273,11 @@ namespace PowerPMStandalone
 
                     connection.CommitTrans();
                 }
-                catch
+                catch (Exception exception)
                 {
                     connection.RollbackTrans();
+
+                    FormMessage.Show(this, "过滤器删除失败！\n" + exception.Message, "", MessageBoxButtons.OK);
                 }
 
                 selectSet.RemoveNode(node.GetHandle());
@@ -320,9 +329,10 @@ namespace PowerPMStandalone
                 return;
             }
 
-            FormModifyFilter formModifyFilter = new FormModifyFilter(this, (FormMain)this.extraPropertyParentForm);
-
-            formModifyFilter.ShowDialog();
+            using (FormModifyFilter formModifyFilter = new FormModifyFilter(this, (FormMain)this.extraPropertyParentForm))
+            {
+                formModifyFilter.ShowDialog();
+            }
         }
 
         private void axPMGridInFormFilter_PreEditCell(object sender, AxSydeZa._IPMGridEvents_PreEditCellEvent e)
@@ -405,9 +415,11 @@ namespace PowerPMStandalone
 
                 connection.CommitTrans();
             }
-            catch
+            catch (Exception exception)
             {
                 connection.RollbackTrans();
+
+                FormMessage.Show(this, "过滤器名称保存失败！\n" + exception.Message, "", MessageBoxButtons.OK);
             }
 
             ((Control)sender).Dispose();

@@ -261,20 +261,20 @@ namespace PowerPMStandalone
 
         private void toolStripButtonCalendar_Click(object sender, EventArgs e)
         {
-            FormCalendar formCalendar = new FormCalendar(this);
-            formCalendar.ShowDialog(this);
+            using (FormCalendar formCalendar = new FormCalendar(this))
+                formCalendar.ShowDialog(this);
         }
 
         private void toolStripButtonFilter_Click(object sender, EventArgs e)
         {
-            FormFilter formFilter = new FormFilter(this);
-            formFilter.ShowDialog(this);
+            using (FormFilter formFilter = new FormFilter(this))
+                formFilter.ShowDialog(this);
         }
 
         private void toolStripButtonScheduling_Click(object sender, EventArgs e)
         {
-            FormScheduling formScheduling = new FormScheduling(this);
-            formScheduling.ShowDialog(this);
+            using (FormScheduling formScheduling = new FormScheduling(this))
+                formScheduling.ShowDialog(this);
         }
 
         private void toolStripButtonWBS_Click(object sender, EventArgs e)
@@ -285,8 +285,8 @@ namespace PowerPMStandalone
 
         private void toolStripButtonSetting_Click(object sender, EventArgs e)
         {
-            FormSetting formSetting = new FormSetting();
-            formSetting.ShowDialog(this);
+            using (FormSetting formSetting = new FormSetting())
+                formSetting.ShowDialog(this);
         }
     }
 }

@@ -111,10 +111,12 @@ namespace PowerPMStandalone
             {
                 case "PMGRID_COLUMN_ID_日期":
                     {
-                        IntPtr hBitmap = global::PowerPMStandalone.Properties.Resources.Bitmap_WorkHour.GetHbitmap();
+                        IntPtr hBitmap;
+                        using (System.Drawing.Bitmap bitmap = global::PowerPMStandalone.Properties.Resources.Bitmap_WorkHour)
+                            hBitmap = bitmap.GetHbitmap();
                         SharedUtility.DrawPMGridCellIcon(e.pIPMDS, hBitmap, 0, 0);
-                        // GetHbitmap creates a new GDI handle on every draw, so it is released at
-                        // once to avoid leaking one per painted cell.
+                        // The resource gives a new Bitmap and GetHbitmap a new GDI handle on every
+                        // draw, so both are released at once to avoid leaking them per painted cell.
                         SharedUtility.ReleaseBitmapHandle(hBitmap);
                         // Resets the shared leaf fill colour after the date cell. Without this,
                         // grey set in PreDrawCell would carry over to rows drawn after it.
@@ -143,8 +145,9 @@ namespace PowerPMStandalone
                 // has no rows, the cast below throws and the catch rolls the transaction back, so
                 // nothing is added.
                 SydeZa._Recordset maxWorkHourDateRecordset = SharedUtility.GetRecordset(String.Format("select max(wrkhr_date) from workhour where clndr_id = {0}", clndrID), workdayConnection);
-                int lastDaySetWorkHour = (int)maxWorkHourDateRecordset.Fields[0].Value;
+                object maxWorkHourDate = maxWorkHourDateRecordset.Fields[0].Value;
                 maxWorkHourDateRecordset.Close();
+                int lastDaySetWorkHour = (int)maxWorkHourDate;
                 // With only the weekday entries (below 10000) there is no date to follow, so the
                 // first dated entry is today.
                 if (lastDaySetWorkHour < 10000) lastDaySetWorkHour = SharedUtility.DateTimeToDateNumber(DateTime.Today.AddDays(-1));
@@ -365,15 +368,20 @@ namespace PowerPMStandalone
                             break;
                         }
                 }
-                // Refresh and commit happen in both columns' paths, including the ones that break
-                // early, so an ignored edit still commits an empty transaction.
+                // Commit and refresh happen in both columns' paths, including the ones that break
+                // early, so an ignored edit still commits an empty transaction. The commit comes
+                // before the refresh, so a failed refresh does not roll back what the calendar
+                // already holds.
+                workdayConnection.CommitTrans();
                 this.axPMDocumentInFormModifyCalendar.SyncUIData();
                 this.axPMDocumentInFormModifyCalendar.UpdateAllView(null);
-                workdayConnection.CommitTrans();
             }
-            catch
+            catch (Exception exception)
             {
                 workdayConnection.RollbackTrans();
+                // Text that is not a date is ignored; a failed update is told to the user.
+                if (!(exception is FormatException))
+                    InterProjectShared.FormMessage.Show(this, "工作时间保存失败！\n" + exception.Message, "", MessageBoxButtons.OK);
             }
             // The editor that raised the event is disposed unless it is the month calendar. The
             // month calendar is only hidden below, because that control is reused.

@@ -160,14 +160,11 @@ namespace PowerPMStandalone
                 switch (SharedUtility.currentEditPMGridCellEventArguments.bstrColID)
                 {
                     case "PMGRID_COLUMN_ID_数据日期":
-                        // The date is formatted into the SQL text with the current culture's
-                        // DateTime.ToString, so what the database receives depends on the
-                        // machine's locale.
-                        ADO_CONNECTION.Execute(String.Format("update project set last_recalc_date = '{0}' where proj_id = {1}",
-                                                             SharedUtility.StringToDateTime(SharedUtility.currentTextBoxControl.Text, false),
-                                                             Project.GetID()),
-                                               out RecordsAffected,
-                                               -1);
+                        // The date goes in as a parameter, so it does not depend on the machine's
+                        // locale.
+                        SharedUtility.ExecuteCommand(ADO_CONNECTION, "update project set last_recalc_date = ? where proj_id = ?",
+                                                     SharedUtility.StringToDateTime(SharedUtility.currentTextBoxControl.Text, false),
+                                                     Project.GetID());
 
                         // The in-memory data date is changed only after the UPDATE succeeds. If
                         // the UPDATE throws, the catch rolls back and this line is skipped,
@@ -180,16 +177,17 @@ namespace PowerPMStandalone
                         break;
                 }
 
-                // The main view is refreshed inside the transaction, so a failure during refresh
-                // also rolls back the database change even though DataDate was already set.
+                ADO_CONNECTION.CommitTrans();
+
+                // The main view is refreshed after the commit, so a failure during refresh does
+                // not roll back a database change that DataDate already holds.
                 PMDocumentInFormMain.SyncUIData();
                 PMDocumentInFormMain.UpdateAllView(null);
-
-                ADO_CONNECTION.CommitTrans();
             }
-            catch
+            catch (Exception exception)
             {
                 ADO_CONNECTION.RollbackTrans();
+                InterProjectShared.FormMessage.Show(this, "数据日期保存失败！\n" + exception.Message, "", MessageBoxButtons.OK);
             }
 
             // The month calendar is shared and only hidden below. Every other sender is the
@@ -242,9 +240,10 @@ namespace PowerPMStandalone
 
                     System.IntPtr IconHandle;
 
-                    // GetHbitmap creates a new GDI handle on every paint, and it is released right
-                    // after drawing to avoid leaking one handle per cell drawn.
-                    IconHandle = PowerPMStandalone.Properties.Resources.Bitmap_ProjectOpened.GetHbitmap();
+                    // The resource gives a new Bitmap and GetHbitmap a new GDI handle on every paint;
+                    // both are released right after drawing to avoid leaking them per cell drawn.
+                    using (System.Drawing.Bitmap IconBitmap = PowerPMStandalone.Properties.Resources.Bitmap_ProjectOpened)
+                        IconHandle = IconBitmap.GetHbitmap();
                     SharedUtility.DrawPMGridCellIcon(e.pIPMDS, IconHandle, 0, 0);
                     SharedUtility.ReleaseBitmapHandle(IconHandle);
                     break;
@@ -339,9 +338,8 @@ namespace PowerPMStandalone
                 {
                     SaveAllTaskDataToDatabaseDelegate DelegateToSaveAllTaskDataToDatabase = new SaveAllTaskDataToDatabaseDelegate(SaveAllTaskDataToDatabase);
                     // Saving runs on a thread-pool thread through the delegate's BeginInvoke so
-                    // the UI keeps painting. EndInvoke is never called, so an exception thrown
-                    // inside SaveAllTaskDataToDatabase is not seen here, and the second timer
-                    // still reports completion.
+                    // the UI keeps painting. The second timer calls EndInvoke, so an exception
+                    // thrown inside SaveAllTaskDataToDatabase is reported there.
                     extraPropertyAsyncResult = DelegateToSaveAllTaskDataToDatabase.BeginInvoke(null, null);
                     // This second timer polls the async result. The scheduling timer was already
                     // stopped above, so only one timer is active at a time.
@@ -371,12 +369,17 @@ namespace PowerPMStandalone
 
             AxSydeZa.AxPMDocument PMDocumentInFormMain = ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain;
 
-            for (SydeZa.PMNode Task = PMDocumentInFormMain.GetFirstTask(); null != Task; Task = PMDocumentInFormMain.GetNextTask(Task))
+            try
             {
-                SharedUtility.UpdateTaskTableInDatabase(ADO_CONNECTION, Task, false);
+                for (SydeZa.PMNode Task = PMDocumentInFormMain.GetFirstTask(); null != Task; Task = PMDocumentInFormMain.GetNextTask(Task))
+                {
+                    SharedUtility.UpdateTaskTableInDatabase(ADO_CONNECTION, Task, false);
+                }
             }
-
-            ADO_CONNECTION.Close();
+            finally
+            {
+                ADO_CONNECTION.Close();
+            }
         }
 
         private void timerToSaveInFormScheduling_Tick(object sender, EventArgs e)
@@ -399,6 +402,18 @@ namespace PowerPMStandalone
                     ((FormMain)extraPropertyParentForm).LoadTaskSummaryData();
                     ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain.SyncUIData();
                     ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain.UpdateAllView(null);
+                }
+
+                try
+                {
+                    // EndInvoke rethrows what the save threw, so a failed save is not reported as done.
+                    ((SaveAllTaskDataToDatabaseDelegate)((System.Runtime.Remoting.Messaging.AsyncResult)extraPropertyAsyncResult).AsyncDelegate).EndInvoke(extraPropertyAsyncResult);
+                }
+                catch (Exception exception)
+                {
+                    toolStripStatusLabelScheduling.Text = "进度计算：未保存";
+                    InterProjectShared.FormMessage.Show(this, "进度计算结果保存失败！\n" + exception.Message, "", MessageBoxButtons.OK);
+                    return;
                 }
 
                 InterProjectShared.FormMessage.Show(this, "进度计算完成。", "", MessageBoxButtons.OK);

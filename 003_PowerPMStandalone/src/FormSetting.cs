@@ -50,25 +50,30 @@ namespace PowerPMStandalone
 			SydeZa._Connection connection = PowerPMStandalone.SharedUtility.ConnectToDatabase("");
 			SydeZa._Recordset rs = PowerPMStandalone.SharedUtility.GetRecordset("select * from account", connection);
 
-			// Only the current (first) row of the account table is read.
-			SydeZa.Fields fields = rs.Fields;
-			this.textBoxUsername.Text       = Convert.ToString(fields["account_name"].Value);
-			this.textBoxPassword.Text        = InterProjectShared.SecurityTool.DecryptString(Convert.ToString(fields["account_password"].Value));
-			this.checkBoxSavePassword.Checked = Convert.ToString(fields["save_password_flag"].Value).Equals("Y");
-			// Setting Checked to the value it already has raises no CheckedChanged, so the handler
-			// is called directly to bring the password box's enabled state in line with the loaded
-			// flag.
-			this.checkBoxSavePassword_CheckedChanged(null, null);
-			this.textBoxPOP3Address.Text  = Convert.ToString(fields["pop3_address"].Value);
-			this.textBoxPOP3Port.Text     = Convert.ToString(fields["pop3_port"].Value);
-			this.checkBoxPOP3SSL.Checked    = Convert.ToString(fields["pop3_ssl_flag"].Value).Equals("Y");
-			this.textBoxSMTPAddress.Text  = Convert.ToString(fields["smtp_address"].Value);
-			this.textBoxSMTPPort.Text     = Convert.ToString(fields["smtp_port"].Value);
-			this.checkBoxSMTPSSL.Checked    = Convert.ToString(fields["smtp_ssl_flag"].Value).Equals("Y");
-
-			rs.Close();
-	
-			connection.Close();
+			try
+			{
+				// Only the current (first) row of the account table is read.
+				SydeZa.Fields fields = rs.Fields;
+				this.textBoxUsername.Text       = Convert.ToString(fields["account_name"].Value);
+				this.textBoxPassword.Text        = InterProjectShared.SecurityTool.DecryptString(Convert.ToString(fields["account_password"].Value));
+				this.checkBoxSavePassword.Checked = Convert.ToString(fields["save_password_flag"].Value).Equals("Y");
+				// Setting Checked to the value it already has raises no CheckedChanged, so the handler
+				// is called directly to bring the password box's enabled state in line with the loaded
+				// flag.
+				this.checkBoxSavePassword_CheckedChanged(null, null);
+				this.textBoxPOP3Address.Text  = Convert.ToString(fields["pop3_address"].Value);
+				this.textBoxPOP3Port.Text     = Convert.ToString(fields["pop3_port"].Value);
+				this.checkBoxPOP3SSL.Checked    = Convert.ToString(fields["pop3_ssl_flag"].Value).Equals("Y");
+				this.textBoxSMTPAddress.Text  = Convert.ToString(fields["smtp_address"].Value);
+				this.textBoxSMTPPort.Text     = Convert.ToString(fields["smtp_port"].Value);
+				this.checkBoxSMTPSSL.Checked    = Convert.ToString(fields["smtp_ssl_flag"].Value).Equals("Y");
+			}
+			finally
+			{
+				// Closed even when a field or the stored password cannot be read.
+				rs.Close();
+				connection.Close();
+			}
 
 			#endregion
 		}
@@ -103,19 +108,24 @@ namespace PowerPMStandalone
 
 			// The ports go in unquoted because they are either digits or a column name; the text
 			// values are quoted and passed through StringToDatabaseSafeString.
-			PowerPMStandalone.SharedUtility.ExecuteQuery(
-				String.Format("update account set account_name = '{0}', account_password = '{1}', save_password_flag = '{2}', pop3_address = '{3}', pop3_port = {4}, pop3_ssl_flag = '{5}', smtp_address = '{6}', smtp_port = {7}, smtp_ssl_flag = '{8}'"
-					  , InterProjectShared.ConvertTool.StringToDatabaseSafeString(    this.textBoxUsername.Text)
-					  , this.checkBoxSavePassword.Checked ? InterProjectShared.ConvertTool.StringToDatabaseSafeString(    InterProjectShared.SecurityTool.EncryptString(this.textBoxPassword.Text)) : ""
-					  , this.checkBoxSavePassword.Checked ? "Y" : "N"
-					  , InterProjectShared.ConvertTool.StringToDatabaseSafeString(    this.textBoxPOP3Address.Text)
-					  , pop3Port
-					  , this.checkBoxPOP3SSL.Checked ? "Y" : "N"
-					  , InterProjectShared.ConvertTool.StringToDatabaseSafeString(    this.textBoxSMTPAddress.Text)
-					  , smtpPort
-					  , this.checkBoxSMTPSSL.Checked ? "Y" : "N"), connection);
-
-			connection.Close();
+			try
+			{
+				PowerPMStandalone.SharedUtility.ExecuteQuery(
+					String.Format("update account set account_name = '{0}', account_password = '{1}', save_password_flag = '{2}', pop3_address = '{3}', pop3_port = {4}, pop3_ssl_flag = '{5}', smtp_address = '{6}', smtp_port = {7}, smtp_ssl_flag = '{8}'"
+						  , InterProjectShared.ConvertTool.StringToDatabaseSafeString(    this.textBoxUsername.Text)
+						  , this.checkBoxSavePassword.Checked ? InterProjectShared.ConvertTool.StringToDatabaseSafeString(    InterProjectShared.SecurityTool.EncryptString(this.textBoxPassword.Text)) : ""
+						  , this.checkBoxSavePassword.Checked ? "Y" : "N"
+						  , InterProjectShared.ConvertTool.StringToDatabaseSafeString(    this.textBoxPOP3Address.Text)
+						  , pop3Port
+						  , this.checkBoxPOP3SSL.Checked ? "Y" : "N"
+						  , InterProjectShared.ConvertTool.StringToDatabaseSafeString(    this.textBoxSMTPAddress.Text)
+						  , smtpPort
+						  , this.checkBoxSMTPSSL.Checked ? "Y" : "N"), connection);
+			}
+			finally
+			{
+				connection.Close();
+			}
 
 			// Closes the dialog only after the update has been sent and the connection closed.
 			this.Close();

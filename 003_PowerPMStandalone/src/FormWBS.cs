@@ -218,8 +218,8 @@ namespace PowerPMStandalone
 
 		private void toolStripButtonSetColumn_Click(object sender, EventArgs e)
 		{
-			FormSetColumn formSetColumn = new FormSetColumn(wbsColumnInfo, (PMGrid)axPMGridInFormWBS.GetOcx());
-			formSetColumn.ShowDialog();
+			using (FormSetColumn formSetColumn = new FormSetColumn(wbsColumnInfo, (PMGrid)axPMGridInFormWBS.GetOcx()))
+				formSetColumn.ShowDialog();
 		}
 
 		#region Form动态大小和移动
