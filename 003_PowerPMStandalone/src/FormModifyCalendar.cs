@@ -368,13 +368,9 @@ namespace PowerPMStandalone
                             break;
                         }
                 }
-                // Commit and refresh happen in both columns' paths, including the ones that break
-                // early, so an ignored edit still commits an empty transaction. The commit comes
-                // before the refresh, so a failed refresh does not roll back what the calendar
-                // already holds.
+                // The commit happens in both columns' paths, including the ones that break early,
+                // so an ignored edit still commits an empty transaction.
                 workdayConnection.CommitTrans();
-                this.axPMDocumentInFormModifyCalendar.SyncUIData();
-                this.axPMDocumentInFormModifyCalendar.UpdateAllView(null);
             }
             catch (Exception exception)
             {
@@ -383,6 +379,10 @@ namespace PowerPMStandalone
                 if (!(exception is FormatException))
                     InterProjectShared.FormMessage.Show(this, "工作时间保存失败！\n" + exception.Message, "", MessageBoxButtons.OK);
             }
+            // The grid is refreshed after the transaction, so a failed refresh cannot roll back
+            // what the calendar already holds.
+            this.axPMDocumentInFormModifyCalendar.SyncUIData();
+            this.axPMDocumentInFormModifyCalendar.UpdateAllView(null);
             // The editor that raised the event is disposed unless it is the month calendar. The
             // month calendar is only hidden below, because that control is reused.
             if (sender.GetType() != typeof(MonthCalendar))

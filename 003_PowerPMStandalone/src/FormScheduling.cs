@@ -178,17 +178,17 @@ namespace PowerPMStandalone
                 }
 
                 ADO_CONNECTION.CommitTrans();
-
-                // The main view is refreshed after the commit, so a failure during refresh does
-                // not roll back a database change that DataDate already holds.
-                PMDocumentInFormMain.SyncUIData();
-                PMDocumentInFormMain.UpdateAllView(null);
             }
             catch (Exception exception)
             {
                 ADO_CONNECTION.RollbackTrans();
                 InterProjectShared.FormMessage.Show(this, "数据日期保存失败！\n" + exception.Message, "", MessageBoxButtons.OK);
             }
+
+            // The main view is refreshed after the transaction, so a failure during refresh cannot
+            // roll back a database change that DataDate already holds.
+            ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain.SyncUIData();
+            ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain.UpdateAllView(null);
 
             // The month calendar is shared and only hidden below. Every other sender is the
             // temporary edit control and is disposed.
