@@ -155,8 +155,6 @@ namespace PowerPMStandalone
                 SydeZa.PMNode Node = SharedUtility.currentEditPMGridCellEventArguments.pINode;
                 SydeZa.Prjct Project = PMDocumentInFormMain.GetPrjctByID((long)(int)Node.get_NamedValue("proj_id"));
 
-                object RecordsAffected;
-
                 switch (SharedUtility.currentEditPMGridCellEventArguments.bstrColID)
                 {
                     case "PMGRID_COLUMN_ID_数据日期":
