@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Net.Sockets;
 using System.IO;
-using System.IO.Compression;
 using System.Net.Security;
 using System.Xml;
 
@@ -181,7 +180,7 @@ namespace InterProjectShared
             {
                 Char charBuffer = encodedString[charCounter];
 
-                if (encodedString[charCounter].Equals('='))
+                if (charBuffer.Equals('='))
                 {
                     charCounter++;
 
@@ -203,8 +202,7 @@ namespace InterProjectShared
             }
 
             // Latin-1 maps each char 0x00..0xFF back to the one byte it was decoded from.
-            byte[] decodedData = Encoding.GetEncoding("iso-8859-1").GetBytes(sourceData);
-            return decodedData;
+            return Encoding.GetEncoding("iso-8859-1").GetBytes(sourceData);
         }
 
         public static XmlDocument GetXmlDocument(byte[] xmlData)
