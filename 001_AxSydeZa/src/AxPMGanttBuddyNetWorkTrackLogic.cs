@@ -32,9 +32,9 @@ namespace AxSydeZa
         /// This holds the CustomDraw subscribers. Delegate.Remove sets it back to null when the
         /// last handler leaves, so RaiseOnCustomDraw must test for null.
         /// </summary>
-        private _IPMGanttBuddyEvents_CustomDrawEventHandler am;
+        private _IPMGanttBuddyEvents_CustomDrawEventHandler customDraw;
         
-        private _IPMGanttBuddyEvents_OnContextMenuEventHandler an;
+        private _IPMGanttBuddyEvents_OnContextMenuEventHandler onContextMenu;
         
         /// <summary>
         /// The CLSID string must match the ClsidAttribute on this class.
@@ -53,14 +53,14 @@ namespace AxSydeZa
             {
                 // Combining with a null list returns the new handler itself, so the first
                 // subscriber needs no special case.
-                this.am = ((_IPMGanttBuddyEvents_CustomDrawEventHandler)(global::System.Delegate.Combine(this.am, value)));
+                this.customDraw = ((_IPMGanttBuddyEvents_CustomDrawEventHandler)(global::System.Delegate.Combine(this.customDraw, value)));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
                 // Removing a handler that was never added leaves the list unchanged and does not
                 // throw.
-                this.am = ((_IPMGanttBuddyEvents_CustomDrawEventHandler)(global::System.Delegate.Remove(this.am, value)));
+                this.customDraw = ((_IPMGanttBuddyEvents_CustomDrawEventHandler)(global::System.Delegate.Remove(this.customDraw, value)));
             }
         }
         
@@ -69,12 +69,12 @@ namespace AxSydeZa
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.an = ((_IPMGanttBuddyEvents_OnContextMenuEventHandler)(global::System.Delegate.Combine(this.an, value)));
+                this.onContextMenu = ((_IPMGanttBuddyEvents_OnContextMenuEventHandler)(global::System.Delegate.Combine(this.onContextMenu, value)));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.an = ((_IPMGanttBuddyEvents_OnContextMenuEventHandler)(global::System.Delegate.Remove(this.an, value)));
+                this.onContextMenu = ((_IPMGanttBuddyEvents_OnContextMenuEventHandler)(global::System.Delegate.Remove(this.onContextMenu, value)));
             }
         }
         
@@ -450,9 +450,9 @@ namespace AxSydeZa
         /// </summary>
         internal void RaiseOnCustomDraw(object sender, _IPMGanttBuddyEvents_CustomDrawEvent e)
         {
-            if ((this.am != null))
+            if ((this.customDraw != null))
             {
-                this.am(sender, e);
+                this.customDraw(sender, e);
             }
         }
         
@@ -462,9 +462,9 @@ namespace AxSydeZa
         /// </summary>
         internal void RaiseOnOnContextMenu(object sender, _IPMGanttBuddyEvents_OnContextMenuEvent e)
         {
-            if ((this.an != null))
+            if ((this.onContextMenu != null))
             {
-                this.an(sender, e);
+                this.onContextMenu(sender, e);
             }
         }
     }
@@ -509,7 +509,7 @@ namespace AxSydeZa
         /// This holds the OnContextMenu subscribers and becomes null again after the last one is
         /// removed.
         /// </summary>
-        private _IPMNetWorkEvents_OnContextMenuEventHandler ao;
+        private _IPMNetWorkEvents_OnContextMenuEventHandler onContextMenu;
         
         public AxPMNetWork() : 
                 base("aa810921-2fc5-4794-97c6-6b3ad121065f")
@@ -542,12 +542,12 @@ namespace AxSydeZa
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ao = ((_IPMNetWorkEvents_OnContextMenuEventHandler)(global::System.Delegate.Combine(this.ao, value)));
+                this.onContextMenu = ((_IPMNetWorkEvents_OnContextMenuEventHandler)(global::System.Delegate.Combine(this.onContextMenu, value)));
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ao = ((_IPMNetWorkEvents_OnContextMenuEventHandler)(global::System.Delegate.Remove(this.ao, value)));
+                this.onContextMenu = ((_IPMNetWorkEvents_OnContextMenuEventHandler)(global::System.Delegate.Remove(this.onContextMenu, value)));
             }
         }
         
@@ -673,9 +673,9 @@ namespace AxSydeZa
         /// </summary>
         internal void RaiseOnOnContextMenu(object sender, _IPMNetWorkEvents_OnContextMenuEvent e)
         {
-            if ((this.ao != null))
+            if ((this.onContextMenu != null))
             {
-                this.ao(sender, e);
+                this.onContextMenu(sender, e);
             }
         }
     }

@@ -87,7 +87,7 @@ namespace AxSydeZa
         /// Holds the delegate chain for CustomPrint. Delegate.Remove returns null once the last
         /// handler is removed, so readers must test it for null before invoking.
         /// </summary>
-        private _IPMPrintEvents_CustomPrintEventHandler al;
+        private _IPMPrintEvents_CustomPrintEventHandler customPrint;
         
         /// <summary>
         /// The identifier passed to the base constructor is the class id AxHost uses to create the
@@ -587,12 +587,12 @@ namespace AxSydeZa
             [MethodImplAttribute(MethodImplOptions.Synchronized)]
             add
             {
-                this.al = (_IPMPrintEvents_CustomPrintEventHandler)(System.Delegate.Combine(this.al, value));
+                this.customPrint = (_IPMPrintEvents_CustomPrintEventHandler)(System.Delegate.Combine(this.customPrint, value));
             }
             [MethodImplAttribute(MethodImplOptions.Synchronized)]
             remove
             {
-                this.al = (_IPMPrintEvents_CustomPrintEventHandler)(System.Delegate.Remove(this.al, value));
+                this.customPrint = (_IPMPrintEvents_CustomPrintEventHandler)(System.Delegate.Remove(this.customPrint, value));
             }
         }
         
@@ -917,9 +917,9 @@ namespace AxSydeZa
         {
             // With no subscribers the chain is null, and the event is dropped without raising
             // anything.
-            if ((this.al != null))
+            if ((this.customPrint != null))
             {
-                this.al(sender, e);
+                this.customPrint(sender, e);
             }
         }
     }
