@@ -21,7 +21,7 @@ namespace PowerPMStandalone
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormScheduling));
             this.toolStripContainerInFormScheduling = new System.Windows.Forms.ToolStripContainer();
             this.statusStripInFormScheduling = new System.Windows.Forms.StatusStrip();
-            this.toolStripProgressBarSchduling = new System.Windows.Forms.ToolStripProgressBar();
+            this.toolStripProgressBarScheduling = new System.Windows.Forms.ToolStripProgressBar();
             this.toolStripStatusLabelScheduling = new System.Windows.Forms.ToolStripStatusLabel();
             this.panelInFormScheduling = new System.Windows.Forms.Panel();
             this.axPMGridInFormScheduling = new AxSydeZa.AxPMGrid();
@@ -67,7 +67,7 @@ namespace PowerPMStandalone
             // 
             this.statusStripInFormScheduling.Dock = System.Windows.Forms.DockStyle.None;
             this.statusStripInFormScheduling.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripProgressBarSchduling,
+            this.toolStripProgressBarScheduling,
             this.toolStripStatusLabelScheduling});
             this.statusStripInFormScheduling.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
             this.statusStripInFormScheduling.Location = new System.Drawing.Point(0, 0);
@@ -76,11 +76,11 @@ namespace PowerPMStandalone
             this.statusStripInFormScheduling.SizingGrip = false;
             this.statusStripInFormScheduling.TabIndex = 0;
             // 
-            // toolStripProgressBarSchduling
+            // toolStripProgressBarScheduling
             // 
-            this.toolStripProgressBarSchduling.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.toolStripProgressBarSchduling.Name = "toolStripProgressBarSchduling";
-            this.toolStripProgressBarSchduling.Size = new System.Drawing.Size(300, 16);
+            this.toolStripProgressBarScheduling.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripProgressBarScheduling.Name = "toolStripProgressBarScheduling";
+            this.toolStripProgressBarScheduling.Size = new System.Drawing.Size(300, 16);
             // 
             // toolStripStatusLabelScheduling
             // 
@@ -236,7 +236,7 @@ namespace PowerPMStandalone
         private System.Windows.Forms.ToolStripContainer toolStripContainerInFormScheduling;
         private System.Windows.Forms.StatusStrip statusStripInFormScheduling;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelScheduling;
-        private System.Windows.Forms.ToolStripProgressBar toolStripProgressBarSchduling;
+        private System.Windows.Forms.ToolStripProgressBar toolStripProgressBarScheduling;
         private System.Windows.Forms.ToolStrip toolStripInFormScheduling;
         private System.Windows.Forms.ToolStripButton toolStripButtonStartScheduling;
         private System.Windows.Forms.ToolStripButton toolStripButtonAbortScheduling;

@@ -290,7 +290,7 @@ namespace PowerPMStandalone
             toolStripButtonStartScheduling.Enabled = false;
             toolStripStatusLabelScheduling.Text = "进度计算：进行中";
             toolStripButtonAbortScheduling.Enabled = true;
-            toolStripProgressBarSchduling.Value = 0;
+            toolStripProgressBarScheduling.Value = 0;
 
             ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain.ISchedule();
 
@@ -315,7 +315,7 @@ namespace PowerPMStandalone
             // Example: stage 2 with 30 of 60 done gives (200 + 50) / 8 = 31. Integer division
             // makes the value step, and the result stays within the bar's default 0..100 only
             // while stage is at most 7 and done never exceeds total.
-            toolStripProgressBarSchduling.Value = (extraPropertySchedulingStage * 100 + extraPropertySchedulingNumberDone * 100 / extraPropertySchedulingNumberTotal) / 8;
+            toolStripProgressBarScheduling.Value = (extraPropertySchedulingStage * 100 + extraPropertySchedulingNumberDone * 100 / extraPropertySchedulingNumberTotal) / 8;
 
             if (extraPropertyIsSchedulingComplete)
             {
@@ -386,7 +386,7 @@ namespace PowerPMStandalone
             {
                 // 100 is the bar's default Maximum. The stage formula peaks below this, so it is
                 // set explicitly when the save finishes.
-                toolStripProgressBarSchduling.Value = 100;     //如果用Value == Maximum也行，但将Maximum改为1000这个等式就不行了
+                toolStripProgressBarScheduling.Value = 100;     //如果用Value == Maximum也行，但将Maximum改为1000这个等式就不行了
                 timerToSaveInFormScheduling.Enabled = false;
                 toolStripButtonAbortScheduling.Enabled = false;
                 toolStripStatusLabelScheduling.Text = "进度计算：已完成";
