@@ -5,23 +5,23 @@ namespace PowerPMStandalone
 {
     public partial class FormModifyCalendar : Form
     {
-        private SydeZa.Clndr extraPropertyCalendarNode;
+        private SydeZa.Clndr extraPropertyCalendar;
 
-        public FormModifyCalendar(SydeZa.Clndr calendarNode)
+        public FormModifyCalendar(SydeZa.Clndr calendar)
         {
             InitializeComponent();
-            InitializeControlProperty(calendarNode);
+            InitializeControlProperty(calendar);
             LinkPMViewAndPMDocument();
             InsertPMGridColumn();
             LoadPMDocumentLeafNode();
 
         }
 
-        private void InitializeControlProperty(SydeZa.Clndr calendarNode)
+        private void InitializeControlProperty(SydeZa.Clndr calendar)
         {
-            extraPropertyCalendarNode = calendarNode;
+            extraPropertyCalendar = calendar;
             // Calendar ID 1 is the standard calendar. Its entries cannot be added or deleted.
-            if (1 == calendarNode.GetID())
+            if (1 == calendar.GetID())
             {
                 toolStripButtonAddWorkHour.Enabled = false;
                 toolStripButtonDeleteWorkHour.Enabled = false;
@@ -33,7 +33,7 @@ namespace PowerPMStandalone
             // Builds one leaf per work-hour entry. Each leaf stores only its date number under
             // "wrkhr_date", and every other handler uses that value to find the entry again.
             SydeZa.PMNode currentRootNode = this.axPMDocumentInFormModifyCalendar.GetRootNode();
-            SydeZa.Wrkhr tempWorkHour = extraPropertyCalendarNode.GetFirstWrkhr();
+            SydeZa.Wrkhr tempWorkHour = extraPropertyCalendar.GetFirstWrkhr();
             while (null != tempWorkHour)
             {
                 //设置SyroBexPMNode的额外属性
@@ -41,7 +41,7 @@ namespace PowerPMStandalone
                 tempLeafNode.set_NamedValue("wrkhr_date", tempWorkHour.GetDate());
 
                 this.axPMDocumentInFormModifyCalendar.AddChild(currentRootNode, tempLeafNode);
-                tempWorkHour = extraPropertyCalendarNode.GetNextWrkhr(tempWorkHour);
+                tempWorkHour = extraPropertyCalendar.GetNextWrkhr(tempWorkHour);
             }
             this.axPMDocumentInFormModifyCalendar.Active();
         }
@@ -79,7 +79,7 @@ namespace PowerPMStandalone
             // unique within a calendar, which the date-edit handler keeps true by refusing a date
             // that already exists.
             int wrkhrDate = Convert.ToInt32(e.pINode.get_NamedValue("wrkhr_date"));
-            SydeZa.Wrkhr tempWrkhr = extraPropertyCalendarNode.GetWrkhrByDate(wrkhrDate);
+            SydeZa.Wrkhr tempWrkhr = extraPropertyCalendar.GetWrkhrByDate(wrkhrDate);
             switch (e.bstrColID)
             {
                 case "PMGRID_COLUMN_ID_日期":
@@ -101,7 +101,7 @@ namespace PowerPMStandalone
             }
             // Calendar ID 1 is the read-only standard calendar. Every cell is greyed so the grid
             // looks read-only.
-            if (1 == extraPropertyCalendarNode.GetID())
+            if (1 == extraPropertyCalendar.GetID())
                 this.axPMGridInFormModifyCalendar.putLeafFillColor(0xdadada);
         }
 
@@ -135,7 +135,7 @@ namespace PowerPMStandalone
         private void toolStripButtonAddWorkHour_Click(object sender, EventArgs e)
         {
             SydeZa._Connection workdayConnection = SharedUtility.ConnectToDatabase("");
-            long clndrID = extraPropertyCalendarNode.GetID();
+            long clndrID = extraPropertyCalendar.GetID();
             SydeZa.Wrkhr tempWorkHour = null;
             try
             {
@@ -152,12 +152,12 @@ namespace PowerPMStandalone
                 // first dated entry is today.
                 if (lastDaySetWorkHour < 10000) lastDaySetWorkHour = SharedUtility.DateTimeToDateNumber(DateTime.Today.AddDays(-1));
                 int newWrkhrDate = SharedUtility.DateTimeToDateNumber(SharedUtility.DateNumberToDateTime(lastDaySetWorkHour).AddDays(1));
-                extraPropertyCalendarNode.AddWrkhr(newWrkhrDate);
-                tempWorkHour = extraPropertyCalendarNode.GetWrkhrByDate(newWrkhrDate);
+                extraPropertyCalendar.AddWrkhr(newWrkhrDate);
+                tempWorkHour = extraPropertyCalendar.GetWrkhrByDate(newWrkhrDate);
 
-                object rowsEffected = null;
+                object rowsAffected = null;
                 workdayConnection.Execute(String.Format("insert into workhour values ({0}, {1}, {2})",
-                    tempWorkHour.GetDate(), tempWorkHour.GetClndrID(), tempWorkHour.Hour), out rowsEffected, -1);
+                    tempWorkHour.GetDate(), tempWorkHour.GetClndrID(), tempWorkHour.Hour), out rowsAffected, -1);
 
                 SydeZa.PMNode currentRootNode = this.axPMDocumentInFormModifyCalendar.GetRootNode();
                 SydeZa.PMNode tempLeafNode = this.axPMDocumentInFormModifyCalendar.CreateNode(SydeZa.tagPMNodeType.PMNT_LEAF);
@@ -176,7 +176,7 @@ namespace PowerPMStandalone
                 // The entry is only taken out of the calendar object if AddWrkhr ran. This keeps
                 // the in-memory calendar matching the rolled-back database.
                 if (null != tempWorkHour)
-                    extraPropertyCalendarNode.RemoveWrkhr(tempWorkHour);
+                    extraPropertyCalendar.RemoveWrkhr(tempWorkHour);
                 workdayConnection.RollbackTrans();
             }
             workdayConnection.Close();
@@ -212,20 +212,20 @@ namespace PowerPMStandalone
             {
                 SydeZa.PMNode tempNode = currentSelectSet.GetNodeAt(i);
                 int tempWrkhrDate = (int)tempNode.get_NamedValue("wrkhr_date");
-                SydeZa.Wrkhr currentWorkHour = extraPropertyCalendarNode.GetWrkhrByDate(tempWrkhrDate);
+                SydeZa.Wrkhr currentWorkHour = extraPropertyCalendar.GetWrkhrByDate(tempWrkhrDate);
                 int clndrID = currentWorkHour.GetClndrID();
 
                 try
                 {
                     workdayConnection.BeginTrans();
 
-                    object rowsEffected = null;
+                    object rowsAffected = null;
                     workdayConnection.Execute(String.Format("delete from workhour where clndr_id = {0} and wrkhr_date = {1}",
-                        clndrID, tempWrkhrDate), out rowsEffected, -1);
+                        clndrID, tempWrkhrDate), out rowsAffected, -1);
                     // The grid node and the calendar entry are removed only after the SQL has run.
                     // If the delete throws, both stay in place, matching the rolled-back row.
                     this.axPMDocumentInFormModifyCalendar.RemoveNode(tempNode);
-                    extraPropertyCalendarNode.RemoveWrkhr(currentWorkHour);
+                    extraPropertyCalendar.RemoveWrkhr(currentWorkHour);
                
                     workdayConnection.CommitTrans();
                 }
@@ -246,10 +246,10 @@ namespace PowerPMStandalone
         private void axPMGridInFormModifyCalendar_PreEditCell(object sender, AxSydeZa._IPMGridEvents_PreEditCellEvent e)
         {
             // The standard calendar (ID 1) opens no editor, so none of its cells can be changed.
-            if (1 == extraPropertyCalendarNode.GetID())
+            if (1 == extraPropertyCalendar.GetID())
                 return;
             int wrkhrDate = (int)e.pINode.get_NamedValue("wrkhr_date");
-            SydeZa.Wrkhr tempWrkhr = extraPropertyCalendarNode.GetWrkhrByDate(wrkhrDate);
+            SydeZa.Wrkhr tempWrkhr = extraPropertyCalendar.GetWrkhrByDate(wrkhrDate);
             switch (e.bstrColID)
             {
                 case "PMGRID_COLUMN_ID_日期":
@@ -276,35 +276,35 @@ namespace PowerPMStandalone
         private void axPMGridInFormModifyCalendar_LeaveEditControl(object sender, EventArgs e)
         {
             if (SharedUtility.IsRequireSubmitForLeaveEditControl(sender))
-                this.axPMGridInFormCalendar_CompleteEditControl(sender, e);
+                this.axPMGridInFormModifyCalendar_CompleteEditControl(sender, e);
         }
 
         private void axPMGridInFormModifyCalendar_KeyPressInEditControl(object sender, KeyPressEventArgs e)
         {
             if (SharedUtility.IsRequireSubmitForKeyPressInEditControl(e))
-                this.axPMGridInFormCalendar_CompleteEditControl(sender, e);
+                this.axPMGridInFormModifyCalendar_CompleteEditControl(sender, e);
         }
 
         private void axPMGridInFormModifyCalendar_DateSelectedInMonthCalendar(object sender, DateRangeEventArgs e)
         {
             SharedUtility.currentTextBoxControl.Text = SharedUtility.DateTimeToString(((MonthCalendar)sender).SelectionStart);
-            this.axPMGridInFormCalendar_CompleteEditControl(sender, e);
+            this.axPMGridInFormModifyCalendar_CompleteEditControl(sender, e);
         }
 
-        private void axPMGridInFormCalendar_CompleteEditControl(object sender, EventArgs e)
+        private void axPMGridInFormModifyCalendar_CompleteEditControl(object sender, EventArgs e)
         {
             SydeZa._Connection workdayConnection = SharedUtility.ConnectToDatabase("");
             try
             {
                 workdayConnection.BeginTrans();
-                object rowEffected = null;
+                object rowsAffected = null;
 
                 // The cell being edited, and its editor text, come from shared state in
                 // SharedUtility that was set when the editor opened. They are cleared at the end
                 // of this method.
                 SydeZa.PMNode currentNode = SharedUtility.currentEditPMGridCellEventArguments.pINode;
                 int oldWrkhrDate = (int)currentNode.get_NamedValue("wrkhr_date");
-                SydeZa.Wrkhr tempWorkHour = extraPropertyCalendarNode.GetWrkhrByDate(oldWrkhrDate);
+                SydeZa.Wrkhr tempWorkHour = extraPropertyCalendar.GetWrkhrByDate(oldWrkhrDate);
                 int clndrID = tempWorkHour.GetClndrID();
 
                 switch (SharedUtility.currentEditPMGridCellEventArguments.bstrColID)
@@ -317,7 +317,7 @@ namespace PowerPMStandalone
                             // If the new date already belongs to an entry, nothing is written. If
                             // the user picked the same date again, the edit closes silently. If it
                             // is a different entry's date, a message is shown instead.
-                            if (null != extraPropertyCalendarNode.GetWrkhrByDate(newWrkhrDate))
+                            if (null != extraPropertyCalendar.GetWrkhrByDate(newWrkhrDate))
                             {
                                 if (newWrkhrDate != oldWrkhrDate)
                                     InterProjectShared.FormMessage.Show(this, String.Format("日期（{0}）的工作时间设置已经存在！", newDateTime.ToString("yyyy-MM-dd")), "", MessageBoxButtons.OK);
@@ -325,16 +325,16 @@ namespace PowerPMStandalone
                             }
                             //执行数据库操作
                             workdayConnection.Execute(String.Format("update workhour set wrkhr_date = {0} where clndr_id = {1} and wrkhr_date = {2}",
-                                newWrkhrDate, clndrID, oldWrkhrDate), out rowEffected, -1);
+                                newWrkhrDate, clndrID, oldWrkhrDate), out rowsAffected, -1);
                             //更新UI
                             currentNode.set_NamedValue("wrkhr_date", newWrkhrDate);
 
                             // The calendar keys entries by date, so a date change is done as
                             // add-new, copy hours, then remove-old. The old entry is still needed
                             // until its hours have been copied.
-                            extraPropertyCalendarNode.AddWrkhr(newWrkhrDate);
-                            extraPropertyCalendarNode.GetWrkhrByDate(newWrkhrDate).Hour = tempWorkHour.Hour;
-                            extraPropertyCalendarNode.RemoveWrkhr(tempWorkHour);
+                            extraPropertyCalendar.AddWrkhr(newWrkhrDate);
+                            extraPropertyCalendar.GetWrkhrByDate(newWrkhrDate).Hour = tempWorkHour.Hour;
+                            extraPropertyCalendar.RemoveWrkhr(tempWorkHour);
                             break;
                         }
                     case "PMGRID_COLUMN_ID_工时":
@@ -355,14 +355,14 @@ namespace PowerPMStandalone
                                 {
                                     if (i == oldWrkhrDate)
                                         continue;
-                                    if (extraPropertyCalendarNode.GetWrkhrByDate(i).Hour > 0) tempOtherIsAllZero = false;
+                                    if (extraPropertyCalendar.GetWrkhrByDate(i).Hour > 0) tempOtherIsAllZero = false;
                                 }
                                 if (tempOtherIsAllZero)
                                     break;
                             }
                             //执行数据库操作
                             workdayConnection.Execute(String.Format("update workhour set wrkhr_hour = {0} where clndr_id = {1} and wrkhr_date = {2}",
-                                newWorkHourNumber, clndrID, oldWrkhrDate), out rowEffected, -1);
+                                newWorkHourNumber, clndrID, oldWrkhrDate), out rowsAffected, -1);
                             //更新UI
                             tempWorkHour.Hour = newWorkHourNumber;
                             break;
