@@ -126,8 +126,8 @@ namespace PowerPMStandalone {
 
             // The grey fill is set for every column of the default calendar's row, not only the
             // default column.
-            int tmpClndrID = (Int32)e.pINode.get_NamedValue("clndr_id");
-            if (1 == tmpClndrID) { this.axPMGridInFormCalendar.putLeafFillColor(0xdadada); }
+            int clndrID = (Int32)e.pINode.get_NamedValue("clndr_id");
+            if (1 == clndrID) { this.axPMGridInFormCalendar.putLeafFillColor(0xdadada); }
         }
         private void axPMGridInFormCalendar_PostDrawCell(object sender, _IPMGridEvents_PostDrawCellEvent e) {
             switch (e.bstrColID) {
@@ -152,10 +152,10 @@ namespace PowerPMStandalone {
         }
 
         private void axPMGridInFormCalendar_PreEditCell(object sender, _IPMGridEvents_PreEditCellEvent e) {
-            int tmpClndrID = (Int32)e.pINode.get_NamedValue("clndr_id");
+            int clndrID = (Int32)e.pINode.get_NamedValue("clndr_id");
             // The default calendar (ID 1) is read-only in the grid; returning here opens no edit
             // control.
-            if (1 == tmpClndrID) { return; }
+            if (1 == clndrID) { return; }
 
             AxPMDocument axPMDocumentInMain = ((FormMain)this.extraPropertyParentForm).axPMDocumentInFormMain;
             Clndr clndr = axPMDocumentInMain.GetClndrByID((Int32)(e.pINode.get_NamedValue("clndr_id")));
@@ -235,29 +235,29 @@ namespace PowerPMStandalone {
                 int currentEditClndrID = (Int32)(SharedUtility.currentEditPMGridCellEventArguments.pINode.get_NamedValue("clndr_id"));
                 Clndr clndr = axPMDocumentInMain.GetClndrByID(currentEditClndrID);
 
-                object rowsAffect;
+                object rowsAffected;
                 switch (SharedUtility.currentEditPMGridCellEventArguments.bstrColID) {
                     case "PMGRID_COLUMN_ID_日历名称":
                         // The calendar name is escaped for the SQL text, while the in-memory Name
                         // keeps the raw text box value; the hour columns format the parsed value
                         // straight into the statement.
-                        connection.Execute(String.Format("update calendar set clndr_name = '{0}' where clndr_id = {1}", InterProjectShared.ConvertTool.StringToDatabaseSafeString(SharedUtility.currentTextBoxControl.Text), currentEditClndrID), out rowsAffect, -1);
+                        connection.Execute(String.Format("update calendar set clndr_name = '{0}' where clndr_id = {1}", InterProjectShared.ConvertTool.StringToDatabaseSafeString(SharedUtility.currentTextBoxControl.Text), currentEditClndrID), out rowsAffected, -1);
                         clndr.Name = SharedUtility.currentTextBoxControl.Text;
                         break;
                     case "PMGRID_COLUMN_ID_日工时":
-                        connection.Execute(String.Format("update calendar set day_hr_cnt = {0} where clndr_id = {1}", SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text), currentEditClndrID), out rowsAffect, -1);
+                        connection.Execute(String.Format("update calendar set day_hr_cnt = {0} where clndr_id = {1}", SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text), currentEditClndrID), out rowsAffected, -1);
                         clndr.HPD = SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text);
                         break;
                     case "PMGRID_COLUMN_ID_周工时":
-                        connection.Execute(String.Format("update calendar set week_hr_cnt = {0} where clndr_id = {1}", SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text), currentEditClndrID), out rowsAffect, -1);
+                        connection.Execute(String.Format("update calendar set week_hr_cnt = {0} where clndr_id = {1}", SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text), currentEditClndrID), out rowsAffected, -1);
                         clndr.HPW = SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text);
                         break;
                     case "PMGRID_COLUMN_ID_月工时":
-                        connection.Execute(String.Format("update calendar set month_hr_cnt = {0} where clndr_id = {1}", SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text), currentEditClndrID), out rowsAffect, -1);
+                        connection.Execute(String.Format("update calendar set month_hr_cnt = {0} where clndr_id = {1}", SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text), currentEditClndrID), out rowsAffected, -1);
                         clndr.HPM = SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text);
                         break;
                     case "PMGRID_COLUMN_ID_年工时":
-                        connection.Execute(String.Format("update calendar set year_hr_cnt = {0} where clndr_id = {1}", SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text), currentEditClndrID), out rowsAffect, -1);
+                        connection.Execute(String.Format("update calendar set year_hr_cnt = {0} where clndr_id = {1}", SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text), currentEditClndrID), out rowsAffected, -1);
                         clndr.HPY = SharedUtility.StringToWorkHour(SharedUtility.currentTextBoxControl.Text);
                         break;
                     default:
@@ -290,11 +290,11 @@ namespace PowerPMStandalone {
             PMDocument calendarPMDocument = (PMDocument)this.axPMDocumentInFormCalendar.GetOcx();
             PMGrid calendarPMGrid = (PMGrid)this.axPMGridInFormCalendar.GetOcx();
 
-            int rowsAffect;
+            int rowsAffected;
             _Connection connection = SharedUtility.ConnectToDatabase("");
             // A new calendar starts at 8 hours per day, 40 per week, 160 per month and 2400 per
             // year.
-            SharedUtility.InsertCalendarInDatabase(out rowsAffect, "新日历", 8, 40, 160, 2400, null, mainPMDocument, calendarPMDocument, calendarPMGrid, connection);
+            SharedUtility.InsertCalendarInDatabase(out rowsAffected, "新日历", 8, 40, 160, 2400, null, mainPMDocument, calendarPMDocument, calendarPMGrid, connection);
             connection.Close();
         }
         private void toolStripButtonDeleteCalendar_Click(object sender, EventArgs e) {
@@ -315,19 +315,19 @@ namespace PowerPMStandalone {
 
             _Connection connection = SharedUtility.ConnectToDatabase("");
             AxPMDocument axPMDocumentInMain = ((FormMain)this.extraPropertyParentForm).axPMDocumentInFormMain;
-            PMNode node2;
+            PMNode calendarNode;
             // Always takes index 0 and removes it at the end of the loop, so the loop ends even
             // when a delete fails and is rolled back.
             while (selectSet.GetNodeCount() > 0) {
-                node2 = selectSet.GetNodeAt(0);
-                int clndrID = (Int32)node2.get_NamedValue("clndr_id");
+                calendarNode = selectSet.GetNodeAt(0);
+                int clndrID = (Int32)calendarNode.get_NamedValue("clndr_id");
                 Clndr clndr = axPMDocumentInMain.GetClndrByID(clndrID);
 
                 try {
                     connection.BeginTrans();
 
-                    object rowsAffect;
-                    connection.Execute(String.Format("delete from calendar where clndr_id = {0}", clndrID), out rowsAffect, -1);
+                    object rowsAffected;
+                    connection.Execute(String.Format("delete from calendar where clndr_id = {0}", clndrID), out rowsAffected, -1);
                     // The calendar's work-hour rows go with it; left behind, they would name a
                     // calendar that no longer loads.
                     SharedUtility.ExecuteCommand(connection, "delete from workhour where clndr_id = ?", clndrID);
@@ -336,14 +336,14 @@ namespace PowerPMStandalone {
 
                     // The document node and main-document Clndr are removed only after the
                     // commit, so a failed delete leaves them in place.
-                    this.axPMDocumentInFormCalendar.RemoveNode(node2);
+                    this.axPMDocumentInFormCalendar.RemoveNode(calendarNode);
                     axPMDocumentInMain.RemoveClndr(clndr);
                 } catch (Exception exception) {
                     connection.RollbackTrans();
                     FormMessage.Show(this, "日历删除失败！\n" + exception.Message, "", MessageBoxButtons.OK);
                 }
 
-                selectSet.RemoveNode(node2.GetHandle());
+                selectSet.RemoveNode(calendarNode.GetHandle());
             }
 
             // Both documents are synced and redrawn once after all deletes rather than per
