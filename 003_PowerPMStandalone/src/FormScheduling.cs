@@ -74,32 +74,32 @@ namespace PowerPMStandalone
         {
             AxSydeZa.AxPMDocument PMDocumentInFormMain = ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain;
 
-            SydeZa.PMNode LeafNodeInFormMain;
-            SydeZa.PMNode LeafNodeInFormScheduling;
+            SydeZa.PMNode ProjectNodeInFormMain;
+            SydeZa.PMNode RootNodeInFormScheduling;
 
             // Only the first level under the main root is copied, one flat leaf per project, all
             // placed under this document's root.
-            LeafNodeInFormMain = PMDocumentInFormMain.GetRootNode().GetFirstSubNode();
-            LeafNodeInFormScheduling = axPMDocumentInFormScheduling.GetRootNode();
+            ProjectNodeInFormMain = PMDocumentInFormMain.GetRootNode().GetFirstSubNode();
+            RootNodeInFormScheduling = axPMDocumentInFormScheduling.GetRootNode();
 
-            while (null != LeafNodeInFormMain)
+            while (null != ProjectNodeInFormMain)
             {
                 SydeZa.Prjct ProjectInFormMain;
 
                 // This lookup's result is never used. The proj_id value is expected to be a boxed
                 // int, and the (long)(int) cast throws InvalidCastException for any other type.
-                ProjectInFormMain = PMDocumentInFormMain.GetPrjctByID((long)(int)LeafNodeInFormMain.get_NamedValue("proj_id"));
+                ProjectInFormMain = PMDocumentInFormMain.GetPrjctByID((long)(int)ProjectNodeInFormMain.get_NamedValue("proj_id"));
 
                 SydeZa.PMNode NewLeafNode;
 
                 NewLeafNode = axPMDocumentInFormScheduling.CreateNode(SydeZa.tagPMNodeType.PMNT_LEAF);
-                NewLeafNode.set_NamedValue("wbs_short_name", LeafNodeInFormMain.get_NamedValue("wbs_short_name"));
-                NewLeafNode.set_NamedValue("wbs_name", LeafNodeInFormMain.get_NamedValue("wbs_name"));
-                NewLeafNode.set_NamedValue("proj_id", LeafNodeInFormMain.get_NamedValue("proj_id"));
+                NewLeafNode.set_NamedValue("wbs_short_name", ProjectNodeInFormMain.get_NamedValue("wbs_short_name"));
+                NewLeafNode.set_NamedValue("wbs_name", ProjectNodeInFormMain.get_NamedValue("wbs_name"));
+                NewLeafNode.set_NamedValue("proj_id", ProjectNodeInFormMain.get_NamedValue("proj_id"));
 
-                axPMDocumentInFormScheduling.AddChild(LeafNodeInFormScheduling, NewLeafNode);
+                axPMDocumentInFormScheduling.AddChild(RootNodeInFormScheduling, NewLeafNode);
 
-                LeafNodeInFormMain = LeafNodeInFormMain.GetNextSibling();
+                ProjectNodeInFormMain = ProjectNodeInFormMain.GetNextSibling();
             }
 
             // Active is called after all nodes are added, so the grid is built from the complete
