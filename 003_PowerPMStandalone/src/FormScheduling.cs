@@ -47,9 +47,9 @@ namespace PowerPMStandalone
         private void InsertPMGridColumn()
         {
             object[,] PMGridColumns = new object[,] {
-                { true, true, "项目代码", "PMGRID_COLUMN_ID_项目代码", false, (int)100 },
-                { true, true, "项目名称", "PMGRID_COLUMN_ID_项目名称", false, (int)120 },
-                { true, true, "数据日期", "PMGRID_COLUMN_ID_数据日期", false, (int)250 }
+                { true, true, "项目代码", "PMGRID_COLUMN_ID_项目代码", false, 100 },
+                { true, true, "项目名称", "PMGRID_COLUMN_ID_项目名称", false, 120 },
+                { true, true, "数据日期", "PMGRID_COLUMN_ID_数据日期", false, 250 }
             };
 
             SydeZa.PMGridColInfo TemporaryGridColInfo;
@@ -87,8 +87,8 @@ namespace PowerPMStandalone
                 SydeZa.Prjct ProjectInFormMain;
 
                 // This lookup's result is never used. The proj_id value is expected to be a boxed
-                // int, and the (long)(int) cast throws InvalidCastException for any other type.
-                ProjectInFormMain = PMDocumentInFormMain.GetPrjctByID((long)(int)ProjectNodeInFormMain.get_NamedValue("proj_id"));
+                // int, and the (int) cast throws InvalidCastException for any other type.
+                ProjectInFormMain = PMDocumentInFormMain.GetPrjctByID((int)ProjectNodeInFormMain.get_NamedValue("proj_id"));
 
                 SydeZa.PMNode NewLeafNode;
 
@@ -153,7 +153,7 @@ namespace PowerPMStandalone
 
                 AxSydeZa.AxPMDocument PMDocumentInFormMain = ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain;
                 SydeZa.PMNode Node = SharedUtility.currentEditPMGridCellEventArguments.pINode;
-                SydeZa.Prjct Project = PMDocumentInFormMain.GetPrjctByID((long)(int)Node.get_NamedValue("proj_id"));
+                SydeZa.Prjct Project = PMDocumentInFormMain.GetPrjctByID((int)Node.get_NamedValue("proj_id"));
 
                 switch (SharedUtility.currentEditPMGridCellEventArguments.bstrColID)
                 {
@@ -221,7 +221,7 @@ namespace PowerPMStandalone
                 case "PMGRID_COLUMN_ID_数据日期":
                     // The date is read live from the main document's project, not stored on the
                     // node, so an edit shows up once the grid repaints.
-                    e.bstrText = SharedUtility.DateTimeToString(((FormMain)extraPropertyParentForm).axPMDocumentInFormMain.GetPrjctByID((long)(int)e.pINode.get_NamedValue("proj_id")).DataDate);
+                    e.bstrText = SharedUtility.DateTimeToString(((FormMain)extraPropertyParentForm).axPMDocumentInFormMain.GetPrjctByID((int)e.pINode.get_NamedValue("proj_id")).DataDate);
                     break;
 
                 default:
@@ -259,7 +259,7 @@ namespace PowerPMStandalone
         {
             AxSydeZa.AxPMDocument PMDocumentInFormMain = ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain;
             var Node = e.pINode;
-            var Proj = PMDocumentInFormMain.GetPrjctByID((long)(int)Node.get_NamedValue("proj_id"));
+            var Proj = PMDocumentInFormMain.GetPrjctByID((int)Node.get_NamedValue("proj_id"));
 
             switch (e.bstrColID)
             {

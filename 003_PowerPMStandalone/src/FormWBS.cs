@@ -226,7 +226,7 @@ namespace PowerPMStandalone
 		//Begin
 		private void FormWBS_MouseDown(object sender, MouseEventArgs e)
 		{
-			CustomizedFormSizeDrag.Form_MouseDown(this, (MouseEventArgs)e);
+			CustomizedFormSizeDrag.Form_MouseDown(this, e);
 		}
 
 		private void FormWBS_MouseLeave(object sender, EventArgs e)
@@ -236,7 +236,7 @@ namespace PowerPMStandalone
 
 		private void FormWBS_MouseMove(object sender, MouseEventArgs e)
 		{
-			CustomizedFormSizeDrag.Form_MouseMove(this, (MouseEventArgs)e);
+			CustomizedFormSizeDrag.Form_MouseMove(this, e);
 		}
 		//End
 		#endregion Form动态大小和移动
