@@ -181,19 +181,19 @@ namespace PowerPMStandalone
 
                 _Recordset recordset = SharedUtility.GetRecordset("select max(filter_id) from filter", connection);
 
-                int maxId = Convert.ToInt32(recordset.Fields[0].Value) + 1;
+                int newFilterId = Convert.ToInt32(recordset.Fields[0].Value) + 1;
 
                 recordset.Close();
 
                 object affectedRecordCount;
 
                 connection.Execute(string.Format("insert into filter (filter_id, filter_name, filter_condition) values({0}, '{1}', '{2}')",
-                    maxId, "新过滤器", ""), out affectedRecordCount, -1);
+                    newFilterId, "新过滤器", ""), out affectedRecordCount, -1);
 
                 PMNode leafNode = this.axPMDocumentInFormFilter.CreateNode(tagPMNodeType.PMNT_LEAF);
 
                 recordset = SharedUtility.GetRecordset(
-                    string.Format("select * from filter where filter_id = {0}", maxId), connection);
+                    string.Format("select * from filter where filter_id = {0}", newFilterId), connection);
 
                 for (int i = 0; i < recordset.Fields.Count; ++i)
                 {

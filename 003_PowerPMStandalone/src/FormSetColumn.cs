@@ -175,17 +175,17 @@ namespace PowerPMShared
         {
             GenericColumnInfo.RemoveAllColumn(columnInfo.selectedColumnDocument);
             pmGrid.RemoveAllCol();
-            PMGridColInfo pMGridColInfo = new PMGridColInfoClass();
+            PMGridColInfo pmGridColInfo = new PMGridColInfoClass();
             foreach (ColumnItem columnItem in checkedListBoxColumn.CheckedItems)
             {
                 GenericColumnInfo.AddColumn(columnInfo.selectedColumnDocument, columnItem.columnID, columnItem.columnName, columnItem.columnWidth);
-                pMGridColInfo.CanResize = true;
-                pMGridColInfo.CanSort = false;
-                pMGridColInfo.Caption = columnItem.columnName;
-                pMGridColInfo.ColID = columnItem.columnID;
-                pMGridColInfo.Span = false;
-                pMGridColInfo.Width = columnItem.columnWidth;
-                pmGrid.AddCol(pMGridColInfo);
+                pmGridColInfo.CanResize = true;
+                pmGridColInfo.CanSort = false;
+                pmGridColInfo.Caption = columnItem.columnName;
+                pmGridColInfo.ColID = columnItem.columnID;
+                pmGridColInfo.Span = false;
+                pmGridColInfo.Width = columnItem.columnWidth;
+                pmGrid.AddCol(pmGridColInfo);
             }
             DialogResult = DialogResult.OK;
         }

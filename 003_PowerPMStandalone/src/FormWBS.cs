@@ -64,17 +64,17 @@ namespace PowerPMStandalone
 			// Column info is corrected before columns are read. One column-info object is reused
 			// for every AddCol call, with each field set again per column.
 			wbsColumnInfo.CorrectColumnInfo(true);
-			PMGridColInfo pMGridColInfo = new PMGridColInfoClass();
+			PMGridColInfo pmGridColInfo = new PMGridColInfoClass();
 			for (PMNode pmNode = wbsColumnInfo.selectedColumnDocument.GetRootNode().GetFirstSubNode();
 				null != pmNode; pmNode = pmNode.GetNextSibling())
 			{
-				pMGridColInfo.CanResize = true;
-				pMGridColInfo.CanSort = false;
-				pMGridColInfo.Caption = Convert.ToString(pmNode.get_NamedValue("column_name"));
-				pMGridColInfo.ColID = Convert.ToString(pmNode.get_NamedValue("column_id"));
-				pMGridColInfo.Span = false;
-				pMGridColInfo.Width = Convert.ToInt32(pmNode.get_NamedValue("column_width"));
-				axPMGridInFormWBS.AddCol(pMGridColInfo);
+				pmGridColInfo.CanResize = true;
+				pmGridColInfo.CanSort = false;
+				pmGridColInfo.Caption = Convert.ToString(pmNode.get_NamedValue("column_name"));
+				pmGridColInfo.ColID = Convert.ToString(pmNode.get_NamedValue("column_id"));
+				pmGridColInfo.Span = false;
+				pmGridColInfo.Width = Convert.ToInt32(pmNode.get_NamedValue("column_width"));
+				axPMGridInFormWBS.AddCol(pmGridColInfo);
 			}
 		}
 
@@ -185,9 +185,9 @@ namespace PowerPMStandalone
 				case "FIX_WBS代码":
 					// The bitmap handle is released right after drawing so a handle is not leaked
 					// on each repaint. The icon is indented by 5 pixels per level.
-					IntPtr intPtr = SharedUtility.GetPMGridNodeIcon(e.pINode);
-					SharedUtility.DrawPMGridCellIcon(e.pIPMDS, intPtr, 5 * e.pINode.GetLevel(), 0);
-					SharedUtility.ReleaseBitmapHandle(intPtr);
+					IntPtr hBitmap = SharedUtility.GetPMGridNodeIcon(e.pINode);
+					SharedUtility.DrawPMGridCellIcon(e.pIPMDS, hBitmap, 5 * e.pINode.GetLevel(), 0);
+					SharedUtility.ReleaseBitmapHandle(hBitmap);
 					break;
 			}
 
