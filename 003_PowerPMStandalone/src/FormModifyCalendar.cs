@@ -150,7 +150,7 @@ namespace PowerPMStandalone
                 int lastDaySetWorkHour = (int)maxWorkHourDate;
                 // With only the weekday entries (below 10000) there is no date to follow, so the
                 // first dated entry is today.
-                if (lastDaySetWorkHour < 10000) lastDaySetWorkHour = SharedUtility.DateTimeToDateNumber(DateTime.Today.AddDays(-1));
+                if (lastDaySetWorkHour < SharedUtility.firstDateNumber) lastDaySetWorkHour = SharedUtility.DateTimeToDateNumber(DateTime.Today.AddDays(-1));
                 int newWrkhrDate = SharedUtility.DateTimeToDateNumber(SharedUtility.DateNumberToDateTime(lastDaySetWorkHour).AddDays(1));
                 extraPropertyCalendar.AddWrkhr(newWrkhrDate);
                 tempWorkHour = extraPropertyCalendar.GetWrkhrByDate(newWrkhrDate);
@@ -194,7 +194,7 @@ namespace PowerPMStandalone
                 // Weekday entries, which have date numbers below 10000, can never be deleted. They
                 // are silently dropped from the selection before the count check and the
                 // confirmation prompt.
-                if (tempWrkhrDate < 10000)
+                if (tempWrkhrDate < SharedUtility.firstDateNumber)
                     currentSelectSet.RemoveNode(tempNode.GetHandle());
             }
 
@@ -256,7 +256,7 @@ namespace PowerPMStandalone
                     {
                         // Weekday entries (below 10000) keep a fixed date. Only their hours can be
                         // edited.
-                        if (wrkhrDate < 10000)
+                        if (wrkhrDate < SharedUtility.firstDateNumber)
                             return;
                         // The date column uses a date picker. The hours column uses a text box.
                         // All three callbacks end in the same completion handler.

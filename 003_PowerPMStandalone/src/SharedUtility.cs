@@ -248,7 +248,7 @@ namespace PowerPMStandalone
         /// 日期编号：0..6 为星期日..星期六（同 DayOfWeek）；具体日期的编号为 10000 加上它距 0001-01-01 的天数
         /// （0001-01-01 为 10000，2025-01-01 为 749251），所以每个日期的编号都在 10000 以上，编号和日期一一对应
         /// </summary>
-        private const int firstDateNumber = 10000;
+        internal const int firstDateNumber = 10000;
         private static readonly string[] weekdayNames = { "星期日", "星期一", "星期二", "星期三", "星期四", "星期五", "星期六" };
 
         /// <summary>
