@@ -347,7 +347,7 @@ namespace PowerPMStandalone
                                 break;
                             if (newWorkHourNumber > 16777215)
                                 break;
-                            //特殊处理：如果正被编辑的项是“周日”以外的任意周内日，并且其值修改为0，那么就不允许修改，这样做是为了避免出现所有工作日均被设置为“非工作日”的情况
+                            //特殊处理：如果正被编辑的项是周内日，其值修改为0，并且其他周内日也都是0，那么就不允许修改，这样做是为了避免出现所有工作日均被设置为“非工作日”的情况
                             if (oldWrkhrDate < 7 && 0 == newWorkHourNumber)
                             {
                                 bool tempOtherIsAllZero = true;
@@ -384,7 +384,7 @@ namespace PowerPMStandalone
             this.axPMDocumentInFormModifyCalendar.SyncUIData();
             this.axPMDocumentInFormModifyCalendar.UpdateAllView(null);
             // The editor that raised the event is disposed unless it is the month calendar. The
-            // month calendar is only hidden below, because that control is reused.
+            // month calendar is only hidden below.
             if (sender.GetType() != typeof(MonthCalendar))
                 ((Control)sender).Dispose();
             // The shared text box may already be the disposed sender. The IsDisposed check avoids

@@ -95,7 +95,7 @@ namespace PowerPMStandalone
 				int port = Convert.ToInt32(this.textBoxPOP3Port.Text);
 				// Accepts 1 to 65535; "0", "70000", an empty box or "abc" (which throws and is
 				// swallowed) all leave the column name in place. Round-tripping through int also
-				// drops any surrounding text, e.g. " 995" becomes "995".
+				// drops any surrounding white space, e.g. " 995" becomes "995".
 				if ( port > 0 && port < 65536 ) pop3Port = Convert.ToString(port);
 			} catch {}
 
