@@ -145,11 +145,11 @@ namespace PowerPMStandalone
         /// </summary>
         private void axPMGridInFormScheduling_CompleteEditControl(object sender, EventArgs e)
         {
-            SydeZa._Connection ADO_CONNECTION = SharedUtility.ConnectToDatabase("");
+            SydeZa._Connection connection = SharedUtility.ConnectToDatabase("");
 
             try
             {
-                ADO_CONNECTION.BeginTrans();
+                connection.BeginTrans();
 
                 AxSydeZa.AxPMDocument PMDocumentInFormMain = ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain;
                 SydeZa.PMNode Node = SharedUtility.currentEditPMGridCellEventArguments.pINode;
@@ -160,7 +160,7 @@ namespace PowerPMStandalone
                     case "PMGRID_COLUMN_ID_数据日期":
                         // The date goes in as a parameter, so it does not depend on the machine's
                         // locale.
-                        SharedUtility.ExecuteCommand(ADO_CONNECTION, "update project set last_recalc_date = ? where proj_id = ?",
+                        SharedUtility.ExecuteCommand(connection, "update project set last_recalc_date = ? where proj_id = ?",
                                                      SharedUtility.StringToDateTime(SharedUtility.currentTextBoxControl.Text, false),
                                                      Project.GetID());
 
@@ -175,11 +175,11 @@ namespace PowerPMStandalone
                         break;
                 }
 
-                ADO_CONNECTION.CommitTrans();
+                connection.CommitTrans();
             }
             catch (Exception exception)
             {
-                ADO_CONNECTION.RollbackTrans();
+                connection.RollbackTrans();
                 InterProjectShared.FormMessage.Show(this, "数据日期保存失败！\n" + exception.Message, "", MessageBoxButtons.OK);
             }
 
@@ -199,7 +199,7 @@ namespace PowerPMStandalone
             if (SharedUtility.currentMonthCalendarControl != null && !SharedUtility.currentMonthCalendarControl.IsDisposed)
                 SharedUtility.currentMonthCalendarControl.Visible = false;
             SharedUtility.currentMonthCalendarControl = null;
-            ADO_CONNECTION.Close();
+            connection.Close();
         }
 
         private void axPMGridInFormScheduling_PreDrawCell(object sender, AxSydeZa._IPMGridEvents_PreDrawCellEvent e)
@@ -363,7 +363,7 @@ namespace PowerPMStandalone
         /// </summary>
         private void SaveAllTaskDataToDatabase()
         {
-            SydeZa._Connection ADO_CONNECTION = SharedUtility.ConnectToDatabase("");
+            SydeZa._Connection connection = SharedUtility.ConnectToDatabase("");
 
             AxSydeZa.AxPMDocument PMDocumentInFormMain = ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain;
 
@@ -371,12 +371,12 @@ namespace PowerPMStandalone
             {
                 for (SydeZa.PMNode Task = PMDocumentInFormMain.GetFirstTask(); null != Task; Task = PMDocumentInFormMain.GetNextTask(Task))
                 {
-                    SharedUtility.UpdateTaskTableInDatabase(ADO_CONNECTION, Task, false);
+                    SharedUtility.UpdateTaskTableInDatabase(connection, Task, false);
                 }
             }
             finally
             {
-                ADO_CONNECTION.Close();
+                connection.Close();
             }
         }
 
