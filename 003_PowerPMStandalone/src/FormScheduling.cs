@@ -47,9 +47,9 @@ namespace PowerPMStandalone
         private void InsertPMGridColumn()
         {
             object[,] PMGridColumns = new object[,] {
-                { true, true, "项目代码", "PMGRID_COLUMN_ID_项目代码", false, (int)100 },
-                { true, true, "项目名称", "PMGRID_COLUMN_ID_项目名称", false, (int)120 },
-                { true, true, "数据日期", "PMGRID_COLUMN_ID_数据日期", false, (int)250 }
+                { true, true, "项目代码", "PMGRID_COLUMN_ID_项目代码", false, 100 },
+                { true, true, "项目名称", "PMGRID_COLUMN_ID_项目名称", false, 120 },
+                { true, true, "数据日期", "PMGRID_COLUMN_ID_数据日期", false, 250 }
             };
 
             SydeZa.PMGridColInfo TemporaryGridColInfo;
@@ -74,32 +74,32 @@ namespace PowerPMStandalone
         {
             AxSydeZa.AxPMDocument PMDocumentInFormMain = ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain;
 
-            SydeZa.PMNode LeafNodeInFormMain;
-            SydeZa.PMNode LeafNodeInFormScheduling;
+            SydeZa.PMNode ProjectNodeInFormMain;
+            SydeZa.PMNode RootNodeInFormScheduling;
 
             // Only the first level under the main root is copied, one flat leaf per project, all
             // placed under this document's root.
-            LeafNodeInFormMain = PMDocumentInFormMain.GetRootNode().GetFirstSubNode();
-            LeafNodeInFormScheduling = axPMDocumentInFormScheduling.GetRootNode();
+            ProjectNodeInFormMain = PMDocumentInFormMain.GetRootNode().GetFirstSubNode();
+            RootNodeInFormScheduling = axPMDocumentInFormScheduling.GetRootNode();
 
-            while (null != LeafNodeInFormMain)
+            while (null != ProjectNodeInFormMain)
             {
                 SydeZa.Prjct ProjectInFormMain;
 
                 // This lookup's result is never used. The proj_id value is expected to be a boxed
-                // int, and the (long)(int) cast throws InvalidCastException for any other type.
-                ProjectInFormMain = PMDocumentInFormMain.GetPrjctByID((long)(int)LeafNodeInFormMain.get_NamedValue("proj_id"));
+                // int, and the (int) cast throws InvalidCastException for any other type.
+                ProjectInFormMain = PMDocumentInFormMain.GetPrjctByID((int)ProjectNodeInFormMain.get_NamedValue("proj_id"));
 
                 SydeZa.PMNode NewLeafNode;
 
                 NewLeafNode = axPMDocumentInFormScheduling.CreateNode(SydeZa.tagPMNodeType.PMNT_LEAF);
-                NewLeafNode.set_NamedValue("wbs_short_name", LeafNodeInFormMain.get_NamedValue("wbs_short_name"));
-                NewLeafNode.set_NamedValue("wbs_name", LeafNodeInFormMain.get_NamedValue("wbs_name"));
-                NewLeafNode.set_NamedValue("proj_id", LeafNodeInFormMain.get_NamedValue("proj_id"));
+                NewLeafNode.set_NamedValue("wbs_short_name", ProjectNodeInFormMain.get_NamedValue("wbs_short_name"));
+                NewLeafNode.set_NamedValue("wbs_name", ProjectNodeInFormMain.get_NamedValue("wbs_name"));
+                NewLeafNode.set_NamedValue("proj_id", ProjectNodeInFormMain.get_NamedValue("proj_id"));
 
-                axPMDocumentInFormScheduling.AddChild(LeafNodeInFormScheduling, NewLeafNode);
+                axPMDocumentInFormScheduling.AddChild(RootNodeInFormScheduling, NewLeafNode);
 
-                LeafNodeInFormMain = LeafNodeInFormMain.GetNextSibling();
+                ProjectNodeInFormMain = ProjectNodeInFormMain.GetNextSibling();
             }
 
             // Active is called after all nodes are added, so the grid is built from the complete
@@ -145,22 +145,22 @@ namespace PowerPMStandalone
         /// </summary>
         private void axPMGridInFormScheduling_CompleteEditControl(object sender, EventArgs e)
         {
-            SydeZa._Connection ADO_CONNECTION = SharedUtility.ConnectToDatabase("");
+            SydeZa._Connection connection = SharedUtility.ConnectToDatabase("");
 
             try
             {
-                ADO_CONNECTION.BeginTrans();
+                connection.BeginTrans();
 
                 AxSydeZa.AxPMDocument PMDocumentInFormMain = ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain;
                 SydeZa.PMNode Node = SharedUtility.currentEditPMGridCellEventArguments.pINode;
-                SydeZa.Prjct Project = PMDocumentInFormMain.GetPrjctByID((long)(int)Node.get_NamedValue("proj_id"));
+                SydeZa.Prjct Project = PMDocumentInFormMain.GetPrjctByID((int)Node.get_NamedValue("proj_id"));
 
                 switch (SharedUtility.currentEditPMGridCellEventArguments.bstrColID)
                 {
                     case "PMGRID_COLUMN_ID_数据日期":
                         // The date goes in as a parameter, so it does not depend on the machine's
                         // locale.
-                        SharedUtility.ExecuteCommand(ADO_CONNECTION, "update project set last_recalc_date = ? where proj_id = ?",
+                        SharedUtility.ExecuteCommand(connection, "update project set last_recalc_date = ? where proj_id = ?",
                                                      SharedUtility.StringToDateTime(SharedUtility.currentTextBoxControl.Text, false),
                                                      Project.GetID());
 
@@ -175,11 +175,11 @@ namespace PowerPMStandalone
                         break;
                 }
 
-                ADO_CONNECTION.CommitTrans();
+                connection.CommitTrans();
             }
             catch (Exception exception)
             {
-                ADO_CONNECTION.RollbackTrans();
+                connection.RollbackTrans();
                 InterProjectShared.FormMessage.Show(this, "数据日期保存失败！\n" + exception.Message, "", MessageBoxButtons.OK);
             }
 
@@ -199,7 +199,7 @@ namespace PowerPMStandalone
             if (SharedUtility.currentMonthCalendarControl != null && !SharedUtility.currentMonthCalendarControl.IsDisposed)
                 SharedUtility.currentMonthCalendarControl.Visible = false;
             SharedUtility.currentMonthCalendarControl = null;
-            ADO_CONNECTION.Close();
+            connection.Close();
         }
 
         private void axPMGridInFormScheduling_PreDrawCell(object sender, AxSydeZa._IPMGridEvents_PreDrawCellEvent e)
@@ -221,7 +221,7 @@ namespace PowerPMStandalone
                 case "PMGRID_COLUMN_ID_数据日期":
                     // The date is read live from the main document's project, not stored on the
                     // node, so an edit shows up once the grid repaints.
-                    e.bstrText = SharedUtility.DateTimeToString(((FormMain)extraPropertyParentForm).axPMDocumentInFormMain.GetPrjctByID((long)(int)e.pINode.get_NamedValue("proj_id")).DataDate);
+                    e.bstrText = SharedUtility.DateTimeToString(((FormMain)extraPropertyParentForm).axPMDocumentInFormMain.GetPrjctByID((int)e.pINode.get_NamedValue("proj_id")).DataDate);
                     break;
 
                 default:
@@ -259,7 +259,7 @@ namespace PowerPMStandalone
         {
             AxSydeZa.AxPMDocument PMDocumentInFormMain = ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain;
             var Node = e.pINode;
-            var Proj = PMDocumentInFormMain.GetPrjctByID((long)(int)Node.get_NamedValue("proj_id"));
+            var Proj = PMDocumentInFormMain.GetPrjctByID((int)Node.get_NamedValue("proj_id"));
 
             switch (e.bstrColID)
             {
@@ -290,7 +290,7 @@ namespace PowerPMStandalone
             toolStripButtonStartScheduling.Enabled = false;
             toolStripStatusLabelScheduling.Text = "进度计算：进行中";
             toolStripButtonAbortScheduling.Enabled = true;
-            toolStripProgressBarSchduling.Value = 0;
+            toolStripProgressBarScheduling.Value = 0;
 
             ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain.ISchedule();
 
@@ -315,7 +315,7 @@ namespace PowerPMStandalone
             // Example: stage 2 with 30 of 60 done gives (200 + 50) / 8 = 31. Integer division
             // makes the value step, and the result stays within the bar's default 0..100 only
             // while stage is at most 7 and done never exceeds total.
-            toolStripProgressBarSchduling.Value = (extraPropertySchedulingStage * 100 + extraPropertySchedulingNumberDone * 100 / extraPropertySchedulingNumberTotal) / 8;
+            toolStripProgressBarScheduling.Value = (extraPropertySchedulingStage * 100 + extraPropertySchedulingNumberDone * 100 / extraPropertySchedulingNumberTotal) / 8;
 
             if (extraPropertyIsSchedulingComplete)
             {
@@ -363,7 +363,7 @@ namespace PowerPMStandalone
         /// </summary>
         private void SaveAllTaskDataToDatabase()
         {
-            SydeZa._Connection ADO_CONNECTION = SharedUtility.ConnectToDatabase("");
+            SydeZa._Connection connection = SharedUtility.ConnectToDatabase("");
 
             AxSydeZa.AxPMDocument PMDocumentInFormMain = ((FormMain)extraPropertyParentForm).axPMDocumentInFormMain;
 
@@ -371,12 +371,12 @@ namespace PowerPMStandalone
             {
                 for (SydeZa.PMNode Task = PMDocumentInFormMain.GetFirstTask(); null != Task; Task = PMDocumentInFormMain.GetNextTask(Task))
                 {
-                    SharedUtility.UpdateTaskTableInDatabase(ADO_CONNECTION, Task, false);
+                    SharedUtility.UpdateTaskTableInDatabase(connection, Task, false);
                 }
             }
             finally
             {
-                ADO_CONNECTION.Close();
+                connection.Close();
             }
         }
 
@@ -386,7 +386,7 @@ namespace PowerPMStandalone
             {
                 // 100 is the bar's default Maximum. The stage formula peaks below this, so it is
                 // set explicitly when the save finishes.
-                toolStripProgressBarSchduling.Value = 100;     //如果用Value == Maximum也行，但将Maximum改为1000这个等式就不行了
+                toolStripProgressBarScheduling.Value = 100;     //如果用Value == Maximum也行，但将Maximum改为1000这个等式就不行了
                 timerToSaveInFormScheduling.Enabled = false;
                 toolStripButtonAbortScheduling.Enabled = false;
                 toolStripStatusLabelScheduling.Text = "进度计算：已完成";
