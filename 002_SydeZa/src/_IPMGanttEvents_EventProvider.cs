@@ -60,13 +60,13 @@ namespace SydeZa
             bytes[14]=240;
             bytes[15]=178;
             g = new System.Guid(bytes);
-            ComTypes.IConnectionPoint   tmp ;
+            ComTypes.IConnectionPoint   connectionPoint ;
 
             // ComTypes declares this call without PreserveSig, so a failing HRESULT surfaces as an
             // exception. In that case m_ConnectionPoint stays null and the list is untouched, and
             // the next add_ call tries Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // Replacing the list here drops nothing. Init only runs while m_ConnectionPoint is
             // null, and at that point the list is null as well.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -91,20 +91,20 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
                 // If Advise throws, the helper is never added to the list, so the list only ever
                 // holds helpers whose connection was opened.
-                m_ConnectionPoint.Advise(tmp, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie is kept on the helper because Unadvise needs exactly this value to
                 // close the connection.
-                tmp.m_dwCookie = cookie;
-                tmp.m_PreDrawNodeDelegate = handler;
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_PreDrawNodeDelegate = handler;
 
                 // Adding the same handler twice creates two helpers and two connections. It then
                 // takes two removals to drop both.
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -129,13 +129,13 @@ namespace SydeZa
                 {
                     // This count is taken before any removal, so the loop bound and the test
                     // further down both refer to the list as it was on entry.
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // Helpers added for other events leave this slot null and are skipped.
                             // Delegate Equals compares target and method, so a new delegate built
                             // from the same method and instance still matches. Only the first
@@ -145,15 +145,15 @@ namespace SydeZa
                                 // The helper leaves the list before Unadvise runs. If Unadvise
                                 // throws, the helper is already gone and will not be matched
                                 // again.
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                // With tmp counted before RemoveAt, tmp > 1 means other helpers
+                                // With count counted before RemoveAt, count > 1 means other helpers
                                 // still hold connections, so the shared connection point is kept.
                                 // For example, with 3 subscriptions, removing one leaves 2 and the
-                                // point stays; removing the sole remaining one gives tmp = 1 and
+                                // point stays; removing the sole remaining one gives count = 1 and
                                 // falls through to the release below.
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -166,9 +166,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -193,14 +193,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_PostDrawNodeDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_PostDrawNodeDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -220,19 +220,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_PostDrawNodeDelegate != null) && (sinkHelper.m_PostDrawNodeDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -241,9 +241,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -268,14 +268,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_PreDrawNodeGanttBarDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_PreDrawNodeGanttBarDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -294,19 +294,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_PreDrawNodeGanttBarDelegate != null) && (sinkHelper.m_PreDrawNodeGanttBarDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -315,9 +315,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -342,14 +342,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_PostDrawNodeGanttBarDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_PostDrawNodeGanttBarDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -368,19 +368,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_PostDrawNodeGanttBarDelegate != null) && (sinkHelper.m_PostDrawNodeGanttBarDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -389,9 +389,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -415,14 +415,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_PreShowTooltipDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_PreShowTooltipDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -440,19 +440,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_PreShowTooltipDelegate != null) && (sinkHelper.m_PreShowTooltipDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -461,9 +461,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -487,14 +487,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_CustomDrawDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_CustomDrawDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -513,19 +513,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_CustomDrawDelegate != null) && (sinkHelper.m_CustomDrawDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -534,9 +534,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -560,14 +560,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnLButtonDblClkDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnLButtonDblClkDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -586,19 +586,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_OnLButtonDblClkDelegate != null) && (sinkHelper.m_OnLButtonDblClkDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -607,9 +607,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -633,14 +633,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_CustomHeaderDateDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_CustomHeaderDateDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -659,19 +659,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_CustomHeaderDateDelegate != null) && (sinkHelper.m_CustomHeaderDateDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -680,9 +680,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -706,14 +706,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnContextMenuDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnContextMenuDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -732,19 +732,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_OnContextMenuDelegate != null) && (sinkHelper.m_OnContextMenuDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -753,9 +753,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -779,14 +779,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnGetNodeDateDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnGetNodeDateDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -805,19 +805,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_OnGetNodeDateDelegate != null) && (sinkHelper.m_OnGetNodeDateDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -826,9 +826,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -852,14 +852,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_AddLogicLineDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_AddLogicLineDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -878,19 +878,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_AddLogicLineDelegate != null) && (sinkHelper.m_AddLogicLineDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -899,9 +899,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -925,14 +925,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_EditLogicLineDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_EditLogicLineDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -951,19 +951,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_EditLogicLineDelegate != null) && (sinkHelper.m_EditLogicLineDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -972,9 +972,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -998,14 +998,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnLButtonDownDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnLButtonDownDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1024,19 +1024,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_OnLButtonDownDelegate != null) && (sinkHelper.m_OnLButtonDownDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -1045,9 +1045,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -1071,14 +1071,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnGanttMoveDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnGanttMoveDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1097,19 +1097,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_OnGanttMoveDelegate != null) && (sinkHelper.m_OnGanttMoveDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -1118,9 +1118,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
@@ -1144,14 +1144,14 @@ namespace SydeZa
                     Init();
                 }
 
-                _IPMGanttEvents_SinkHelper  tmp = new  _IPMGanttEvents_SinkHelper();
+                _IPMGanttEvents_SinkHelper  sinkHelper = new  _IPMGanttEvents_SinkHelper();
                 int                         cookie = 0;
 
-                m_ConnectionPoint.Advise(tmp, out cookie);
-                tmp.m_dwCookie = cookie;
-                tmp.m_OnGanttMoveExDelegate = handler;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnGanttMoveExDelegate = handler;
 
-                m_aEventSinkHelpers.Add(tmp);
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -1170,19 +1170,19 @@ namespace SydeZa
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int tmp = m_aEventSinkHelpers.Count;
-                    int n = 0;
-                    if (0 < tmp)
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[n];
+                            _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((sinkHelper.m_OnGanttMoveExDelegate != null) && (sinkHelper.m_OnGanttMoveExDelegate.Equals(handler) != false))
                             {
-                                m_aEventSinkHelpers.RemoveAt(n);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 
-                                if (tmp > 1)
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -1191,9 +1191,9 @@ namespace SydeZa
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ++n;
+                            ++index;
                         }
-                        while (n < tmp);
+                        while (index < count);
                     }
                 }
             }
