@@ -140,7 +140,7 @@ namespace SydeZa
                             // Delegate Equals compares target and method, so a new delegate built
                             // from the same method and instance still matches. Only the first
                             // match is handled, because the loop breaks right after it.
-                            if ((sinkHelper.m_PreDrawNodeDelegate != null) && (sinkHelper.m_PreDrawNodeDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_PreDrawNodeDelegate != null) && (sinkHelper.m_PreDrawNodeDelegate.Equals(handler)))
                             {
                                 // The helper leaves the list before Unadvise runs. If Unadvise
                                 // throws, the helper is already gone and will not be matched
@@ -227,7 +227,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_PostDrawNodeDelegate != null) && (sinkHelper.m_PostDrawNodeDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_PostDrawNodeDelegate != null) && (sinkHelper.m_PostDrawNodeDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -301,7 +301,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_PreDrawNodeGanttBarDelegate != null) && (sinkHelper.m_PreDrawNodeGanttBarDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_PreDrawNodeGanttBarDelegate != null) && (sinkHelper.m_PreDrawNodeGanttBarDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -375,7 +375,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_PostDrawNodeGanttBarDelegate != null) && (sinkHelper.m_PostDrawNodeGanttBarDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_PostDrawNodeGanttBarDelegate != null) && (sinkHelper.m_PostDrawNodeGanttBarDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -447,7 +447,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_PreShowTooltipDelegate != null) && (sinkHelper.m_PreShowTooltipDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_PreShowTooltipDelegate != null) && (sinkHelper.m_PreShowTooltipDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -520,7 +520,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_CustomDrawDelegate != null) && (sinkHelper.m_CustomDrawDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_CustomDrawDelegate != null) && (sinkHelper.m_CustomDrawDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -593,7 +593,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_OnLButtonDblClkDelegate != null) && (sinkHelper.m_OnLButtonDblClkDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_OnLButtonDblClkDelegate != null) && (sinkHelper.m_OnLButtonDblClkDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -666,7 +666,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_CustomHeaderDateDelegate != null) && (sinkHelper.m_CustomHeaderDateDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_CustomHeaderDateDelegate != null) && (sinkHelper.m_CustomHeaderDateDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -739,7 +739,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_OnContextMenuDelegate != null) && (sinkHelper.m_OnContextMenuDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_OnContextMenuDelegate != null) && (sinkHelper.m_OnContextMenuDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -812,7 +812,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_OnGetNodeDateDelegate != null) && (sinkHelper.m_OnGetNodeDateDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_OnGetNodeDateDelegate != null) && (sinkHelper.m_OnGetNodeDateDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -885,7 +885,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_AddLogicLineDelegate != null) && (sinkHelper.m_AddLogicLineDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_AddLogicLineDelegate != null) && (sinkHelper.m_AddLogicLineDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -958,7 +958,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_EditLogicLineDelegate != null) && (sinkHelper.m_EditLogicLineDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_EditLogicLineDelegate != null) && (sinkHelper.m_EditLogicLineDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1031,7 +1031,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_OnLButtonDownDelegate != null) && (sinkHelper.m_OnLButtonDownDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_OnLButtonDownDelegate != null) && (sinkHelper.m_OnLButtonDownDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1104,7 +1104,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_OnGanttMoveDelegate != null) && (sinkHelper.m_OnGanttMoveDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_OnGanttMoveDelegate != null) && (sinkHelper.m_OnGanttMoveDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1177,7 +1177,7 @@ namespace SydeZa
                         do
                         {
                             _IPMGanttEvents_SinkHelper  sinkHelper = (_IPMGanttEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((sinkHelper.m_OnGanttMoveExDelegate != null) && (sinkHelper.m_OnGanttMoveExDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_OnGanttMoveExDelegate != null) && (sinkHelper.m_OnGanttMoveExDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
