@@ -40,12 +40,12 @@ namespace SydeZa
         /// Both arguments are passed through unchanged. The string may arrive as null from the COM
         /// side and is not checked here.
         /// </summary>
-        public void OnIterateTreeNodeRecursive(global::SydeZa.PMNode a, string b)
+        public void OnIterateTreeNodeRecursive(global::SydeZa.PMNode pINode, string bstrReason)
         {
             global::SydeZa._IPMDocumentEvents_OnIterateTreeNodeRecursiveEventHandler handler = this.m_OnIterateTreeNodeRecursiveDelegate;
             if ((handler != null))
             {
-                handler(a, b);
+                handler(pINode, bstrReason);
                 return;
             }
             else
@@ -72,12 +72,12 @@ namespace SydeZa
         /// The three arguments go to the handler in the same order COM supplies them, so no mapping
         /// is applied.
         /// </summary>
-        public void SetNodeName(global::SydeZa.PMNode a, string b, int c)
+        public void SetNodeName(global::SydeZa.PMNode pINode, string nName, int nType)
         {
             global::SydeZa._IPMDocumentEvents_SetNodeNameEventHandler handler = this.m_SetNodeNameDelegate;
             if ((handler != null))
             {
-                handler(a, b, c);
+                handler(pINode, nName, nType);
                 return;
             }
             else
@@ -132,12 +132,12 @@ namespace SydeZa
         /// The draw structure is handed to the handler as-is. Any changes the handler makes to it
         /// are not copied back by this method.
         /// </summary>
-        public void CustomDraw(global::SydeZa.PMDrawStruct a)
+        public void CustomDraw(global::SydeZa.PMDrawStruct pIPMDS)
         {
             global::SydeZa._IPMGanttBuddyEvents_CustomDrawEventHandler handler = this.m_CustomDrawDelegate;
             if ((handler != null))
             {
-                handler(a);
+                handler(pIPMDS);
                 return;
             }
             else
@@ -149,12 +149,12 @@ namespace SydeZa
         /// <summary>
         /// Both ints are forwarded unchanged. This method does not check or convert them.
         /// </summary>
-        public void OnContextMenu(int a, int b)
+        public void OnContextMenu(int x, int y)
         {
             global::SydeZa._IPMGanttBuddyEvents_OnContextMenuEventHandler handler = this.m_OnContextMenuDelegate;
             if ((handler != null))
             {
-                handler(a, b);
+                handler(x, y);
                 return;
             }
             else
@@ -182,12 +182,12 @@ namespace SydeZa
         public _IPMNetWorkEvents_OnContextMenuEventHandler m_OnContextMenuDelegate;
         public int m_dwCookie;
 
-        public void OnContextMenu(int a, int b)
+        public void OnContextMenu(int x, int y)
         {
             global::SydeZa._IPMNetWorkEvents_OnContextMenuEventHandler handler = this.m_OnContextMenuDelegate;
             if ((handler != null))
             {
-                handler(a, b);
+                handler(x, y);
                 return;
             }
             else
@@ -235,12 +235,12 @@ namespace SydeZa
         /// <summary>
         /// The int argument is forwarded unchanged to the handler.
         /// </summary>
-        public void PreDrawTSLChart(int a)
+        public void PreDrawTSLChart(int hDC)
         {
             global::SydeZa._IPMTSLChartEvents_PreDrawTSLChartEventHandler handler = this.m_PreDrawTSLChartDelegate;
             if ((handler != null))
             {
-                handler(a);
+                handler(hDC);
                 return;
             }
             else
@@ -249,12 +249,12 @@ namespace SydeZa
             }
         }
 
-        public void AddTask(global::SydeZa.PMNode a)
+        public void AddTask(global::SydeZa.PMNode pIParentNode)
         {
             global::SydeZa._IPMTSLChartEvents_AddTaskEventHandler handler = this.m_AddTaskDelegate;
             if ((handler != null))
             {
-                handler(a);
+                handler(pIParentNode);
                 return;
             }
             else
@@ -266,12 +266,12 @@ namespace SydeZa
         /// <summary>
         /// The two nodes and the relationship type are forwarded in the order COM supplies them.
         /// </summary>
-        public void AddLogicLine(global::SydeZa.PMNode a, global::SydeZa.PMNode b, global::SydeZa.tagRSType c)
+        public void AddLogicLine(global::SydeZa.PMNode predNode, global::SydeZa.PMNode succNode, global::SydeZa.tagRSType relationshipType)
         {
             global::SydeZa._IPMTSLChartEvents_AddLogicLineEventHandler handler = this.m_AddLogicLineDelegate;
             if ((handler != null))
             {
-                handler(a, b, c);
+                handler(predNode, succNode, relationshipType);
                 return;
             }
             else
@@ -280,12 +280,12 @@ namespace SydeZa
             }
         }
 
-        public void AddWBS(global::SydeZa.PMNode a)
+        public void AddWBS(global::SydeZa.PMNode pIParentNode)
         {
             global::SydeZa._IPMTSLChartEvents_AddWBSEventHandler handler = this.m_AddWBSDelegate;
             if ((handler != null))
             {
-                handler(a);
+                handler(pIParentNode);
                 return;
             }
             else
@@ -294,12 +294,12 @@ namespace SydeZa
             }
         }
 
-        public void DeleteTask(global::SydeZa.PMNode a)
+        public void DeleteTask(global::SydeZa.PMNode pINode)
         {
             global::SydeZa._IPMTSLChartEvents_DeleteTaskEventHandler handler = this.m_DeleteTaskDelegate;
             if ((handler != null))
             {
-                handler(a);
+                handler(pINode);
                 return;
             }
             else
@@ -308,12 +308,12 @@ namespace SydeZa
             }
         }
 
-        public void DeleteWBS(global::SydeZa.PMNode a)
+        public void DeleteWBS(global::SydeZa.PMNode pINode)
         {
             global::SydeZa._IPMTSLChartEvents_DeleteWBSEventHandler handler = this.m_DeleteWBSDelegate;
             if ((handler != null))
             {
-                handler(a);
+                handler(pINode);
                 return;
             }
             else
@@ -326,12 +326,12 @@ namespace SydeZa
         /// All seven arguments are forwarded positionally. Reordering the delegate's parameters
         /// would silently swap values, because five of them are ints.
         /// </summary>
-        public void PreEditNodeProperty(int a, int b, int c, int d, int e, global::SydeZa.PMNode f, string g)
+        public void PreEditNodeProperty(int hWnd, int nLeft, int nTop, int nWidth, int nHeight, global::SydeZa.PMNode pINode, string bstrColID)
         {
             global::SydeZa._IPMTSLChartEvents_PreEditNodePropertyEventHandler handler = this.m_PreEditNodePropertyDelegate;
             if ((handler != null))
             {
-                handler(a, b, c, d, e, f, g);
+                handler(hWnd, nLeft, nTop, nWidth, nHeight, pINode, bstrColID);
                 return;
             }
             else
@@ -344,12 +344,12 @@ namespace SydeZa
         /// The three ints and the relationship type are forwarded positionally, so their order must
         /// match the delegate's.
         /// </summary>
-        public void EditLogicLine(int a, int b, int c, global::SydeZa.tagRSType d)
+        public void EditLogicLine(int taskIdFrom, int taskIdTo, int relationshipLag, global::SydeZa.tagRSType relationshipType)
         {
             global::SydeZa._IPMTSLChartEvents_EditLogicLineEventHandler handler = this.m_EditLogicLineDelegate;
             if ((handler != null))
             {
-                handler(a, b, c, d);
+                handler(taskIdFrom, taskIdTo, relationshipLag, relationshipType);
                 return;
             }
             else
@@ -358,12 +358,12 @@ namespace SydeZa
             }
         }
 
-        public void EditTask(global::SydeZa.PMNode a)
+        public void EditTask(global::SydeZa.PMNode pINode)
         {
             global::SydeZa._IPMTSLChartEvents_EditTaskEventHandler handler = this.m_EditTaskDelegate;
             if ((handler != null))
             {
-                handler(a);
+                handler(pINode);
                 return;
             }
             else
@@ -372,12 +372,12 @@ namespace SydeZa
             }
         }
 
-        public void BreakdownTask(global::SydeZa.PMNode a)
+        public void BreakdownTask(global::SydeZa.PMNode pINode)
         {
             global::SydeZa._IPMTSLChartEvents_BreakdownTaskEventHandler handler = this.m_BreakdownTaskDelegate;
             if ((handler != null))
             {
-                handler(a);
+                handler(pINode);
                 return;
             }
             else
@@ -386,12 +386,12 @@ namespace SydeZa
             }
         }
 
-        public void LinkTask(global::SydeZa.PMNode a)
+        public void LinkTask(global::SydeZa.PMNode pINode)
         {
             global::SydeZa._IPMTSLChartEvents_LinkTaskEventHandler handler = this.m_LinkTaskDelegate;
             if ((handler != null))
             {
-                handler(a);
+                handler(pINode);
                 return;
             }
             else
@@ -404,12 +404,12 @@ namespace SydeZa
         /// The two ints are forwarded positionally and the same order rule applies as in the other
         /// multi-int events.
         /// </summary>
-        public void RemoveLogicLine(int a, int b, global::SydeZa.tagRSType c)
+        public void RemoveLogicLine(int taskIdFrom, int taskIdTo, global::SydeZa.tagRSType relationshipType)
         {
             global::SydeZa._IPMTSLChartEvents_RemoveLogicLineEventHandler handler = this.m_RemoveLogicLineDelegate;
             if ((handler != null))
             {
-                handler(a, b, c);
+                handler(taskIdFrom, taskIdTo, relationshipType);
                 return;
             }
             else

@@ -150,20 +150,16 @@ namespace SydeZa {
         /// <summary>For internal use by clientside sink implementation</summary>
         public int m_dwCookie;
         
-        public void PreDrawNode(int nodeId, PMNode node) {
+        public void PreDrawNode(int hDC, PMNode node) {
             if ((this.m_PreDrawNodeDelegate != null)) {
-                this.m_PreDrawNodeDelegate(nodeId, node);
+                this.m_PreDrawNodeDelegate(hDC, node);
                 return;
             }
         }
         
-        /// <summary>
-        /// The first argument here is a vertical position, topY, not the node id that PreDrawNode
-        /// receives.
-        /// </summary>
-        public void PostDrawNode(int topY, PMNode node) {
+        public void PostDrawNode(int hDC, PMNode node) {
             if ((this.m_PostDrawNodeDelegate != null)) {
-                this.m_PostDrawNodeDelegate(topY, node);
+                this.m_PostDrawNodeDelegate(hDC, node);
                 return;
             }
         }
@@ -172,29 +168,29 @@ namespace SydeZa {
         /// Called before a node's Gantt bar at the given index is drawn, so the host can decide
         /// through displayGanttBar whether that bar appears.
         /// </summary>
-        public void PreDrawNodeGanttBar(int nodeId, PMNode node, int index, ref bool displayGanttBar) {
+        public void PreDrawNodeGanttBar(int hDC, PMNode node, int index, ref bool displayGanttBar) {
             if ((this.m_PreDrawNodeGanttBarDelegate != null)) {
                 // The ref flag is handed on as out, so a registered handler must assign
                 // displayGanttBar on every path, and whatever it writes replaces the value the
                 // chart passed in. With no handler the flag keeps the chart's own value.
-                this.m_PreDrawNodeGanttBarDelegate(nodeId, node, index, out displayGanttBar);
+                this.m_PreDrawNodeGanttBarDelegate(hDC, node, index, out displayGanttBar);
                 return;
             }
         }
         
-        public void PostDrawNodeGanttBar(int nodeId, PMNode node, int index, int x, int topY, int width, int height) {
+        public void PostDrawNodeGanttBar(int hDC, PMNode node, int index, int left, int top, int right, int bottom) {
             if ((this.m_PostDrawNodeGanttBarDelegate != null)) {
-                this.m_PostDrawNodeGanttBarDelegate(nodeId, node, index, x, topY, width, height);
+                this.m_PostDrawNodeGanttBarDelegate(hDC, node, index, left, top, right, bottom);
                 return;
             }
         }
         
-        public void PreShowTooltip(PMNode node, int y, ref string toolTip) {
+        public void PreShowTooltip(PMNode node, int index, ref string toolTip) {
             if ((this.m_PreShowTooltipDelegate != null)) {
                 // The tooltip text is passed on as out. A registered handler therefore always
                 // overwrites the chart's proposed text, even if it only wants to keep it, and must
                 // assign it before returning. With no handler the chart's text is left as it was.
-                this.m_PreShowTooltipDelegate(node, y, out toolTip);
+                this.m_PreShowTooltipDelegate(node, index, out toolTip);
                 return;
             }
         }
@@ -289,14 +285,14 @@ namespace SydeZa {
         /// parameter brings no value in, and hands it to the method of the same name; with no
         /// handler registered that default is what the chart gets back.
         /// </summary>
-        void _IPMGanttEvents.PreDrawNodeGanttBar(int nodeId, PMNode node, int index, out bool displayGanttBar) {
+        void _IPMGanttEvents.PreDrawNodeGanttBar(int hDC, PMNode node, int index, out bool displayGanttBar) {
             displayGanttBar = false;
-            this.PreDrawNodeGanttBar(nodeId, node, index, ref displayGanttBar);
+            this.PreDrawNodeGanttBar(hDC, node, index, ref displayGanttBar);
         }
         
-        void _IPMGanttEvents.PreShowTooltip(PMNode node, int y, out string toolTip) {
+        void _IPMGanttEvents.PreShowTooltip(PMNode node, int index, out string toolTip) {
             toolTip = null;
-            this.PreShowTooltip(node, y, ref toolTip);
+            this.PreShowTooltip(node, index, ref toolTip);
         }
         
         void _IPMGanttEvents.CustomHeaderDate(System.DateTime date, int displayType, out string text) {

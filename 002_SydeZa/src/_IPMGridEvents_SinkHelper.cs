@@ -59,13 +59,13 @@ namespace SydeZa
         /// <summary>
         /// PreDrawNode interface member caller
         /// </summary>
-        /// <param name="nColIDRef">
+        /// <param name="hDC">
         /// Incoming: int
         /// </param>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        public void PreDrawNode(int nColIDRef, PMNode pNodeRef)
+        public void PreDrawNode(int hDC, PMNode pINode)
         {
             // Each event method only forwards when a handler is attached; otherwise the call
             // returns with no effect, and the grid sees no error.
@@ -73,7 +73,7 @@ namespace SydeZa
             {
                 // Handler exceptions are not caught here, so they propagate out of this method to
                 // the grid's call.
-                m_PreDrawNodeDelegate(nColIDRef, pNodeRef);
+                m_PreDrawNodeDelegate(hDC, pINode);
                 return;
             }
         }
@@ -81,19 +81,19 @@ namespace SydeZa
         /// <summary>
         /// PostDrawNode interface member caller
         /// </summary>
-        /// <param name="nColIDRef">
+        /// <param name="hDC">
         /// Incoming: int
         /// </param>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        public void PostDrawNode(int nColIDRef, PMNode pNodeRef)
+        public void PostDrawNode(int hDC, PMNode pINode)
         {
             // With no handler attached, the call ends here and nothing is drawn or changed on the
             // managed side.
             if (m_PostDrawNodeDelegate != null)
             {
-                m_PostDrawNodeDelegate(nColIDRef, pNodeRef);
+                m_PostDrawNodeDelegate(hDC, pINode);
                 return;
             }
         }
@@ -101,29 +101,29 @@ namespace SydeZa
         /// <summary>
         /// PreDrawCell interface member caller
         /// </summary>
-        /// <param name="nAlignType">
+        /// <param name="pIPMDS">
         /// Incoming: SydeZa.PMDrawStruct
         /// </param>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        /// <param name="bsColID">
+        /// <param name="bstrColID">
         /// Incoming: string
         /// </param>
-        /// <param name="pbsData">
+        /// <param name="bstrText">
         /// Outgoing: string
         /// In/Out: string
         /// </param>
-        public void PreDrawCell(PMDrawStruct nAlignType, PMNode pNodeRef, string bsColID, ref string pbsData)
+        public void PreDrawCell(PMDrawStruct pIPMDS, PMNode pINode, string bstrColID, ref string bstrText)
         {
-            // With no handler attached, pbsData is left as the grid passed it, so the cell keeps
+            // With no handler attached, bstrText is left as the grid passed it, so the cell keeps
             // the grid's own text.
             if (m_PreDrawCellDelegate != null)
             {
-                // The handler gets pbsData as out, so it cannot read the text the grid passed in
+                // The handler gets bstrText as out, so it cannot read the text the grid passed in
                 // and must assign a new value before returning; that value is what goes back to
                 // the grid.
-                m_PreDrawCellDelegate(nAlignType, pNodeRef, bsColID, out pbsData);
+                m_PreDrawCellDelegate(pIPMDS, pINode, bstrColID, out bstrText);
                 return;
             }
         }
@@ -131,21 +131,21 @@ namespace SydeZa
         /// <summary>
         /// PostDrawCell interface member caller
         /// </summary>
-        /// <param name="nAlignType">
+        /// <param name="pIPMDS">
         /// Incoming: SydeZa.PMDrawStruct
         /// </param>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        /// <param name="bsColID">
+        /// <param name="bstrColID">
         /// Incoming: string
         /// </param>
-        public void PostDrawCell(PMDrawStruct nAlignType, PMNode pNodeRef, string bsColID)
+        public void PostDrawCell(PMDrawStruct pIPMDS, PMNode pINode, string bstrColID)
         {
             // Same pattern as PostDrawNode: the call is forwarded only when a handler exists.
             if (m_PostDrawCellDelegate != null)
             {
-                m_PostDrawCellDelegate(nAlignType, pNodeRef, bsColID);
+                m_PostDrawCellDelegate(pIPMDS, pINode, bstrColID);
                 return;
             }
         }
@@ -153,23 +153,23 @@ namespace SydeZa
         /// <summary>
         /// PreShowTooltip interface member caller
         /// </summary>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        /// <param name="bsColID">
+        /// <param name="bstrColID">
         /// Incoming: string
         /// </param>
-        /// <param name="pbsData">
+        /// <param name="bstrTooltip">
         /// Outgoing: string
         /// </param>
-        public void PreShowTooltip(PMNode pNodeRef, string bsColID, ref string pbsData)
+        public void PreShowTooltip(PMNode pINode, string bstrColID, ref string bstrTooltip)
         {
-            // With no handler attached, pbsData goes back to the grid unchanged.
+            // With no handler attached, bstrTooltip goes back to the grid unchanged.
             if (m_PreShowTooltipDelegate != null)
             {
-                // The handler gets pbsData as out, so the tooltip text the grid passed in is not
+                // The handler gets bstrTooltip as out, so the tooltip text the grid passed in is not
                 // visible to it and the handler must assign the text to return.
-                m_PreShowTooltipDelegate(pNodeRef, bsColID, out pbsData);
+                m_PreShowTooltipDelegate(pINode, bstrColID, out bstrTooltip);
                 return;
             }
         }
@@ -197,15 +197,15 @@ namespace SydeZa
         /// <summary>
         /// OnNodeHeightChanged interface member caller
         /// </summary>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        public void OnNodeHeightChanged(PMNode pNodeRef)
+        public void OnNodeHeightChanged(PMNode pINode)
         {
             // The node reference is forwarded as received; this method does not check it for null.
             if (m_OnNodeHeightChangedDelegate != null)
             {
-                m_OnNodeHeightChangedDelegate(pNodeRef);
+                m_OnNodeHeightChangedDelegate(pINode);
                 return;
             }
         }
@@ -213,20 +213,20 @@ namespace SydeZa
         /// <summary>
         /// OnGetNameByColID interface member caller
         /// </summary>
-        /// <param name="bsColID">
+        /// <param name="bstrColID">
         /// Incoming: string
         /// </param>
-        /// <param name="pbsName">
+        /// <param name="bstrName">
         /// Outgoing: string
         /// </param>
-        public void OnGetNameByColID(string bsColID, ref string pbsName)
+        public void OnGetNameByColID(string bstrColID, ref string bstrName)
         {
-            // With no handler attached, pbsName is returned to the grid exactly as it came in.
+            // With no handler attached, bstrName is returned to the grid exactly as it came in.
             if (m_OnGetNameByColIDDelegate != null)
             {
-                // The handler gets pbsName as out and must assign it; it never sees the value the
+                // The handler gets bstrName as out and must assign it; it never sees the value the
                 // grid passed in.
-                m_OnGetNameByColIDDelegate(bsColID, out pbsName);
+                m_OnGetNameByColIDDelegate(bstrColID, out bstrName);
                 return;
             }
         }
@@ -234,44 +234,44 @@ namespace SydeZa
         /// <summary>
         /// PreEditCell interface member caller
         /// </summary>
-        /// <param name="nX">
+        /// <param name="hWnd">
         /// Incoming: int
         /// </param>
-        /// <param name="nY">
+        /// <param name="nLeft">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nTop">
         /// Incoming: int
         /// </param>
         /// <param name="nWidth">
         /// Incoming: int
         /// </param>
-        /// <param name="nRowHeight">
+        /// <param name="nHeight">
         /// Incoming: int
         /// </param>
-        /// <param name="nReadOnly">
-        /// Incoming: int
-        /// </param>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        /// <param name="bsColID">
+        /// <param name="bstrColID">
         /// Incoming: string
         /// </param>
-        /// <param name="pSelectStrs">
+        /// <param name="pComboStringList">
         /// Incoming: SydeZa.StrList
         /// In/Out: SydeZa.StrList
         /// </param>
-        /// <param name="pbsData">
+        /// <param name="bstrText">
         /// Outgoing: string
         /// In/Out: string
         /// </param>
-        public void PreEditCell(int nX, int nY, int nWidth, int nRowHeight, int nReadOnly, PMNode pNodeRef, string bsColID, StrList pSelectStrs, ref string pbsData)
+        public void PreEditCell(int hWnd, int nLeft, int nTop, int nWidth, int nHeight, PMNode pINode, string bstrColID, StrList pComboStringList, ref string bstrText)
         {
-            // pSelectStrs is passed as the same object reference, so any change the handler makes
+            // pComboStringList is passed as the same object reference, so any change the handler makes
             // to that list's contents is visible to the grid.
             if (m_PreEditCellDelegate != null)
             {
-                // Unlike the other editing events, pbsData is passed by ref here, so the handler
+                // Unlike the other editing events, bstrText is passed by ref here, so the handler
                 // can read the current cell text and may leave it or replace it.
-                m_PreEditCellDelegate(nX, nY, nWidth, nRowHeight, nReadOnly, pNodeRef, bsColID, pSelectStrs, ref pbsData);
+                m_PreEditCellDelegate(hWnd, nLeft, nTop, nWidth, nHeight, pINode, bstrColID, pComboStringList, ref bstrText);
                 return;
             }
         }
@@ -279,22 +279,22 @@ namespace SydeZa
         /// <summary>
         /// PreSubmitCell interface member caller
         /// </summary>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        /// <param name="bsColID">
+        /// <param name="bstrColID">
         /// Incoming: string
         /// </param>
-        /// <param name="bsData">
+        /// <param name="bstrText">
         /// Incoming: string
         /// </param>
-        public void PreSubmitCell(PMNode pNodeRef, string bsColID, string bsData)
+        public void PreSubmitCell(PMNode pINode, string bstrColID, string bstrText)
         {
-            // bsData is passed by value, so the handler can inspect the submitted text but cannot
+            // bstrText is passed by value, so the handler can inspect the submitted text but cannot
             // change what the grid stores through this parameter.
             if (m_PreSubmitCellDelegate != null)
             {
-                m_PreSubmitCellDelegate(pNodeRef, bsColID, bsData);
+                m_PreSubmitCellDelegate(pINode, bstrColID, bstrText);
                 return;
             }
         }
@@ -302,43 +302,43 @@ namespace SydeZa
         /// <summary>
         /// PreEditCellEx interface member caller
         /// </summary>
-        /// <param name="nX">
+        /// <param name="hWnd">
         /// Incoming: int
         /// </param>
-        /// <param name="nY">
+        /// <param name="nLeft">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nTop">
         /// Incoming: int
         /// </param>
         /// <param name="nWidth">
         /// Incoming: int
         /// </param>
-        /// <param name="nRowHeight">
+        /// <param name="nHeight">
         /// Incoming: int
         /// </param>
-        /// <param name="nReadOnly">
-        /// Incoming: int
-        /// </param>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        /// <param name="bsColID">
+        /// <param name="bstrColID">
         /// Incoming: string
         /// </param>
-        /// <param name="pSelectStrs">
+        /// <param name="pComboStringList">
         /// Incoming: SydeZa.StrList
         /// In/Out: SydeZa.StrList
         /// </param>
-        /// <param name="pnStatus">
+        /// <param name="useEditType">
         /// Outgoing: int
         /// In/Out: int
         /// </param>
-        public void PreEditCellEx(int nX, int nY, int nWidth, int nRowHeight, int nReadOnly, PMNode pNodeRef, string bsColID, StrList pSelectStrs, ref int pnStatus)
+        public void PreEditCellEx(int hWnd, int nLeft, int nTop, int nWidth, int nHeight, PMNode pINode, string bstrColID, StrList pComboStringList, ref int useEditType)
         {
-            // With no handler attached, pnStatus is returned to the grid unchanged.
+            // With no handler attached, useEditType is returned to the grid unchanged.
             if (m_PreEditCellExDelegate != null)
             {
-                // pnStatus reaches the handler as out, so any incoming status is hidden from it
+                // useEditType reaches the handler as out, so any incoming status is hidden from it
                 // and the handler must set one before returning.
-                m_PreEditCellExDelegate(nX, nY, nWidth, nRowHeight, nReadOnly, pNodeRef, bsColID, pSelectStrs, out pnStatus);
+                m_PreEditCellExDelegate(hWnd, nLeft, nTop, nWidth, nHeight, pINode, bstrColID, pComboStringList, out useEditType);
                 return;
             }
         }
@@ -346,47 +346,47 @@ namespace SydeZa
         /// <summary>
         /// PreEditCellNew interface member caller
         /// </summary>
-        /// <param name="nX">
+        /// <param name="hWnd">
         /// Incoming: int
         /// </param>
-        /// <param name="nY">
+        /// <param name="nLeft">
+        /// Incoming: int
+        /// </param>
+        /// <param name="nTop">
         /// Incoming: int
         /// </param>
         /// <param name="nWidth">
         /// Incoming: int
         /// </param>
-        /// <param name="nRowHeight">
+        /// <param name="nHeight">
         /// Incoming: int
         /// </param>
-        /// <param name="nReadOnly">
-        /// Incoming: int
-        /// </param>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        /// <param name="bsColID">
+        /// <param name="bstrColID">
         /// Incoming: string
         /// </param>
-        /// <param name="pSelectStrs">
+        /// <param name="pComboStringList">
         /// Incoming: SydeZa.StrList
         /// In/Out: SydeZa.StrList
         /// </param>
-        /// <param name="pbsData">
+        /// <param name="bstrText">
         /// Outgoing: string
         /// In/Out: string
         /// </param>
-        /// <param name="pnStatus">
+        /// <param name="useEditType">
         /// Outgoing: int
         /// In/Out: int
         /// </param>
-        public void PreEditCellNew(int nX, int nY, int nWidth, int nRowHeight, int nReadOnly, PMNode pNodeRef, string bsColID, StrList pSelectStrs, ref string pbsData, ref int pnStatus)
+        public void PreEditCellNew(int hWnd, int nLeft, int nTop, int nWidth, int nHeight, PMNode pINode, string bstrColID, StrList pComboStringList, ref string bstrText, ref int useEditType)
         {
-            // With no handler attached, both pbsData and pnStatus go back to the grid unchanged.
+            // With no handler attached, both bstrText and useEditType go back to the grid unchanged.
             if (m_PreEditCellNewDelegate != null)
             {
-                // pbsData is passed by ref, so the handler sees the current text, while pnStatus
+                // bstrText is passed by ref, so the handler sees the current text, while useEditType
                 // is out and must always be assigned by the handler.
-                m_PreEditCellNewDelegate(nX, nY, nWidth, nRowHeight, nReadOnly, pNodeRef, bsColID, pSelectStrs, ref pbsData, out pnStatus);
+                m_PreEditCellNewDelegate(hWnd, nLeft, nTop, nWidth, nHeight, pINode, bstrColID, pComboStringList, ref bstrText, out useEditType);
                 return;
             }
         }
@@ -394,16 +394,16 @@ namespace SydeZa
         /// <summary>
         /// OnLButtonDblClk interface member caller
         /// </summary>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        public void OnLButtonDblClk(PMNode pNodeRef)
+        public void OnLButtonDblClk(PMNode pINode)
         {
             // Double-click and single-click are separate fields, so a handler attached to one does
             // not receive the other.
             if (m_OnLButtonDblClkDelegate != null)
             {
-                m_OnLButtonDblClkDelegate(pNodeRef);
+                m_OnLButtonDblClkDelegate(pINode);
                 return;
             }
         }
@@ -411,14 +411,14 @@ namespace SydeZa
         /// <summary>
         /// OnLButtonClk interface member caller
         /// </summary>
-        /// <param name="pNodeRef">
+        /// <param name="pINode">
         /// Incoming: SydeZa.PMNode
         /// </param>
-        public void OnLButtonClk(PMNode pNodeRef)
+        public void OnLButtonClk(PMNode pINode)
         {
             if (m_OnLButtonClkDelegate != null)
             {
-                m_OnLButtonClkDelegate(pNodeRef);
+                m_OnLButtonClkDelegate(pINode);
                 return;
             }
         }

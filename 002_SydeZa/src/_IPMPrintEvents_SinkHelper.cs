@@ -18,13 +18,13 @@ namespace SydeZa
             this.m_CustomPrintDelegate = null;
         }
 
-        public void CustomPrint(PMDrawStruct a, PMDrawStruct b)
+        public void CustomPrint(PMDrawStruct pHeadIPMDS, PMDrawStruct pFootIPMDS)
         {
             // With no delegate registered, the notification is dropped without error, so the COM
             // source can fire before any handler is attached.
             if (this.m_CustomPrintDelegate != null)
             {
-                this.m_CustomPrintDelegate(a, b);
+                this.m_CustomPrintDelegate(pHeadIPMDS, pFootIPMDS);
             }
         }
     }
