@@ -74,12 +74,12 @@ namespace SydeZa {
         public int m_dwCookie;
         
         /// <summary>
-        /// All three arguments are handed on as received. isFinalFind is an int, not a bool, and is
-        /// not interpreted here.
+        /// All three arguments are handed on as received. nType is an int, not a bool, and is not
+        /// interpreted here.
         /// </summary>
-        public void SetNodeName(PMNode currentNode, string nodeName, int isFinalFind) {
+        public void SetNodeName(PMNode pINode, string nName, int nType) {
             if ((this.m_SetNodeNameDelegate != null)) {
-                this.m_SetNodeNameDelegate(currentNode, nodeName, isFinalFind);
+                this.m_SetNodeNameDelegate(pINode, nName, nType);
                 return;
             }
         }
@@ -209,12 +209,12 @@ namespace SydeZa {
             }
         }
         
-        public void CustomHeaderDate(System.DateTime date, int displayType, ref string text) {
+        public void CustomHeaderDate(System.DateTime date, int lFlag, ref string text) {
             if ((this.m_CustomHeaderDateDelegate != null)) {
                 // The header text goes to the handler as out, so the handler fully decides what
-                // the header shows for this date and displayType. When none is registered, the
+                // the header shows for this date and lFlag. When none is registered, the
                 // text the chart supplied is returned unchanged.
-                this.m_CustomHeaderDateDelegate(date, displayType, out text);
+                this.m_CustomHeaderDateDelegate(date, lFlag, out text);
                 return;
             }
         }
@@ -269,12 +269,12 @@ namespace SydeZa {
         }
         
         /// <summary>
-        /// Only the direction of the move reaches the handler. Unlike OnGanttMove, no node is
+        /// Only the flag bVal reaches the handler. Unlike OnGanttMove, no node is
         /// passed.
         /// </summary>
-        public void OnGanttMoveEx(bool isMoveRight) {
+        public void OnGanttMoveEx(bool bVal) {
             if ((this.m_OnGanttMoveExDelegate != null)) {
-                this.m_OnGanttMoveExDelegate(isMoveRight);
+                this.m_OnGanttMoveExDelegate(bVal);
                 return;
             }
         }
@@ -295,9 +295,9 @@ namespace SydeZa {
             this.PreShowTooltip(node, index, ref toolTip);
         }
         
-        void _IPMGanttEvents.CustomHeaderDate(System.DateTime date, int displayType, out string text) {
+        void _IPMGanttEvents.CustomHeaderDate(System.DateTime date, int lFlag, out string text) {
             text = null;
-            this.CustomHeaderDate(date, displayType, ref text);
+            this.CustomHeaderDate(date, lFlag, ref text);
         }
         
         void _IPMGanttEvents.OnGetNodeDate(PMNode node, int index, out System.DateTime beginDate, out System.DateTime endDate) {
