@@ -16,11 +16,11 @@ namespace SydeZa.StandIn
     [Guid("aa810921-910b-451b-9430-c3330bb9b644")]
     public class PMGrid : Panel, SydeZa.PMGrid, IPMView, IConnectionPointContainer
     {
-        private const uint DT_RIGHT = 0x2;
-        private const uint DT_VCENTER = 0x4;
-        private const uint DT_WORDBREAK = 0x10;
-        private const uint DT_SINGLELINE = 0x20;
-        private const uint DT_END_ELLIPSIS = 0x8000;
+        private const uint DT_RIGHT = (uint)tagDrawTextFormat.UDT_RIGHT;
+        private const uint DT_VCENTER = (uint)tagDrawTextFormat.UDT_VCENTER;
+        private const uint DT_WORDBREAK = (uint)tagDrawTextFormat.UDT_WORDBREAK;
+        private const uint DT_SINGLELINE = (uint)tagDrawTextFormat.UDT_SINGLELINE;
+        private const uint DT_END_ELLIPSIS = (uint)tagDrawTextFormat.UDT_END_ELLIPSIS;
         private const int RowHeight = 20;
         private const int RowIconWidth = 16;
 
