@@ -6,7 +6,7 @@ namespace SydeZa
     
     
     /// <summary>Wrapper interface for COM component SydeZa._Column</summary>
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("0000061C-0000-0010-8000-00AA006D2EA4")]
     [DefaultMember("Name")]
     [ComImport()]
@@ -171,7 +171,7 @@ namespace SydeZa
     }
     
     /// <summary>Wrapper interface for COM component SydeZa._Connection</summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("00000550-0000-0010-8000-00AA006D2EA4")]
     [DefaultMember("ConnectionString")]
     [ComImport()]
@@ -391,7 +391,7 @@ namespace SydeZa
     }
     
     /// <summary>Wrapper interface for COM component SydeZa._Group</summary>
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("00000628-0000-0010-8000-00AA006D2EA4")]
     [DefaultMember("Name")]
     [ComImport()]
@@ -476,7 +476,7 @@ namespace SydeZa
     }
     
     /// <summary>Wrapper interface for COM component SydeZa._Group25</summary>
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("00000616-0000-0010-8000-00AA006D2EA4")]
     [DefaultMember("Name")]
     [ComImport()]
@@ -517,7 +517,7 @@ namespace SydeZa
     }
     
     /// <summary>Wrapper interface for COM component SydeZa._IPMAdoAdapterEvents</summary>
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("AA091228-B3E6-4FAC-AA01-05EEB36E5813")]
     [InterfaceType(2)]
     [ComImport()]
@@ -538,7 +538,7 @@ namespace SydeZa
     
     /// <summary>Events interface for COM component SydeZa._IPMAdoAdapterEvents</summary>
     [ComEventInterface(typeof(_IPMAdoAdapterEvents), typeof(_IPMAdoAdapterEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IPMAdoAdapterEvents_Event
     {
@@ -547,7 +547,7 @@ namespace SydeZa
     }
     
     /// <summary>Wrapper interface for COM component SydeZa._IPMDocumentEvents</summary>
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("AA091228-5B86-438E-B52C-139A8B8B8670")]
     [InterfaceType(2)]
     [ComImport()]
@@ -591,7 +591,7 @@ namespace SydeZa
     
     /// <summary>Events interface for COM component SydeZa._IPMDocumentEvents</summary>
     [ComEventInterface(typeof(_IPMDocumentEvents), typeof(_IPMDocumentEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IPMDocumentEvents_Event
     {

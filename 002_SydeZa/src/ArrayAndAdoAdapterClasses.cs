@@ -10,7 +10,7 @@ namespace SydeZa {
     /// </summary>
     [ComImport()]
     [Guid("00000623-0000-0010-8000-00AA006D2EA4")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface Keys : _Collection {
         
         [DispId(1610743808)]
@@ -26,7 +26,7 @@ namespace SydeZa {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         
@@ -123,7 +123,7 @@ namespace SydeZa {
     /// </summary>
     [ComImport()]
     [Guid("AA810921-BF6F-4448-AFAD-61B4E71654EA")]
-    [TypeLibType(((short)(34)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfaces("SydeZa._IPMAdoAdapterEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     public class PMAdoAdapterClass : IPMAdoAdapter, PMAdoAdapter, _IPMAdoAdapterEvents_Event {

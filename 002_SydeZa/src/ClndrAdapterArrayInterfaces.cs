@@ -8,7 +8,7 @@ namespace SydeZa {
     /// Dispatchable and Nonextensible flags, so calls may bind through the vtable or by DispId.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("AA091228-4785-490B-BF4C-A2793DAEA3CE")]
     public interface IClndr {
         
@@ -23,7 +23,7 @@ namespace SydeZa {
         /// TypeLibFunc 64 marks this member hidden, so browsers and late-bound clients do not list
         /// it; calls still work.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         void AttachHandle([System.Runtime.InteropServices.InAttribute()] int lNodePtr);
         
@@ -220,7 +220,7 @@ namespace SydeZa {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("AA091228-9132-4352-A68C-6529AF97E0E3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPMAdoAdapter {
         
         [System.Runtime.InteropServices.DispIdAttribute(6)]
@@ -296,7 +296,7 @@ namespace SydeZa {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1C861DBF-B33F-47A3-9C74-802C61B90EF1")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPMArray {
         
         /// <summary>

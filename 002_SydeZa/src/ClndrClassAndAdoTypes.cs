@@ -26,12 +26,12 @@ namespace SydeZa
         public virtual extern int GetHandle();
 
         /// <summary>
-        /// Handle values cross the boundary as 32-bit ints; TypeLibFunc(64) marks the member hidden
+        /// Handle values cross the boundary as 32-bit ints; TypeLibFunc(TypeLibFuncFlags.FHidden) marks the member hidden
         /// in the type library, so it is meant for internal plumbing rather than normal callers.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void AttachHandle([In] int lNodePtr);
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace SydeZa {
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("3F2E7F4F-AF66-4E9F-8593-BB49F0EAAAD6")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPMDrawStruct {
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace SydeZa {
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("AA091228-C13B-445D-803B-C0EDB79C508B")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IStrList {
         
         /// <summary>
@@ -33,7 +33,7 @@ namespace SydeZa {
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("4BD6F99B-FB7C-4D14-835C-DB750AB54DED")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPMTrackLogic {
         
         /// <summary>
@@ -41,7 +41,7 @@ namespace SydeZa {
         /// not list it.
         /// </summary>
         [DispIdAttribute(2)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         int GetHandle();
         
@@ -64,7 +64,7 @@ namespace SydeZa {
 
     [ComImportAttribute()]
     [GuidAttribute("29F0B5E1-9DD9-49C6-AA91-5A851D2F6EE7")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPMTSLChartPrint {
 
         [DispIdAttribute(2)]
@@ -78,7 +78,7 @@ namespace SydeZa {
 
     [ComImportAttribute()]
     [GuidAttribute("077C40E8-5E28-42DB-A81F-94D5948B54A6")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPMSCurveChart {
 
         [DispIdAttribute(3)]
@@ -147,11 +147,11 @@ namespace SydeZa {
 
     [ComImportAttribute()]
     [GuidAttribute("79AC06E9-FFE7-4E1E-8996-950E8EE35237")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPMTSLChart {
         
         [DispIdAttribute(3)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         int GetHandle();
         
@@ -197,7 +197,7 @@ namespace SydeZa {
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("00000620-0000-0010-8000-00AA006D2EA4")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface Indexes : _Collection {
         
         [DispIdAttribute(1610743808)]
@@ -213,7 +213,7 @@ namespace SydeZa {
         /// marks the member as restricted.
         /// </summary>
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Ver" +
             "sion=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -284,7 +284,7 @@ namespace SydeZa {
     /// vtable position, so the four methods must stay in this exact order. TypeLibType 16 marks the
     /// interface as hidden.
     /// </summary>
-    [TypeLibTypeAttribute(((short)(16)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComImportAttribute()]
     [GuidAttribute("AA091228-8F4D-4E9A-BDEA-C8E996331D63")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
@@ -305,7 +305,7 @@ namespace SydeZa {
 
     [ComImportAttribute()]
     [GuidAttribute("AA091228-3568-430E-86F2-1DBDE1259018")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPMNode {
         
         /// <summary>
@@ -313,12 +313,12 @@ namespace SydeZa {
         /// binds the wrapper to that handle, and GetHandle returns it.
         /// </summary>
         [DispIdAttribute(1)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void AttachHandle([InAttribute()] int lNodePtr);
 
         [DispIdAttribute(2)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         int GetHandle();
 
@@ -427,7 +427,7 @@ namespace SydeZa {
         void set_NamedValue([InAttribute()] [MarshalAs(UnmanagedType.BStr)] string bstrName, [InAttribute()] [MarshalAs(UnmanagedType.Struct)] object pVal);
     }
 
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("AA091228-8BE5-4188-BA59-8DE637040804")]
     [ComImportAttribute()]
     public interface IPMSelectSet {
@@ -436,12 +436,12 @@ namespace SydeZa {
         /// FindNode all take the value that IPMNode.GetHandle returns.
         /// </summary>
         [DispIdAttribute(1)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void AddNode([InAttribute()] int lNodePtr);
 
         [DispIdAttribute(2)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void RemoveAllNode();
 
@@ -467,13 +467,13 @@ namespace SydeZa {
         bool FindNode([InAttribute()] int lNodePtr);
     }
     
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("AA091228-343B-4CAE-90DF-A416DAB17669")]
     [ComImportAttribute()]
     public interface IPrjct {
 
         [DispIdAttribute(1)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void AttachHandle([InAttribute()] int lNodePtr);
 
@@ -505,7 +505,7 @@ namespace SydeZa {
 
     [ComImportAttribute()]
     [GuidAttribute("8522788C-6203-4FDE-9960-3B1A1D684B3C")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IRelationship {
 
         [DispIdAttribute(1)]
@@ -517,14 +517,14 @@ namespace SydeZa {
     /// This is the only interface that is declared dual explicitly through InterfaceTypeAttribute.
     /// The TypeLibType flags already include the dual flag.
     /// </summary>
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
     [GuidAttribute("AA091228-29F9-49E6-8078-C733259CAF05")]
     [ComImportAttribute()]
     public interface IWrkhr {
 
         [DispIdAttribute(1)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void AttachHandle([InAttribute()] int lNodePtr);
 
@@ -559,7 +559,7 @@ namespace SydeZa {
     }
 
     [GuidAttribute("AA091228-30F0-410F-95DF-8B775BFB5D41")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImportAttribute()]
     public interface IPageLabel {
 
@@ -572,7 +572,7 @@ namespace SydeZa {
         stdole.IFont GetTextFont();
     }
 
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("AA091228-39A5-41A0-9641-75B0CC71CA17")]
     [ComImportAttribute()]
     public interface IPMPrint {

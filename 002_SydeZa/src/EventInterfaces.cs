@@ -16,7 +16,7 @@ public delegate void _IPMGridEvents_PreShowTooltipEventHandler([System.Runtime.I
 /// TypeLibType 4096 marks the interface as dispatchable only.
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
-[System.Runtime.InteropServices.TypeLibType(4096)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.InterfaceType(2)]
 [System.Runtime.InteropServices.Guid("27BECBF5-BF1D-4DED-B4F7-570EC5646052")]
 public interface _IPMNetWorkEvents {
@@ -40,7 +40,7 @@ public interface _IPMNetWorkEvents {
 public delegate void _IPMNetWorkEvents_OnContextMenuEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int x, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int y);
 
 [System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMNetWorkEvents), typeof(SydeZa._IPMNetWorkEvents_EventProvider))]
-[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisible(false)]
 public interface _IPMNetWorkEvents_Event {
 
@@ -53,7 +53,7 @@ public interface _IPMNetWorkEvents_Event {
 /// component, and the declaration order has no effect on a dispatch interface.
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
-[System.Runtime.InteropServices.TypeLibType(4096)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.InterfaceType(2)]
 [System.Runtime.InteropServices.Guid("AA091228-9F96-4006-9F95-ABEB1AF68E65")]
 public interface _IPMPrintEvents {
@@ -78,7 +78,7 @@ public interface _IPMPrintEvents {
 public delegate void _IPMPrintEvents_CustomPrintEventHandler([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SydeZa.PMDrawStruct pHeadIPMDS, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SydeZa.PMDrawStruct pFootIPMDS);
 
 [System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMPrintEvents), typeof(SydeZa._IPMPrintEvents_EventProvider))]
-[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisible(false)]
 public interface _IPMPrintEvents_Event {
 
@@ -91,7 +91,7 @@ public interface _IPMPrintEvents_Event {
 /// state must read it from the control.
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
-[System.Runtime.InteropServices.TypeLibType(4096)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.InterfaceType(2)]
 [System.Runtime.InteropServices.Guid("2D80BDA5-C84B-4549-91C5-C7A9BEE553C2")]
 public interface _IPMSCurveChartEvents {
@@ -144,7 +144,7 @@ public delegate void _IPMSCurveChartEvents_SetStraightscaleEventHandler();
 public delegate void _IPMSCurveChartEvents_SetTimescaleEventHandler();
 
 [System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMSCurveChartEvents), typeof(SydeZa._IPMSCurveChartEvents_EventProvider))]
-[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisible(false)]
 public interface _IPMSCurveChartEvents_Event {
 
@@ -161,7 +161,7 @@ public interface _IPMSCurveChartEvents_Event {
 /// _IPMDocumentEvents.SelectSetChanged instead.
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
-[System.Runtime.InteropServices.TypeLibType(4096)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.InterfaceType(2)]
 [System.Runtime.InteropServices.Guid("AA091228-AB33-4614-90D8-850285995069")]
 public interface _IPMSelectSetEvents {
@@ -169,7 +169,7 @@ public interface _IPMSelectSetEvents {
 }
 
 [System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMSelectSetEvents), typeof(SydeZa._IPMSelectSetEvents_EventProvider))]
-[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisible(false)]
 public interface _IPMSelectSetEvents_Event {
 }
@@ -179,7 +179,7 @@ public interface _IPMSelectSetEvents_Event {
 /// gaps. Renumbering or reusing one sends the component's call to the wrong handler.
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
-[System.Runtime.InteropServices.TypeLibType(4096)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.InterfaceType(2)]
 [System.Runtime.InteropServices.Guid("E7988552-1BEA-4DC9-83BE-385A722A2BE4")]
 public interface _IPMTSLChartEvents {
@@ -424,7 +424,7 @@ public delegate void _IPMTSLChartEvents_PreEditNodePropertyEventHandler([System.
 /// in ComEventInterface, which advises one sink per handler on the chart's connection point.
 /// </summary>
 [System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMTSLChartEvents), typeof(SydeZa._IPMTSLChartEvents_EventProvider))]
-[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisible(false)]
 public interface _IPMTSLChartEvents_Event {
 
@@ -465,7 +465,7 @@ public interface _IPMTSLChartEvents_Event {
 /// keeps the Guid contract with the component.
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
-[System.Runtime.InteropServices.TypeLibType(4096)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.InterfaceType(2)]
 [System.Runtime.InteropServices.Guid("077AAC50-A235-43DD-BD21-0FA023FDE037")]
 public interface _IPMTSLChartPrintEvents {
@@ -473,7 +473,7 @@ public interface _IPMTSLChartPrintEvents {
 }
 
 [System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMTSLChartPrintEvents), typeof(SydeZa._IPMTSLChartPrintEvents_EventProvider))]
-[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisible(false)]
 public interface _IPMTSLChartPrintEvents_Event {
 }
@@ -482,7 +482,7 @@ public interface _IPMTSLChartPrintEvents_Event {
 /// Sink for the logic tracking view. Like the chart print sink it declares no events.
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
-[System.Runtime.InteropServices.TypeLibType(4096)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.InterfaceType(2)]
 [System.Runtime.InteropServices.Guid("1406B574-9A04-4542-9CEC-6B2C010A2352")]
 public interface _IPMTrackLogicEvents {
@@ -490,7 +490,7 @@ public interface _IPMTrackLogicEvents {
 }
 
 [System.Runtime.InteropServices.ComEventInterface(typeof(SydeZa._IPMTrackLogicEvents), typeof(SydeZa._IPMTrackLogicEvents_EventProvider))]
-[System.Runtime.InteropServices.TypeLibType(16)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [System.Runtime.InteropServices.ComVisible(false)]
 public interface _IPMTrackLogicEvents_Event {
 }
@@ -501,7 +501,7 @@ public interface _IPMTrackLogicEvents_Event {
 /// Reordering, inserting or removing members here breaks calls even when the DispIds stay correct.
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
-[System.Runtime.InteropServices.TypeLibType(4288)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Reflection.DefaultMember("Name")]
 [System.Runtime.InteropServices.Guid("0000061F-0000-0010-8000-00AA006D2EA4")]
 public interface _Index {
@@ -623,7 +623,7 @@ public interface _Index {
 /// The Guid must match the type library.
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
-[System.Runtime.InteropServices.TypeLibType(4288)]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 [System.Runtime.InteropServices.Guid("00000622-0000-0010-8000-00AA006D2EA4")]
 [System.Reflection.DefaultMember("Name")]
 public interface _Key {

@@ -10,7 +10,7 @@ namespace SydeZa
 	/// </summary>
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("46849862-6CD8-403A-86B4-B7B39CF956B6")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IPMDocument
 	{
 		

@@ -2,7 +2,7 @@
 using System.Runtime.InteropServices;
 
 namespace SydeZa {
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class _IPMTSLChartPrintEvents_SinkHelper : _IPMTSLChartPrintEvents {
         /// <summary>

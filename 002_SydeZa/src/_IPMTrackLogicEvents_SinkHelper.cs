@@ -5,7 +5,7 @@ namespace SydeZa {
     /// <summary>
     /// Hidden in the type library; COM sees only the event interface.
     /// </summary>
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class _IPMTrackLogicEvents_SinkHelper : _IPMTrackLogicEvents {
         public int m_dwCookie;
