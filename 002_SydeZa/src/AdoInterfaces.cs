@@ -10,7 +10,7 @@ namespace SydeZa
     /// <summary>
     /// Root of the ADO objects: every one of them carries a Properties collection at DispId 500.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("00000534-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("00000534-0000-0010-8000-00AA006D2EA4")]
     public interface _ADO
     {
         [DispId(500)]
@@ -27,7 +27,7 @@ namespace SydeZa
     /// as the parent of tables, users and groups; nothing here is called on it, so it declares no
     /// members.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("00000603-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("00000603-0000-0010-8000-00AA006D2EA4")]
     public interface _Catalog
     {
     }
@@ -36,7 +36,7 @@ namespace SydeZa
     /// Base of every collection. Count, the enumerator and Refresh keep these DispIds in each
     /// collection that re-declares them.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("00000512-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("00000512-0000-0010-8000-00AA006D2EA4")]
     public interface _Collection
     {
         [DispId(0x60020000)]
@@ -45,7 +45,7 @@ namespace SydeZa
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
             get;
         }
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)]
@@ -57,7 +57,7 @@ namespace SydeZa
     /// ActiveConnection with the values appended to Parameters, so values never have to be
     /// written into the SQL text.
     /// </summary>
-    [ComImport, DefaultMember("Parameters"), TypeLibType((short) 0x1040), Guid("986761E8-7269-4890-AA65-AD7C03697A6D")]
+    [ComImport, DefaultMember("Parameters"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("986761E8-7269-4890-AA65-AD7C03697A6D")]
     public interface _Command
     {
         [DispId(1)]
@@ -106,7 +106,7 @@ namespace SydeZa
     /// <summary>
     /// One command parameter. Value is the default member, DispId 0.
     /// </summary>
-    [ComImport, DefaultMember("Value"), TypeLibType((short) 0x1040), Guid("0000050C-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, DefaultMember("Value"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0000050C-0000-0010-8000-00AA006D2EA4")]
     public interface _Parameter
     {
         [DispId(1)]
@@ -135,7 +135,7 @@ namespace SydeZa
     /// Rows of a query. Fields is the default member, DispId 0, and describes the current row;
     /// MoveNext steps to the next one until EOF turns true.
     /// </summary>
-    [ComImport, DefaultMember("Fields"), TypeLibType((short) 0x1040), Guid("00000556-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, DefaultMember("Fields"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("00000556-0000-0010-8000-00AA006D2EA4")]
     public interface _Recordset
     {
         /// <summary>
@@ -172,7 +172,7 @@ namespace SydeZa
     /// One column of the current row. Value is the default member, DispId 0, and holds the
     /// column's value as a VARIANT, so a database NULL reads back as DBNull.
     /// </summary>
-    [ComImport, DefaultMember("Value"), TypeLibType((short) 0x1040), Guid("00000569-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, DefaultMember("Value"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("00000569-0000-0010-8000-00AA006D2EA4")]
     public interface Field
     {
         [DispId(0x44c)]
@@ -198,7 +198,7 @@ namespace SydeZa
     /// Columns of the current row. The indexer takes a VARIANT, so a field is found either by its
     /// position, counted from 0, or by its column name.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("00000564-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("00000564-0000-0010-8000-00AA006D2EA4")]
     public interface Fields : _Collection
     {
         [DispId(0x60020000)]
@@ -207,7 +207,7 @@ namespace SydeZa
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
             get;
         }
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)]
@@ -224,7 +224,7 @@ namespace SydeZa
     /// <summary>
     /// ADOX groups of a user. Only the collection members are declared.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("00000617-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("00000617-0000-0010-8000-00AA006D2EA4")]
     public interface Groups : _Collection
     {
         [DispId(0x60020000)]
@@ -233,7 +233,7 @@ namespace SydeZa
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
             get;
         }
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)]
@@ -253,7 +253,7 @@ namespace SydeZa
     /// Parameters of a command, in the order they were appended; that order is the order of the
     /// ? placeholders in CommandText.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("0000050D-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("0000050D-0000-0010-8000-00AA006D2EA4")]
     public interface Parameters : _Collection
     {
         [DispId(0x60020000)]
@@ -262,7 +262,7 @@ namespace SydeZa
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
             get;
         }
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)]
@@ -284,7 +284,7 @@ namespace SydeZa
     /// <summary>
     /// Provider properties of an ADO or ADOX object. Only the collection members are declared.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("00000504-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("00000504-0000-0010-8000-00AA006D2EA4")]
     public interface Properties : _Collection
     {
         [DispId(0x60020000)]
@@ -293,7 +293,7 @@ namespace SydeZa
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
             get;
         }
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)]
@@ -385,7 +385,7 @@ namespace SydeZa
     /// <summary>
     /// ADOX users of a group. Only the collection members are declared.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("0000061A-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("0000061A-0000-0010-8000-00AA006D2EA4")]
     public interface Users : _Collection
     {
         [DispId(0x60020000)]
@@ -394,7 +394,7 @@ namespace SydeZa
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
             get;
         }
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)]

@@ -92,7 +92,7 @@ namespace SydeZa {
     /// </summary>
     [ComImport()]
     [Guid("AA810921-09DE-4A1C-A04D-A6C6B5F77B05")]
-    [TypeLibType(((short)2))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class PMArrayClass : IPMArray, PMArray {
         

@@ -147,7 +147,7 @@ namespace SydeZa
     /// Columns collection interface; member order and DispIds must match the type library exactly,
     /// because calls dispatch by slot.
     /// </summary>
-    [ComImport, Guid("0000061D-0000-0010-8000-00AA006D2EA4"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("0000061D-0000-0010-8000-00AA006D2EA4"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface Columns : _Collection
     {
         [DispId(0x60020000)]
@@ -160,7 +160,7 @@ namespace SydeZa
         /// DispId -4 is the standard COM enumerator slot; the custom marshaler turns IEnumVARIANT
         /// into IEnumerator, which is what lets foreach work over the collection.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)]
@@ -228,7 +228,7 @@ namespace SydeZa
     /// ConnectionString is the default member, DispId 0, so late-bound access to the connection
     /// object reads or sets the connection string.
     /// </summary>
-    [ComImport, DefaultMember("ConnectionString"), TypeLibType((short) 0x1040), Guid("00000515-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, DefaultMember("ConnectionString"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("00000515-0000-0010-8000-00AA006D2EA4")]
     public interface Connection15 : _ADO
     {
         [DispId(500)]
@@ -493,7 +493,7 @@ namespace SydeZa
     /// Description is the default member, DispId 0, so late-bound evaluation of an Error yields its
     /// message text.
     /// </summary>
-    [ComImport, DefaultMember("Description"), Guid("00000500-0000-0010-8000-00AA006D2EA4"), TypeLibType((short) 0x10c0)]
+    [ComImport, DefaultMember("Description"), Guid("00000500-0000-0010-8000-00AA006D2EA4"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface Error
     {
         [DispId(0x60020000)]
@@ -548,7 +548,7 @@ namespace SydeZa
     /// Errors is a collection of the Error objects raised by a connection. Index is a VARIANT, and
     /// Clear empties the collection.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("00000501-0000-0010-8000-00AA006D2EA4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("00000501-0000-0010-8000-00AA006D2EA4")]
     public interface Errors : _Collection
     {
         [DispId(0x60020000)]
@@ -557,7 +557,7 @@ namespace SydeZa
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
             get;
         }
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)]

@@ -23,7 +23,7 @@ namespace SydeZa
         /// TypeLibFunc 0x40 marks the member hidden in the type library; it stays in the vtable and
         /// must keep its slot.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(12)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(12)]
         int GetHandle();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
         void SetBuddy([In, MarshalAs(UnmanagedType.Interface)] PMGanttBuddy pBuddy);
@@ -132,7 +132,7 @@ namespace SydeZa
     [ComImport, TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)), Guid("AA091228-2086-4C22-BD4B-2A50F9464DAD")]
     public interface IPMGanttBuddy
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1)]
         int GetHandle();
         /// <summary>
         /// Display parameters are passed as one string, whose format is defined by the native
@@ -238,7 +238,7 @@ namespace SydeZa
         void set_LevelTextFont([In] int nLevel, [In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] IFontDisp pVal);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         void RemoveAllCol();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(10)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(10)]
         int GetHandle();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         void SetCellTxtAtPreDrawCell([In, MarshalAs(UnmanagedType.BStr)] string bstrCellTxt);
@@ -336,7 +336,7 @@ namespace SydeZa
     [ComImport, TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)), Guid("AA091228-C04C-4A2A-AF50-672309B37766")]
     public interface IPMGridColInfo
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(6)]
         void SetHandle([In] int pHandle);
         [DispId(1)]
         bool CanResize { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In] set; }
@@ -359,19 +359,19 @@ namespace SydeZa
     [ComImport, TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)), Guid("2BEC440F-8F50-4C21-8AD7-BFF5392C655F")]
     public interface IPMNetWork
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(2)]
         int GetHandle();
         /// <summary>
         /// The predecessor and successor depths are unsigned 32-bit values; a negative managed
         /// value cannot be passed.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(3)]
         void SetPredLevel([In] uint predLevel);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(4)]
         void SetSuccLevel([In] uint succLevel);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(5)]
         uint GetPredLevel();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(6)]
         uint GetSuccLevel();
         /// <summary>
         /// This is the only visible member; every other member of the interface is hidden by

@@ -13,7 +13,7 @@ namespace SydeZa
     /// vtable slot given by the position here, so reordering or removing a member shifts every
     /// later call to the wrong native method.
     /// </summary>
-    [Guid("AA091228-3248-42BE-9ADE-3DC94F66B01B"), TypeLibType(0x10c0), ComImport]
+    [Guid("AA091228-3248-42BE-9ADE-3DC94F66B01B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IPMDisplay
     {
         /// <summary>
