@@ -10,7 +10,7 @@ namespace SydeZa
     /// must match the native type library exactly, since late-bound callers resolve members by
     /// DispId and vtable callers by declaration order.
     /// </summary>
-    [ComImport, TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)), Guid("AA091228-4700-4F3A-9ADA-3A76BFA92D53")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), Guid("AA091228-4700-4F3A-9ADA-3A76BFA92D53")]
     public interface IPMGantt
     {
         /// <summary>
@@ -129,7 +129,7 @@ namespace SydeZa
     /// Buddy control that shows histograms and curves linked to a Gantt chart; an instance is
     /// attached through IPMGantt.SetBuddy.
     /// </summary>
-    [ComImport, TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)), Guid("AA091228-2086-4C22-BD4B-2A50F9464DAD")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), Guid("AA091228-2086-4C22-BD4B-2A50F9464DAD")]
     public interface IPMGanttBuddy
     {
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1)]
@@ -211,7 +211,7 @@ namespace SydeZa
     /// Grid control interface; the Level* members are indexed properties, with the get_ and set_
     /// halves sharing one DispId.
     /// </summary>
-    [ComImport, TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)), Guid("AA091228-B265-4680-979B-E57CE4BCACFD")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), Guid("AA091228-B265-4680-979B-E57CE4BCACFD")]
     public interface IPMGrid
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
@@ -333,7 +333,7 @@ namespace SydeZa
     /// One grid column as AddCol and InsertCol take it: whether it can be resized and sorted, its
     /// caption, the column ID the cell events report, Span and its width. SetHandle is hidden.
     /// </summary>
-    [ComImport, TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)), Guid("AA091228-C04C-4A2A-AF50-672309B37766")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), Guid("AA091228-C04C-4A2A-AF50-672309B37766")]
     public interface IPMGridColInfo
     {
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(6)]
@@ -356,7 +356,7 @@ namespace SydeZa
     /// Network diagram interface; this GUID does not share the prefix used by the other controls,
     /// so it must be kept as written.
     /// </summary>
-    [ComImport, TypeLibType((short) (TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)), Guid("2BEC440F-8F50-4C21-8AD7-BFF5392C655F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), Guid("2BEC440F-8F50-4C21-8AD7-BFF5392C655F")]
     public interface IPMNetWork
     {
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(2)]

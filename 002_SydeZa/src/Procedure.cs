@@ -8,7 +8,7 @@ namespace SydeZa
     /// <summary>
     /// Procedure 的接口
     /// </summary>
-    [DefaultMember("Command"), TypeLibType((TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)), Guid("00000625-0000-0010-8000-00AA006D2EA4")]
+    [DefaultMember("Command"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("00000625-0000-0010-8000-00AA006D2EA4")]
     [ComImport]
     public interface Procedure
     {
