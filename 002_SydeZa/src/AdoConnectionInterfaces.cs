@@ -519,7 +519,7 @@ namespace SydeZa
     /// <summary>Wrapper interface for COM component SydeZa._IPMAdoAdapterEvents</summary>
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("AA091228-B3E6-4FAC-AA01-05EEB36E5813")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface _IPMAdoAdapterEvents
     {
@@ -549,7 +549,7 @@ namespace SydeZa
     /// <summary>Wrapper interface for COM component SydeZa._IPMDocumentEvents</summary>
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("AA091228-5B86-438E-B52C-139A8B8B8670")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface _IPMDocumentEvents
     {

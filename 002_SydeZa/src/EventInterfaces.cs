@@ -17,7 +17,7 @@ public delegate void _IPMGridEvents_PreShowTooltipEventHandler([System.Runtime.I
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-[System.Runtime.InteropServices.InterfaceType(2)]
+[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 [System.Runtime.InteropServices.Guid("27BECBF5-BF1D-4DED-B4F7-570EC5646052")]
 public interface _IPMNetWorkEvents {
 
@@ -54,7 +54,7 @@ public interface _IPMNetWorkEvents_Event {
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-[System.Runtime.InteropServices.InterfaceType(2)]
+[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 [System.Runtime.InteropServices.Guid("AA091228-9F96-4006-9F95-ABEB1AF68E65")]
 public interface _IPMPrintEvents {
 
@@ -92,7 +92,7 @@ public interface _IPMPrintEvents_Event {
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-[System.Runtime.InteropServices.InterfaceType(2)]
+[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 [System.Runtime.InteropServices.Guid("2D80BDA5-C84B-4549-91C5-C7A9BEE553C2")]
 public interface _IPMSCurveChartEvents {
 
@@ -162,7 +162,7 @@ public interface _IPMSCurveChartEvents_Event {
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-[System.Runtime.InteropServices.InterfaceType(2)]
+[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 [System.Runtime.InteropServices.Guid("AA091228-AB33-4614-90D8-850285995069")]
 public interface _IPMSelectSetEvents {
 
@@ -180,7 +180,7 @@ public interface _IPMSelectSetEvents_Event {
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-[System.Runtime.InteropServices.InterfaceType(2)]
+[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 [System.Runtime.InteropServices.Guid("E7988552-1BEA-4DC9-83BE-385A722A2BE4")]
 public interface _IPMTSLChartEvents {
 
@@ -466,7 +466,7 @@ public interface _IPMTSLChartEvents_Event {
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-[System.Runtime.InteropServices.InterfaceType(2)]
+[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 [System.Runtime.InteropServices.Guid("077AAC50-A235-43DD-BD21-0FA023FDE037")]
 public interface _IPMTSLChartPrintEvents {
 
@@ -483,7 +483,7 @@ public interface _IPMTSLChartPrintEvents_Event {
 /// </summary>
 [System.Runtime.InteropServices.ComImport()]
 [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-[System.Runtime.InteropServices.InterfaceType(2)]
+[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 [System.Runtime.InteropServices.Guid("1406B574-9A04-4542-9CEC-6B2C010A2352")]
 public interface _IPMTrackLogicEvents {
 
